@@ -1,0 +1,10 @@
+using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
+
+namespace Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSuccessor;
+
+/// <summary>
+/// Command to navigate to the Successor
+/// </summary>
+internal record NavigateToSuccessorCommand(
+    ShopItemId ShopItemId
+) : MediatR.IRequest;

@@ -1,0 +1,12 @@
+/*
+ * Discount of a purchase option nested under a home screen acquire option, as Formatted text only.
+ */
+using StrawberryShake;
+
+namespace Pelmerel.Connect.Service.Application.GraphQL;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
+public interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_Discount
+{
+    global::System.String Formatted { get; }
+}

@@ -1,0 +1,12 @@
+/*
+ * Hero background for the _3 product shape, with a Uri declared non-nullable.
+ */
+using StrawberryShake;
+
+namespace Pelmerel.Connect.Service.Application.GraphQL;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
+public interface IGetHomeScreen_Home_Items_Products_HeroBackground_2
+{
+    global::System.Uri Uri { get; }
+}

@@ -1,0 +1,12 @@
+/*
+ * Poster of the _1 home screen product shape; its Uri is nullable.
+ */
+using StrawberryShake;
+
+namespace Pelmerel.Connect.Service.Application.GraphQL;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
+public interface IGetHomeScreen_Home_Items_Products_Poster_1
+{
+    global::System.Uri? Uri { get; }
+}

@@ -1,0 +1,12 @@
+/*
+ * Poster of the _2 home screen product shape; Uri is non-nullable.
+ */
+using StrawberryShake;
+
+namespace Pelmerel.Connect.Service.Application.GraphQL;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
+public interface IGetHomeScreen_Home_Items_Products_Poster_2
+{
+    global::System.Uri Uri { get; }
+}

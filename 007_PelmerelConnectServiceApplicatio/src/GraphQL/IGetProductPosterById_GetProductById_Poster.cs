@@ -1,0 +1,12 @@
+/*
+ * Poster image address, declared non-nullable.
+ */
+using StrawberryShake;
+
+namespace Pelmerel.Connect.Service.Application.GraphQL;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
+public interface IGetProductPosterById_GetProductById_Poster
+{
+    global::System.Uri Uri { get; }
+}

@@ -1,0 +1,13 @@
+/*
+ * Payload carried directly by a shop page acquire option action, as Data described by ContentType.
+ */
+using StrawberryShake;
+
+namespace Pelmerel.Connect.Service.Application.GraphQL;
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
+public interface IGetShopItem_GetProductById_AcquireOptions_Actions_Payload
+{
+    global::System.String ContentType { get; }
+    global::System.String Data { get; }
+}

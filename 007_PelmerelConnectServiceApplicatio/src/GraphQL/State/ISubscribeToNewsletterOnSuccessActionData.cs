@@ -1,0 +1,8 @@
+namespace Pelmerel.Connect.Service.Application.GraphQL.State
+{
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
+    public interface ISubscribeToNewsletterOnSuccessActionData
+    {
+        string __typename { get; }
+    }
+}

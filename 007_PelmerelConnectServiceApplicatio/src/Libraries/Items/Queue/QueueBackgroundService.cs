@@ -1,0 +1,51 @@
+/*
+ * Polls a shared item queue in the background and runs each dequeued action with the service
+ * provider. When the queue is empty it waits one second before trying again. Actions run one at a
+ * time, in dequeue order, and each is disposed after its run. A download progress action that was
+ * not canceled is put back at the end of the queue by its Id, so it is processed again later.
+ */
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Pelmerel.Connect.Service.Application.Libraries.ConnectLibrary.Actions;
+using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
+using Microsoft.Extensions.Hosting;
+
+namespace Pelmerel.Connect.Service.Application.Libraries.Items.Queue;
+
+internal sealed class QueueBackgroundService : BackgroundService
+{
+    private static readonly TimeSpan Delay = TimeSpan.FromSeconds(1);
+    private readonly ILibraryItemQueue _queue;
+    private readonly IServiceProvider _serviceProvider;
+
+    public QueueBackgroundService(ILibraryItemQueue queue, IServiceProvider serviceProvider)
+    {
+        _queue = queue;
+        _serviceProvider = serviceProvider;
+    }
+
+    protected override async Task ExecuteAsync(CancellationToken stoppingToken)
+    {
+        // Cancellation is checked only between items, and OnDequeue gets no token, so shutdown
+        // waits for a running action; the delay throws on stop, which ends ExecuteAsync.
+        while (!stoppingToken.IsCancellationRequested)
+            if (_queue.TryDequeue(out var itemAction2))
+                await ProcessItemAsync(itemAction2);
+            else
+                await Task.Delay(Delay, stoppingToken);
+    }
+
+    private async Task ProcessItemAsync(LibraryItemQueueableAction itemQueueableAction)
+    {
+        await itemQueueableAction.OnDequeue(_serviceProvider);
+        // Re-queuing at the tail lets other queued actions run between two passes of a running
+        // download; for example, with queue [download, X], X runs before the download's next pass.
+        if (itemQueueableAction is DownloadingLibraryItemDownloadProgressAction { IsCanceled: false })
+            _queue.AddLastItem(itemQueueableAction.Id);
+
+        // IsCanceled and Id are read before this point, so the re-queue decision never touches a
+        // disposed action.
+        itemQueueableAction.Dispose();
+    }
+}

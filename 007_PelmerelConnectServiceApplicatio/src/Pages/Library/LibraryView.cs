@@ -1,0 +1,10 @@
+/*
+ * Library layout choice: cards or a list.
+ */
+namespace Pelmerel.Connect.Service.Application.Pages.Library;
+
+public enum LibraryView
+{
+    Cards,
+    List
+}

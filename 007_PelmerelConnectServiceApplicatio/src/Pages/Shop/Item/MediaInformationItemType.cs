@@ -1,0 +1,10 @@
+/*
+ * Kind of media entry for a shop item: image or video.
+ */
+namespace Pelmerel.Connect.Service.Application.Pages.Shop.Item;
+
+public enum MediaInformationItemType
+{
+    Image,
+    Video
+}

@@ -1,0 +1,50 @@
+/*
+ * Entry points that register this layer in the dependency container, split into a view-model group
+ * and a group for features, platform services, settings and the snackbar. Each helper returns the
+ * same collection, which lets the calls chain.
+ */
+using Pelmerel.Connect.Platform;
+using Pelmerel.Connect.Service.Application.Account;
+using Pelmerel.Connect.Service.Application.Dialogs;
+using Pelmerel.Connect.Service.Application.Features;
+using Pelmerel.Connect.Service.Application.Libraries.Dialogs;
+using Pelmerel.Connect.Service.Application.Service.Settings;
+using Pelmerel.Connect.Service.Application.Snackbar;
+using Pelmerel.Connect.Service.Application.ViewModels;
+using Pelmerel.Connect.Service.Application.ViewModels.AuthorizedLayout;
+using Pelmerel.Connect.Service.Application.ViewModels.CampaignPage;
+using Pelmerel.Connect.Service.Application.ViewModels.HomePage;
+using Pelmerel.Connect.Service.Application.ViewModels.NavigationMenu;
+using Pelmerel.Connect.Service.Application.ViewModels.Settings;
+using Pelmerel.Connect.Service.Application.ViewModels.ShopPage;
+using Pelmerel.Connect.Service.Application.ViewModels.ToolboxPage;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Pelmerel.Connect.Service.Application;
+
+public static class ServiceCollectionExtension
+{
+    /// <summary>
+    /// Chains the application view-model registrations with those for dialogs and library dialogs,
+    /// then returns the collection for further chaining.
+    /// </summary>
+    public static IServiceCollection AddViewModels(this IServiceCollection services)
+    {
+        return services.AddApplicationViewModels()
+            .AddDialogsViewModels()
+            .AddLibraryDialogsViewModels();
+    }
+
+    /// <summary>
+    /// Registers the services other than view models; the view models are added separately through
+    /// AddViewModels.
+    /// </summary>
+    public static IServiceCollection AddApplication(this IServiceCollection services)
+    {
+        return services
+            .AddFeatures()
+            .AddPlatformServices()
+            .AddServiceSettings()
+            .AddSnackbarProvider();
+    }
+}

@@ -1,0 +1,41 @@
+/*
+ * Accepts a string made only of digits, such as "124", and yields major 124 with zero minor and
+ * patch.
+ */
+using System.Text.RegularExpressions;
+
+namespace Pelmerel.Connect.Shared.Types.Version;
+
+public sealed partial class MajorVersionParser : IVersionExParser
+{
+    /// <summary>
+    /// Matches:
+    ///     Major: x Minor: 0.
+    /// Like e.s. "124".
+    /// </summary>
+    [GeneratedRegex("^(?<Major>\\d+)$")]
+    private static partial Regex MyVersionRegex();
+
+    private static Regex VersionRegex => MyVersionRegex();
+
+    public bool TryParse(
+        string input,
+        out VersionEx? version)
+    {
+        version = default;
+
+        // Regex.Match throws for null input rather than failing the match.
+        var match = VersionRegex.Match(input);
+
+        if (!match.Success)
+            return false;
+
+        // \d also matches non-ASCII Unicode digits, which int.Parse rejects. Such input, or a
+        // number too large for int, throws instead of returning false.
+        var major = int.Parse(match.Groups["Major"].Value);
+
+        version = new VersionEx(input, major, 0, 0, VersionExType.Major, default /*No prerelease.*/, default /*No prerelease.*/);
+
+        return true;
+    }
+}
