@@ -1,7 +1,7 @@
 /*
- * Entity for a signed-in user with profile fields, tokens and collections of the user's library
- * items and categories, mapped by a file-local configuration. The file also adds a query filter
- * that keeps users holding an access token.
+ * Entity for a signed-in user with profile fields, tokens, in-memory API, message and notification
+ * levels, and collections of the user's library items and categories, mapped by a file-local
+ * configuration. The file also adds a query filter that keeps users holding an access token.
  */
 using Pelmerel.Connect.Service.Application.Authentication.Types;
 using Pelmerel.Connect.Service.Application.Database.Types;
@@ -13,7 +13,7 @@ namespace Pelmerel.Connect.Service.Application.Database;
 [EntityTypeConfiguration(typeof(UserConfiguration))]
 public sealed class User
 {
-    public required Email Email { get; init; }
+    public required Email Email { get; set; }
 
     /// <summary>
     /// Pelmerel ID (Connect ID).
@@ -33,6 +33,12 @@ public sealed class User
 
     public string RefreshToken { get; set; } = string.Empty;
 
+    public int ApiLevel { get; set; }
+
+    public int MessageLevel { get; set; }
+
+    public int NotificationLevel { get; set; }
+
     public IReadOnlyCollection<UserLibraryItem> LibraryItems { get; init; } = [];
 
     public IReadOnlyCollection<UserLibraryCategory> LibraryCategories { get; init; } = [];
@@ -50,6 +56,11 @@ file sealed class UserConfiguration : IEntityTypeConfiguration<User>
         builder.Property(p => p.LastName).HasMaxLength(4096);
         builder.Property(p => p.AccessToken).HasMaxLength(4096);
         builder.Property(p => p.RefreshToken).HasMaxLength(4096);
+
+        // The Users table has no columns for the levels, so they live only in memory.
+        builder.Ignore(p => p.ApiLevel);
+        builder.Ignore(p => p.MessageLevel);
+        builder.Ignore(p => p.NotificationLevel);
     }
 }
 

@@ -66,8 +66,8 @@ internal sealed partial class InstallDeepLink : DeepLink, ILibraryItemDeepLink, 
         // itself.
         await installAction.Execute(
             serviceProvider: serviceProvider,
-            setup: new OnSetup(
-                setup: async pages =>
+            onSetup: new OnSetup(
+                async pages =>
                 {
                     // Returning true lets setup proceed. With no pages there is nothing to ask, so
                     // no dialog is shown.

@@ -5,6 +5,7 @@
  */
 using Pelmerel.Connect.Service.Application.DeepLinks.Exceptions;
 using Microsoft.Extensions.DependencyInjection;
+using System.Diagnostics.CodeAnalysis;
 
 namespace Pelmerel.Connect.Service.Application.DeepLinks;
 
@@ -41,4 +42,10 @@ public static class ServiceCollectionExtension
 /// </summary>
 internal sealed class Parser<TDeepLink> : IDeepLinkParser where TDeepLink : DeepLink, IParsable<TDeepLink>
 {
+    public bool TryParse(string s, [NotNullWhen(true)] out DeepLink? deepLink)
+    {
+        var parsed = TDeepLink.TryParse(s, null, out var result);
+        deepLink = result;
+        return parsed;
+    }
 }

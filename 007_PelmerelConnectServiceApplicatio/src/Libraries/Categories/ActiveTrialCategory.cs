@@ -31,10 +31,9 @@ internal sealed class ActiveTrialCategory : FilteredLibraryCategory, IOrderedLib
         // Only items implementing ILibraryItemLicenseFeature are considered. An item with no
         // licenses, or with only expired or non-trial ones, is dropped. The cast back cannot fail
         // because every input is a LibraryItem.
-        return items
+        return Sorting.Sort(items
             .OfType<ILibraryItemLicenseFeature>()
             .Where(item => item.Licenses.Any(l => l is ITrialLicense { IsExpired: false }))
-            .Cast<LibraryItem>()
-            .Sort(CurrentOrder);
+            .Cast<LibraryItem>(), CurrentOrder);
     }
 }

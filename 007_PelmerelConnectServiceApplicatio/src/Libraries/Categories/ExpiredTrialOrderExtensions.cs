@@ -10,7 +10,7 @@ namespace Pelmerel.Connect.Service.Application.Libraries.Categories;
 
 internal static class ExpiredTrialOrderExtensions
 {
-    public static IEnumerable<LibraryItem> Sort(this IEnumerable<LibraryItem> items,
+    public static IEnumerable<LibraryItem> Sort(IEnumerable<LibraryItem> items,
         Order order)
     {
         // Example: an item holding a paid license and then an expired trial sorts by the trial's

@@ -1,6 +1,6 @@
 /*
- * Category of items whose installation state is Installed or Updateable, shown in both the Library
- * and Toolbox scopes and sorted by CurrentOrder.
+ * Category of items whose installation state is Installed (an item with an update stays Installed),
+ * shown in both the Library and Toolbox scopes and sorted by CurrentOrder.
  */
 using System.Collections.Frozen;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Features;
@@ -31,7 +31,7 @@ internal sealed class InstalledLibraryCategory : FilteredLibraryCategory, IOrder
         return InstalledOrderExtensions.Sort(items
             .Where(static item => item is ILibraryItemInstallationFeature
             {
-                InstallationState: LibraryItemInstallationState.Installed or LibraryItemInstallationState.Updateable
+                InstallationState: LibraryItemInstallationState.Installed
             }), CurrentOrder);
     }
 }

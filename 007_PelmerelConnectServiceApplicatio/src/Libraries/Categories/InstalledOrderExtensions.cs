@@ -9,7 +9,7 @@ namespace Pelmerel.Connect.Service.Application.Libraries.Categories;
 
 internal static class InstalledOrderExtensions
 {
-	public static IEnumerable<LibraryItem> Sort(this IEnumerable<LibraryItem> items,
+	public static IEnumerable<LibraryItem> Sort(IEnumerable<LibraryItem> items,
 		Order order)
 	{
 		// Date order keeps only items with the license feature, so an installed item without it is

@@ -15,7 +15,7 @@ namespace Pelmerel.Connect.Service.Application.Libraries.Categories;
 
 internal static class Sorting
 {
-    public static IEnumerable<LibraryItem> Sort(this IEnumerable<LibraryItem> items, Order order) => order switch
+    public static IEnumerable<LibraryItem> Sort(IEnumerable<LibraryItem> items, Order order) => order switch
     {
         Order.AlphabeticalAscending => items.OrderBy(item => item.Name),
         Order.AlphabeticalDescending => items.OrderByDescending(item => item.Name),

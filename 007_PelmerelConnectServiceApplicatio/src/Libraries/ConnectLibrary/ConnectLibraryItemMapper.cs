@@ -53,7 +53,8 @@ internal static class ConnectLibraryItemMapper
         new(product.Poster?.Uri,
             product.Icon?.Uri,
             product.ClearArtBackground?.Uri,
-            product.HeroBackground?.Uri);
+            product.HeroBackground?.Uri,
+            true);
 
     private static InstallInformation? MapToInstallInformation(this IGetLibraryItems_User_Products product)
     {
@@ -105,5 +106,5 @@ internal static class ConnectLibraryItemMapper
     /// The cached Logo column fills the clear-art background slot.
     /// </summary>
     private static LibraryItemImages ToLibraryImages(this Database.LibraryItem item) =>
-        new(item.Poster, item.Icon, item.Logo, item.Hero);
+        new(item.Poster, item.Icon, item.Logo, item.Hero, true);
 }

@@ -45,7 +45,7 @@ public abstract class LibraryItem
     /// Returns a read-only list of actions available for library items.
     /// </summary>
     /// <param name="scope">Scope to filter the actions.</param>
-    public IReadOnlyCollection<LibraryItemAction> GetActions( ActionScope scope )
+    public IReadOnlyCollection<LibraryItemAction> GetActions( ActionScope scope = ActionScope.Any )
     {
         // An action matches when either scope contains all flags of the other. For example, a
         // request for A|B returns actions scoped A, and a request for A returns actions scoped

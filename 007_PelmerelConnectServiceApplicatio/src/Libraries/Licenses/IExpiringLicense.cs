@@ -3,10 +3,16 @@
  */
 namespace Pelmerel.Connect.Service.Application.Libraries.Licenses;
 
+/// <summary>
+/// Defines the interface for library item licenses that include an expiration date.
+/// </summary>
 public interface IExpiringLicense : ILicense
 {
     DateTimeOffset StartDate { get; }
     
+    /// <summary>
+    /// Gets the expiration date of the license.
+    /// </summary>
     DateTimeOffset ExpirationDate { get; }
 
     bool IsExpired { get; }

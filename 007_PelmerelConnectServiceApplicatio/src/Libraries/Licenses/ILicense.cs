@@ -1,19 +1,19 @@
+/*
+ * Base license: the date it was added and its actions, plus the expiring, trial and subscription
+ * license kinds built on it. The alias selects the app's Action type instead of System.Action.
+ */
+using Action = Pelmerel.Connect.Service.Application.Types.Actions.Action;
+
 namespace Pelmerel.Connect.Service.Application.Libraries.Licenses;
 
 /// <summary>
 /// Defines the interface for library item licenses.
 /// </summary>
-public interface ILicense;
-
-/// <summary>
-/// Defines the interface for library item licenses that include an expiration date.
-/// </summary>
-public interface IExpiringLicense : ILicense
+public interface ILicense
 {
-    /// <summary>
-    /// Gets the expiration date of the license.
-    /// </summary>
-    DateTimeOffset ExpirationDate { get; }
+    DateTimeOffset AddedDate { get; }
+
+    IReadOnlyCollection<Action> Actions { get; }
 }
 
 /// <summary>

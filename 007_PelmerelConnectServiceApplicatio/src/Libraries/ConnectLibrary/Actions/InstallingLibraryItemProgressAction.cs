@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using Pelmerel.Connect.Service.Application.AppContext;
+using Pelmerel.Connect.Service.Application.Extensions;
 using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Events;
@@ -98,12 +99,12 @@ internal sealed class InstallingLibraryItemProgressAction : LibraryItemTaskActio
         switch (value)
         {
             case ProcessStartedEvent:
-                await _item.GetLibraryItemEventHub().SendLibraryItemProcessStartedEvent(Id, LibraryItemProcessType.Install, cancellationToken).BackendAwait();
+                await _item.LibraryItemEventHub.SendLibraryItemProcessStartedEvent(Id, LibraryItemProcessType.Install, cancellationToken).BackendAwait();
                 break;
 
             case ProcessStoppedEvent { ExitCode: 0 } processStoppedEvent:
                 _exitCode = processStoppedEvent.ExitCode;
-                await _item.GetLibraryItemEventHub().SendLibraryItemProcessStoppedEvent(Id, LibraryItemProcessType.Install, processStoppedEvent.ExitCode, cancellationToken).BackendAwait();
+                await _item.LibraryItemEventHub.SendLibraryItemProcessStoppedEvent(Id, LibraryItemProcessType.Install, processStoppedEvent.ExitCode, cancellationToken).BackendAwait();
                 break;
 
             case ProcessStoppedEvent processStoppedEvent:

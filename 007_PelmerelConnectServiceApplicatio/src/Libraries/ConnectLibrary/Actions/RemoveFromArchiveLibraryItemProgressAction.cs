@@ -32,7 +32,7 @@ internal sealed class RemoveFromArchiveLibraryItemProgressAction : LibraryItemEx
             var gatewayClient = serviceProvider.GetRequiredService<IGatewayClient>();
             await gatewayClient.RemoveProductFromArchive.ExecuteAsync(Id.Value);
 
-            _item.SetIsArchived(false);
+            _item.SetIsArchived(false, PublishEventOption.Publish);
 
             var offlineStorage = serviceProvider.GetRequiredService<IOfflineStorage>();
             await offlineStorage.Write(_item.ProviderId, _item);

@@ -3,7 +3,7 @@ using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Events;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Processes;
-using Pelmerel.Connect.Service.Application.Platform.Registry;
+using Pelmerel.Connect.Service.Application.Extensions;
 using CommunityToolkit.Diagnostics;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -56,7 +56,7 @@ internal sealed class RemovingLibraryItemAction : LibraryItemQueueableAction, IL
 
         Guard.IsNotNullOrWhiteSpace(uninstallString, nameof(uninstallString));
 
-        var runOptions = RunOptions.Parse(uninstallString);
+        var runOptions = RunOptions.Parse(uninstallString, null);
 
         return new ProcessStartInfo
         {
@@ -83,7 +83,7 @@ internal sealed class RemovingLibraryItemAction : LibraryItemQueueableAction, IL
         switch (value)
         {
             case ProcessStartedEvent:
-                await _item.GetLibraryItemEventHub().SendLibraryItemProcessStartedEvent(Id, LibraryItemProcessType.Uninstall, cancellationToken).BackendAwait();
+                await _item.LibraryItemEventHub.SendLibraryItemProcessStartedEvent(Id, LibraryItemProcessType.Uninstall, cancellationToken).BackendAwait();
                 return;
 
             case ProcessStoppedEvent { ExitCode: not 0 }:
@@ -91,7 +91,7 @@ internal sealed class RemovingLibraryItemAction : LibraryItemQueueableAction, IL
                 break;
 
             case ProcessStoppedEvent { ExitCode: 0 } processStoppedEvent:
-                await _item.GetLibraryItemEventHub().SendLibraryItemProcessStoppedEvent(Id, LibraryItemProcessType.Uninstall, processStoppedEvent.ExitCode, cancellationToken).BackendAwait();
+                await _item.LibraryItemEventHub.SendLibraryItemProcessStoppedEvent(Id, LibraryItemProcessType.Uninstall, processStoppedEvent.ExitCode, cancellationToken).BackendAwait();
                 break;
         }
 
