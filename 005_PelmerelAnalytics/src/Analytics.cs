@@ -263,7 +263,7 @@ internal sealed class Analytics : IAnalytics, IUserSubmissions
 
 	public async Task SubmitProductInstallationRatingAsync(ProductInstallationRating rating, CancellationToken cancellationToken = default)
 	{
-		const string eventName = IUserSubmissions.InstallationProcessRatedEventName;
+		var eventName = IUserSubmissions.InstallationProcessRatedEventName;
 
 		_logger.LogDebug("AddEvent '{EventName}'", eventName);
 

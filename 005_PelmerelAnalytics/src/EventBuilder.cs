@@ -7,7 +7,6 @@
  */
 using System.Collections.Specialized;
 using Pelmerel.Analytics.Types;
-using Bromix.Fluent.Uri;
 using CommunityToolkit.Diagnostics;
 
 namespace Pelmerel.Analytics;

@@ -23,7 +23,7 @@ public static class RecommendationRestApiExtension
     // its arguments and always returns the same fixed string.
     var result = services.AddRefitClient<T>( new RefitSettings
     {
-      AuthorizationHeaderValueGetter = ( _, _ ) => Task.FromResult<string>( "TestToken" )
+      AuthorizationHeaderValueGetter = ( _, _ ) => ValueTask.FromResult<string>( "TestToken" )
     } );
 
     return result.ConfigureHttpClient( ConfigureHttpClient );

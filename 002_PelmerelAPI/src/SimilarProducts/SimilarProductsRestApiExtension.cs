@@ -29,7 +29,7 @@ public static class SimilarProductsRestApiExtension
                 new RefitSettings
                 {
                     AuthorizationHeaderValueGetter = (_, _) =>
-                        Task.FromResult("TestToken")
+                        ValueTask.FromResult("TestToken")
                 }
                 )
             .ConfigureHttpClient(ConfigureHttpClient);

@@ -36,13 +36,13 @@ internal class UninstallLoader : IUninstallLoader
 	{
 		foreach (var registryRootPath in RegistryRootPaths)
 		{
-			var rootKey = Registry.LocalMachine.OpenSubKey(registryRootPath, false);
+			var rootKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(registryRootPath, false);
 			if (rootKey is not null)
 			{
 				yield return rootKey;
 			}
 
-			rootKey = Registry.CurrentUser.OpenSubKey(registryRootPath, false);
+			rootKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(registryRootPath, false);
 			if (rootKey is not null)
 			{
 				yield return rootKey;

@@ -4,6 +4,7 @@
  */
 using Pelmerel.API.REST.Middleware.ProblemDetailsConverter;
 using Microsoft.Extensions.DependencyInjection;
+using Refit;
 
 namespace Pelmerel.API.REST.SalesCampaigns;
 

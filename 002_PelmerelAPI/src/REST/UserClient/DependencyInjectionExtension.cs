@@ -1,3 +1,6 @@
+using Refit;
+using Pelmerel.API.REST.Middleware.ProblemDetailsConverter;
+
 namespace Pelmerel.API.REST.UserClient;
 
 /// <summary>
