@@ -275,7 +275,7 @@ internal partial class MainWindow
         FocusManager.SetFocusedElement(_toolboxWindow, _toolboxWindow.WebView);
     }
 
-    private void ShutDown()
+    internal void ShutDown()
     {
         try
         {
