@@ -1,0 +1,39 @@
+/*
+ * Stand-in for the StrawberryShake runtime: what AddGatewayClient returns. The builder keeps the
+ * client's name, the app's service collection and the client's private service collection, so that
+ * further setup can add services to either side before the private side is built.
+ */
+using Microsoft.Extensions.DependencyInjection;
+
+namespace StrawberryShake;
+
+/// <summary>Gives access to a client's store. Implemented by the generated store accessor.</summary>
+public interface IStoreAccessor
+{
+}
+
+/// <summary>Further setup of a registered client.</summary>
+public interface IClientBuilder<T>
+{
+    string ClientName { get; }
+
+    IServiceCollection Services { get; }
+
+    IServiceCollection ClientServices { get; }
+}
+
+public class ClientBuilder<T> : IClientBuilder<T>
+{
+    public ClientBuilder(string clientName, IServiceCollection services, IServiceCollection clientServices)
+    {
+        ClientName = clientName ?? throw new ArgumentNullException(nameof(clientName));
+        Services = services ?? throw new ArgumentNullException(nameof(services));
+        ClientServices = clientServices ?? throw new ArgumentNullException(nameof(clientServices));
+    }
+
+    public string ClientName { get; }
+
+    public IServiceCollection Services { get; }
+
+    public IServiceCollection ClientServices { get; }
+}
