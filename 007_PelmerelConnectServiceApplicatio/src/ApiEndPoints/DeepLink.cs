@@ -6,6 +6,10 @@
 using Pelmerel.Connect.Service.Application.DeepLinks;
 using Pelmerel.Connect.Service.Application.DeepLinks.Exceptions;
 using Pelmerel.Connect.Shared.ExceptionHandling;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Routing;
+using Microsoft.Extensions.Logging;
 
 namespace Pelmerel.Connect.Service.Application.ApiEndPoints
 {

@@ -3,6 +3,7 @@
  * chaining.
  */
 using Pelmerel.Connect.Service.Application.ApiEndPoints.LibraryCache;
+using Microsoft.AspNetCore.Routing;
 
 namespace Pelmerel.Connect.Service.Application.ApiEndPoints
 {

@@ -4,6 +4,7 @@
  * status set through the handler is the one the status readers see.
  */
 using Pelmerel.Connect.Service.Application.AppContext;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace Pelmerel.Connect.Service.Application.AppContext
 {

@@ -9,7 +9,6 @@ using Pelmerel.Connect.Service.Application.Database;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Migrations.Builders;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 #nullable disable

@@ -3,6 +3,8 @@
  * GetRequiredService throws when no hub is registered.
  */
 using Pelmerel.Connect.Service.Application.Libraries.Items;
+using Pelmerel.Connect.Service.Application.Events;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.Events;
 

@@ -6,6 +6,7 @@
 using Pelmerel.Connect.Service.Application.AppContext;
 
 using Microsoft.Extensions.Localization;
+using CommunityToolkit.Diagnostics;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
 

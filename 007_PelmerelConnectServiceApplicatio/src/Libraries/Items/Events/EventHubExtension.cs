@@ -4,6 +4,10 @@
  * callers must await it themselves. Every event constructor guards its id, so building the event
  * checks the id before anything reaches the hub.
  */
+using Pelmerel.Connect.Service.Application.Events;
+using Pelmerel.Connect.Shared.Types;
+using Microsoft.Extensions.DependencyInjection;
+
 namespace Pelmerel.Connect.Service.Application.Libraries.Items.Events;
 
 public static class EventHubExtension

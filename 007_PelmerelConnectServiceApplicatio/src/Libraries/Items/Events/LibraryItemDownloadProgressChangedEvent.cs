@@ -2,6 +2,8 @@
  * Adds download figures to the progress event: total and received byte counts plus elapsed time.
  * All of them are stored as given and never checked against each other.
  */
+using Pelmerel.Connect.Shared.Types;
+
 namespace Pelmerel.Connect.Service.Application.Libraries.Items.Events;
 
 public sealed class LibraryItemDownloadProgressChangedEvent : LibraryItemProgressChangedEvent

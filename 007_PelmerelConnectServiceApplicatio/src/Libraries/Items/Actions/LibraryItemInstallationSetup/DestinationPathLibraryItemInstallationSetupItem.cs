@@ -7,6 +7,8 @@
 using System.Diagnostics.CodeAnalysis;
 
 using Microsoft.Extensions.Localization;
+using Pelmerel.Connect.Shared.Types;
+using CommunityToolkit.Diagnostics;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.Items.Actions.LibraryItemInstallationSetup;
 

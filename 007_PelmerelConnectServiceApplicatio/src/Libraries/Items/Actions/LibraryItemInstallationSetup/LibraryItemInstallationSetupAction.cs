@@ -8,6 +8,7 @@ using Pelmerel.Connect.Service.Application.Exceptions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Events;
 
 using Microsoft.Extensions.Localization;
+using Pelmerel.Connect.Service.Application.Events;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.Items.Actions.LibraryItemInstallationSetup;
 
