@@ -141,12 +141,12 @@ public sealed class AuthorizedLayoutViewModel : BlazorViewModel, IDisposable
     }
 
     /// <summary>
-    /// Only the NotBeenSeen state starts the tour; Skipped or Done leave it alone. The end handler
+    /// Only the NotStarted state starts the tour; Skipped or Completed leave it alone. The end handler
     /// is attached just before starting so that the outcome gets recorded.
     /// </summary>
     public void CheckAndShowTour()
     {
-        if (_userSettings.Value.TourState != TourState.NotBeenSeen)
+        if (_userSettings.Value.TourState != TourState.NotStarted)
         {
             return;
         }
@@ -176,9 +176,9 @@ public sealed class AuthorizedLayoutViewModel : BlazorViewModel, IDisposable
             return;
         }
 
-        // The Done state is saved before the finish dialog is shown, so it is stored regardless of
+        // The Completed state is saved before the finish dialog is shown, so it is stored regardless of
         // what happens with the dialog.
-        _userSettings.Value.TourState = TourState.Done;
+        _userSettings.Value.TourState = TourState.Completed;
         await _mediator.Send(new SaveSettingsCommand());
 
         // Will be shown after dialog has been closed. Due to one time displaying we don't need to care about state here

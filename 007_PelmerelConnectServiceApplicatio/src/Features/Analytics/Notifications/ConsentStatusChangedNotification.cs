@@ -4,6 +4,6 @@
 namespace Pelmerel.Connect.Service.Application.Features.Analytics.Notifications;
 
 using MediatR;
-using UserCentrics;
+using global::UserCentrics;
 
 public sealed record ConsentStatusChangedNotification(ConsentStatusEventArgs StatusEventArgs) : INotification;

@@ -11,7 +11,7 @@ using Microsoft.Extensions.Options;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using UserCentrics;
+using global::UserCentrics;
 
 internal sealed class ConsentStatusChangedNotificationAnalyticsHandler(
     IAnalytics analytics,

@@ -8,17 +8,17 @@ using Pelmerel.Connect.Service.Application.Features.UserCentrics.Commands.SaveUs
 using MediatR;
 using System.Threading;
 using System.Threading.Tasks;
-using UserCentrics;
+using global::UserCentrics;
 
 internal sealed class ConsentStatusChangedNotificationSaveSettingsHandler(IMediator mediator)
     : INotificationHandler<ConsentStatusChangedNotification>
 {
     public async Task Handle(ConsentStatusChangedNotification notification, CancellationToken cancellationToken)
     {
-        // Only accept-all, custom-decision and deny-all actions save; other event actions are
-        // ignored, so status changes with other actions write nothing.
-        if (notification.StatusEventArgs.Action is EventAction.ACCEPT_ALL or EventAction.CUSTOM_DECISION
-            or EventAction.DENY_ALL)
+        // Only accept-all, custom-decision (update services) and deny-all actions save; other event
+        // actions are ignored, so status changes with other actions write nothing.
+        if (notification.StatusEventArgs.Action is EventAction.OnAcceptAllServices or EventAction.OnUpdateServices
+            or EventAction.OnDenyAllServices)
             await mediator.Send(new SaveUserCentricsSettingsCommand(), cancellationToken);
     }
 }

@@ -1,4 +1,5 @@
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
+using MediatR;
 
 namespace Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSuccessor;
 
@@ -7,4 +8,4 @@ namespace Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSuc
 /// </summary>
 internal record NavigateToSuccessorCommand(
     ShopItemId ShopItemId
-) : MediatR.IRequest;
+) : IRequest;
