@@ -1,8 +1,9 @@
 /*
  * Entry points that register this layer in the dependency container, split into a view-model group
- * and a group for features, platform services, settings and the snackbar. Each helper returns the
- * same collection, which lets the calls chain.
+ * and a group for features, platform services, settings and the snackbar, plus MediatR. Each helper
+ * returns the same collection, which lets the calls chain.
  */
+using System.Reflection;
 using Pelmerel.Connect.Platform;
 using Pelmerel.Connect.Service.Application.Account;
 using Pelmerel.Connect.Service.Application.Dialogs;
@@ -46,5 +47,17 @@ public static class ServiceCollectionExtension
             .AddPlatformServices()
             .AddServiceSettings()
             .AddSnackbarProvider();
+    }
+
+    /// <summary>
+    /// Registers MediatR with the handlers and pre- and post-processors of this assembly and of the
+    /// given one (the service's). Pipeline behaviors are not scanned; the features add them per
+    /// request. This lives here rather than in an ...Application.MediatR namespace, which would hide
+    /// the MediatR namespace from the usings placed inside this layer's namespaces.
+    /// </summary>
+    public static IServiceCollection AddMediator(this IServiceCollection services, Assembly assembly)
+    {
+        return services.AddMediatR(configuration =>
+            configuration.RegisterServicesFromAssemblies(typeof(ServiceCollectionExtension).Assembly, assembly));
     }
 }

@@ -8,6 +8,7 @@
  */
 using CommunityToolkit.Diagnostics;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Logging;
 using Pelmerel.Connect.Service.Application.Authentication.Types;
 using Pelmerel.Connect.Service.Application.Database;
 using Microsoft.AspNetCore.Authentication.BearerToken;

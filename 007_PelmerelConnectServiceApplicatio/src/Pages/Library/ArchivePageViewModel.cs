@@ -4,7 +4,6 @@
  * the list is reloaded, and Items sorts it by name in the order last chosen. Dispose removes the
  * subscription.
  */
-using Pelmerel.Connect.Service.Application.Common;
 using Pelmerel.Connect.Service.Application.Events;
 using Pelmerel.Connect.Service.Application.Features.Service;
 using Pelmerel.Connect.Service.Application.Libraries;

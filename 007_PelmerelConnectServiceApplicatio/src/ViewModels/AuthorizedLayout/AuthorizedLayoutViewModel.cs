@@ -22,6 +22,8 @@ using MudBlazor;
 
 namespace Pelmerel.Connect.Service.Application.ViewModels.AuthorizedLayout;
 
+using Settings = Pelmerel.Connect.Service.Application.Features.Service.Settings;
+
 /// <summary>
 /// Holds the drawer's open flag. Open and Close change it inside the owning view model's update
 /// scope, while Toggle sets it directly without one.

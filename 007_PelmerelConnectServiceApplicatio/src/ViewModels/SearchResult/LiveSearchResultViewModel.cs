@@ -28,6 +28,8 @@ using Microsoft.Extensions.Options;
 
 namespace Pelmerel.Connect.Service.Application.ViewModels.SearchResult;
 
+using Settings = Pelmerel.Connect.Service.Application.Features.Service.Settings;
+
 public sealed class LiveSearchResultViewModel : BlazorViewModel, IDisposable
 {
 	private readonly IAnalytics _analytics;

@@ -4,6 +4,7 @@
  */
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Service.Application.Types.Actions;
+using Action = Pelmerel.Connect.Service.Application.Types.Actions.Action;
 using CommunityToolkit.Diagnostics;
 
 namespace Pelmerel.Connect.Service.Application.Pages.Shop.AcquireOptions;

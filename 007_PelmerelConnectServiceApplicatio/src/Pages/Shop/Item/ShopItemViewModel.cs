@@ -9,6 +9,7 @@
 using Pelmerel.Connect.Service.Application.GraphQL;
 using Pelmerel.Connect.Service.Application.Pages.Shop.AcquireOptions;
 using Pelmerel.Connect.Service.Application.Types.Actions;
+using Action = Pelmerel.Connect.Service.Application.Types.Actions.Action;
 using Pelmerel.Connect.Shared.ExceptionHandling;
 using Pelmerel.Connect.Shared.UI.ViewModels;
 using Pelmerel.Connect.Shared.ViewModels;

@@ -12,14 +12,6 @@ using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 
 namespace Pelmerel.Connect.Service.Application.ViewModels.HomePage.Models;
 
-public sealed class HomePageSubscriptionCarouselItemModel : HomePageItemModelForAnalytics
-{
-    public required string Title { get; init; }
-
-    public required IReadOnlyCollection<HomePageSubscriptionCarouselItem> Products { get; init; }
-}
-
-
 internal static class HomePageSubscriptionItemModelMapper
 {
     public static HomePageSubscriptionCarouselItemModel MapTo(
