@@ -22,18 +22,12 @@ public interface IClientBuilder<T>
     IServiceCollection ClientServices { get; }
 }
 
-public class ClientBuilder<T> : IClientBuilder<T>
+public class ClientBuilder<T>(string clientName, IServiceCollection services, IServiceCollection clientServices)
+    : IClientBuilder<T>
 {
-    public ClientBuilder(string clientName, IServiceCollection services, IServiceCollection clientServices)
-    {
-        ClientName = clientName ?? throw new ArgumentNullException(nameof(clientName));
-        Services = services ?? throw new ArgumentNullException(nameof(services));
-        ClientServices = clientServices ?? throw new ArgumentNullException(nameof(clientServices));
-    }
+    public string ClientName { get; } = clientName;
 
-    public string ClientName { get; }
+    public IServiceCollection Services { get; } = services;
 
-    public IServiceCollection Services { get; }
-
-    public IServiceCollection ClientServices { get; }
+    public IServiceCollection ClientServices { get; } = clientServices;
 }

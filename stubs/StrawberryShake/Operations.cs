@@ -40,49 +40,30 @@ public interface IDocument
 }
 
 /// <summary>The hash of a document body and the name of the algorithm that produced it.</summary>
-public readonly struct DocumentHash
+public readonly struct DocumentHash(string algorithm, string value)
 {
-    public DocumentHash(string algorithm, string value)
-    {
-        Algorithm = algorithm ?? throw new ArgumentNullException(nameof(algorithm));
-        Value = value ?? throw new ArgumentNullException(nameof(value));
-    }
+    public string Algorithm { get; } = algorithm;
 
-    public string Algorithm { get; }
-
-    public string Value { get; }
-
-    public override string ToString() => $"{Algorithm}:{Value}";
+    public string Value { get; } = value;
 }
 
 /// <summary>One operation to send: document, operation name and variable values.</summary>
-public sealed class OperationRequest
+public sealed class OperationRequest(
+    string? id,
+    string name,
+    IDocument document,
+    IReadOnlyDictionary<string, object?>? variables = null,
+    RequestStrategy strategy = RequestStrategy.Default)
 {
-    private static readonly IReadOnlyDictionary<string, object?> NoVariables = new Dictionary<string, object?>();
+    public string? Id { get; } = id;
 
-    public OperationRequest(
-        string? id,
-        string name,
-        IDocument document,
-        IReadOnlyDictionary<string, object?>? variables = null,
-        RequestStrategy strategy = RequestStrategy.Default)
-    {
-        Id = id;
-        Name = name ?? throw new ArgumentNullException(nameof(name));
-        Document = document ?? throw new ArgumentNullException(nameof(document));
-        Variables = variables ?? NoVariables;
-        Strategy = strategy;
-    }
+    public string Name { get; } = name;
 
-    public string? Id { get; }
+    public IDocument Document { get; } = document;
 
-    public string Name { get; }
+    public IReadOnlyDictionary<string, object?> Variables { get; } = variables ?? new Dictionary<string, object?>();
 
-    public IDocument Document { get; }
-
-    public IReadOnlyDictionary<string, object?> Variables { get; }
-
-    public RequestStrategy Strategy { get; }
+    public RequestStrategy Strategy { get; } = strategy;
 }
 
 /// <summary>Implemented by every generated operation: rebuilds a request from formatted variables.</summary>

@@ -24,20 +24,14 @@ public interface IOperationResult<T> : IOperationResult where T : class
 }
 
 /// <summary>The result an OperationResultBuilder returns.</summary>
-public sealed class OperationResult<T> : IOperationResult<T> where T : class
+public sealed class OperationResult<T>(T? data, IOperationResultDataInfo? dataInfo, IReadOnlyList<IClientError> errors)
+    : IOperationResult<T> where T : class
 {
-    public OperationResult(T? data, IOperationResultDataInfo? dataInfo, IReadOnlyList<IClientError> errors)
-    {
-        Data = data;
-        DataInfo = dataInfo;
-        Errors = errors ?? throw new ArgumentNullException(nameof(errors));
-    }
+    public T? Data { get; } = data;
 
-    public T? Data { get; }
+    public IOperationResultDataInfo? DataInfo { get; } = dataInfo;
 
-    public IOperationResultDataInfo? DataInfo { get; }
-
-    public IReadOnlyList<IClientError> Errors { get; }
+    public IReadOnlyList<IClientError> Errors { get; } = errors;
 
     object? IOperationResult.Data => Data;
 }
@@ -57,25 +51,16 @@ public interface IClientError
     Exception? Exception { get; }
 }
 
-public sealed class ClientError : IClientError
+public sealed class ClientError(string message, string? code = null, IReadOnlyList<object>? path = null, Exception? exception = null)
+    : IClientError
 {
-    public ClientError(string message, string? code = null, IReadOnlyList<object>? path = null, Exception? exception = null)
-    {
-        Message = message ?? throw new ArgumentNullException(nameof(message));
-        Code = code;
-        Path = path;
-        Exception = exception;
-    }
+    public string Message { get; } = message;
 
-    public string Message { get; }
+    public string? Code { get; } = code;
 
-    public string? Code { get; }
+    public IReadOnlyList<object>? Path { get; } = path;
 
-    public IReadOnlyList<object>? Path { get; }
-
-    public Exception? Exception { get; }
-
-    public override string ToString() => Code is null ? Message : $"{Code}: {Message}";
+    public Exception? Exception { get; } = exception;
 }
 
 /// <summary>The raw data of a result, read from the response before the typed objects are made.</summary>

@@ -13,14 +13,10 @@ using System.Xml;
 namespace StrawberryShake.Serialization;
 
 /// <summary>Base of the scalar serializers: checks the runtime type before formatting.</summary>
-public abstract class ScalarSerializer<TSerialized, TRuntime> : ILeafValueParser<TSerialized, TRuntime>, IInputValueFormatter
+public abstract class ScalarSerializer<TSerialized, TRuntime>(string typeName)
+    : ILeafValueParser<TSerialized, TRuntime>, IInputValueFormatter
 {
-    protected ScalarSerializer(string typeName)
-    {
-        TypeName = typeName ?? throw new ArgumentNullException(nameof(typeName));
-    }
-
-    public string TypeName { get; }
+    public string TypeName { get; } = typeName;
 
     public abstract TRuntime Parse(TSerialized serializedValue);
 
@@ -37,88 +33,52 @@ public abstract class ScalarSerializer<TSerialized, TRuntime> : ILeafValueParser
 }
 
 /// <summary>Base of the scalars whose wire value is already the runtime value.</summary>
-public abstract class PassThroughSerializer<T> : ScalarSerializer<T, T>
+public abstract class PassThroughSerializer<T>(string typeName) : ScalarSerializer<T, T>(typeName)
 {
-    protected PassThroughSerializer(string typeName) : base(typeName)
-    {
-    }
-
     public override T Parse(T serializedValue) => serializedValue;
 
     protected override object? FormatValue(T runtimeValue) => runtimeValue;
 }
 
-public class StringSerializer : PassThroughSerializer<string>
+public class StringSerializer(string typeName) : PassThroughSerializer<string>(typeName)
 {
     public StringSerializer() : this("String") { }
-
-    public StringSerializer(string typeName) : base(typeName) { }
 }
 
-public class IdSerializer : PassThroughSerializer<string>
-{
-    public IdSerializer() : base("ID") { }
-}
+public class IdSerializer() : PassThroughSerializer<string>("ID");
 
-public class BooleanSerializer : PassThroughSerializer<bool>
-{
-    public BooleanSerializer() : base("Boolean") { }
-}
+public class BooleanSerializer() : PassThroughSerializer<bool>("Boolean");
 
-public class ByteSerializer : PassThroughSerializer<byte>
-{
-    public ByteSerializer() : base("Byte") { }
-}
+public class ByteSerializer() : PassThroughSerializer<byte>("Byte");
 
-public class ShortSerializer : PassThroughSerializer<short>
-{
-    public ShortSerializer() : base("Short") { }
-}
+public class ShortSerializer() : PassThroughSerializer<short>("Short");
 
-public class IntSerializer : PassThroughSerializer<int>
-{
-    public IntSerializer() : base("Int") { }
-}
+public class IntSerializer() : PassThroughSerializer<int>("Int");
 
-public class LongSerializer : PassThroughSerializer<long>
-{
-    public LongSerializer() : base("Long") { }
-}
+public class LongSerializer() : PassThroughSerializer<long>("Long");
 
-public class FloatSerializer : PassThroughSerializer<double>
-{
-    public FloatSerializer() : base("Float") { }
-}
+public class FloatSerializer() : PassThroughSerializer<double>("Float");
 
-public class DecimalSerializer : PassThroughSerializer<decimal>
-{
-    public DecimalSerializer() : base("Decimal") { }
-}
+public class DecimalSerializer() : PassThroughSerializer<decimal>("Decimal");
 
-public class UrlSerializer : ScalarSerializer<string, Uri>
+public class UrlSerializer(string typeName) : ScalarSerializer<string, Uri>(typeName)
 {
     public UrlSerializer() : this("Url") { }
-
-    public UrlSerializer(string typeName) : base(typeName) { }
 
     public override Uri Parse(string serializedValue) => new(serializedValue, UriKind.RelativeOrAbsolute);
 
     protected override object? FormatValue(Uri runtimeValue) => runtimeValue.OriginalString;
 }
 
-public class UUIDSerializer : ScalarSerializer<string, Guid>
+public class UUIDSerializer() : ScalarSerializer<string, Guid>("UUID")
 {
-    public UUIDSerializer() : base("UUID") { }
-
     public override Guid Parse(string serializedValue) => Guid.Parse(serializedValue);
 
     protected override object? FormatValue(Guid runtimeValue) => runtimeValue.ToString("D");
 }
 
-public class DateTimeSerializer : ScalarSerializer<string, DateTimeOffset>
+public class DateTimeSerializer() : ScalarSerializer<string, DateTimeOffset>("DateTime")
 {
-    public DateTimeSerializer() : base("DateTime") { }
-
     public override DateTimeOffset Parse(string serializedValue) =>
         DateTimeOffset.Parse(serializedValue, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal);
 
@@ -126,41 +86,31 @@ public class DateTimeSerializer : ScalarSerializer<string, DateTimeOffset>
         runtimeValue.ToString("O", CultureInfo.InvariantCulture);
 }
 
-public class DateSerializer : ScalarSerializer<string, DateTime>
+public class DateSerializer() : ScalarSerializer<string, DateTime>("Date")
 {
-    private const string Pattern = "yyyy-MM-dd";
-
-    public DateSerializer() : base("Date") { }
-
     public override DateTime Parse(string serializedValue) =>
-        DateTime.ParseExact(serializedValue, Pattern, CultureInfo.InvariantCulture);
+        DateTime.ParseExact(serializedValue, "yyyy-MM-dd", CultureInfo.InvariantCulture);
 
     protected override object? FormatValue(DateTime runtimeValue) =>
-        runtimeValue.ToString(Pattern, CultureInfo.InvariantCulture);
+        runtimeValue.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 }
 
-public class TimeSpanSerializer : ScalarSerializer<string, TimeSpan>
+public class TimeSpanSerializer() : ScalarSerializer<string, TimeSpan>("TimeSpan")
 {
-    public TimeSpanSerializer() : base("TimeSpan") { }
-
     public override TimeSpan Parse(string serializedValue) => XmlConvert.ToTimeSpan(serializedValue);
 
     protected override object? FormatValue(TimeSpan runtimeValue) => XmlConvert.ToString(runtimeValue);
 }
 
-public class ByteArraySerializer : ScalarSerializer<string, byte[]>
+public class ByteArraySerializer() : ScalarSerializer<string, byte[]>("ByteArray")
 {
-    public ByteArraySerializer() : base("ByteArray") { }
-
     public override byte[] Parse(string serializedValue) => Convert.FromBase64String(serializedValue);
 
     protected override object? FormatValue(byte[] runtimeValue) => Convert.ToBase64String(runtimeValue);
 }
 
-public class JsonSerializer : ScalarSerializer<JsonElement, JsonDocument>
+public class JsonSerializer() : ScalarSerializer<JsonElement, JsonDocument>("JSON")
 {
-    public JsonSerializer() : base("JSON") { }
-
     public override JsonDocument Parse(JsonElement serializedValue) => JsonDocument.Parse(serializedValue.GetRawText());
 
     protected override object? FormatValue(JsonDocument runtimeValue) => runtimeValue.RootElement.Clone();

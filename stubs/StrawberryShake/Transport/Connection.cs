@@ -12,17 +12,11 @@ public interface IConnection<TBody> where TBody : class
 }
 
 /// <summary>What a connection got back for one request.</summary>
-public sealed class Response<TBody> : IDisposable where TBody : class
+public sealed class Response<TBody>(TBody? body, Exception? exception) : IDisposable where TBody : class
 {
-    public Response(TBody? body, Exception? exception)
-    {
-        Body = body;
-        Exception = exception;
-    }
+    public TBody? Body { get; } = body;
 
-    public TBody? Body { get; }
-
-    public Exception? Exception { get; }
+    public Exception? Exception { get; } = exception;
 
     public void Dispose() => (Body as IDisposable)?.Dispose();
 }

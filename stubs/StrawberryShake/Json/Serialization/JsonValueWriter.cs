@@ -28,12 +28,6 @@ public static class JsonValueWriter
             case byte or sbyte or short or ushort or int or uint or long:
                 writer.WriteNumberValue(Convert.ToInt64(value));
                 break;
-            case ulong number:
-                writer.WriteNumberValue(number);
-                break;
-            case float number:
-                writer.WriteNumberValue(number);
-                break;
             case double number:
                 writer.WriteNumberValue(number);
                 break;
@@ -51,15 +45,6 @@ public static class JsonValueWriter
                 foreach (KeyValuePair<string, object?> field in fields)
                 {
                     writer.WritePropertyName(field.Key);
-                    WriteValue(writer, field.Value);
-                }
-                writer.WriteEndObject();
-                break;
-            case IDictionary fields:
-                writer.WriteStartObject();
-                foreach (DictionaryEntry field in fields)
-                {
-                    writer.WritePropertyName(Convert.ToString(field.Key)!);
                     WriteValue(writer, field.Value);
                 }
                 writer.WriteEndObject();
