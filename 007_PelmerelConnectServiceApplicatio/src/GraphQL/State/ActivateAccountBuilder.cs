@@ -18,13 +18,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class ActivateAccountBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.State.IActivateAccountResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.IActivateAccountResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::System.String> _emailAddressParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::System.String> _stringParser;
 
         public ActivateAccountBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IActivateAccountResult> resultDataFactory
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IActivateAccountResult> resultDataFactory
             , StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
@@ -35,7 +35,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String,global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IActivateAccountResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IActivateAccountResult> ResultDataFactory { get; }
 
         /// <summary>
         /// Receives the reply's data object and wraps the parsed activateAccount field. That field

@@ -11,27 +11,27 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     using Pelmerel.Connect.Service.Application.GraphQL;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
-    public class AddProductToArchiveResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToArchiveResult>
+    public class AddProductToArchiveResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToArchiveResult>
     {
         
         public AddProductToArchiveResultFactory()
         {
         }
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToArchiveResult);
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToArchiveResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToArchiveResult);
+        public global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToArchiveResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToArchiveResultInfo _AddProductToArchiveResultInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToArchiveResult(MapNonNullableIAddProductToArchive_AddProductToArchive(_AddProductToArchiveResultInfo.AddProductToArchive));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToArchiveResult(MapNonNullableIAddProductToArchive_AddProductToArchive(_AddProductToArchiveResultInfo.AddProductToArchive));
             }
             throw new global::System.ArgumentException("AddProductToArchiveResultInfo expected.");
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToArchive_AddProductToArchive MapNonNullableIAddProductToArchive_AddProductToArchive(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToArchive_AddProductToArchive MapNonNullableIAddProductToArchive_AddProductToArchive(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToArchive_AddProductToArchive value = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToArchive_AddProductToArchive value = default!;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                value = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToArchive_AddProductToArchive_Product(data.Id ?? throw new global::System.ArgumentNullException());
+                value = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToArchive_AddProductToArchive_Product(data.Id ?? throw new global::System.ArgumentNullException());
             }
             else
             {

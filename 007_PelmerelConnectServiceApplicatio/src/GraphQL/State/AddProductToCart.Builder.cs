@@ -17,8 +17,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     public class AddProductToCartBuilder
         : global::StrawberryShake.OperationResultBuilder<IAddProductToCartResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod> _httpMethodParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit> _durationUnitParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod> _httpMethodParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit> _durationUnitParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<int, int> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _iDParser;
@@ -33,13 +33,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             _httpMethodParser =
                 serializerResolver.GetLeafValueParser<
                     global::System.String,
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod>("HttpMethod")
+                    global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod>("HttpMethod")
                 ?? throw new global::System.ArgumentException(
                     "No serializer for type `HttpMethod` found.");
             _durationUnitParser =
                 serializerResolver.GetLeafValueParser<
                     global::System.String,
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit>("DurationUnit")
+                    global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit>("DurationUnit")
                 ?? throw new global::System.ArgumentException(
                     "No serializer for type `DurationUnit` found.");
             _stringParser =
@@ -511,7 +511,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod Deserialize_NonNullableHttpMethod(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod Deserialize_NonNullableHttpMethod(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) {
@@ -690,7 +690,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit Deserialize_NonNullableDurationUnit(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit Deserialize_NonNullableDurationUnit(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null) {

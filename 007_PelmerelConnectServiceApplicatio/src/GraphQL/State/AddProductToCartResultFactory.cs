@@ -15,27 +15,27 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class AddProductToCartResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCartResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCartResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public AddProductToCartResultFactory()
         {
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCartResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCartResult);
 
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCartResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCartResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCartResultInfo current)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCartResult(MapNonNullableIAddProductToCart_AddProductToShoppingCart(current.AddProductToShoppingCart));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCartResult(MapNonNullableIAddProductToCart_AddProductToShoppingCart(current.AddProductToShoppingCart));
             }
             throw new global::System.ArgumentException("AddProductToCartResultInfo expected.");
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart MapNonNullableIAddProductToCart_AddProductToShoppingCart(global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart MapNonNullableIAddProductToCart_AddProductToShoppingCart(global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart retVal = null;
             switch(data.__typename)
             {
                 case "ShoppingCart":
@@ -45,8 +45,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     string totalDiscounted = data.TotalDiscounted;
                     string total = data.Total ?? throw new global::System.ArgumentNullException();
                     int totalQuantity = data.TotalQuantity ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions> positions = MapNonNullableIAddProductToCart_AddProductToShoppingCart_PositionsNonNullableArray(data.Positions ?? throw new global::System.ArgumentNullException());
-                    IAddProductToCart_AddProductToShoppingCart_ShoppingCart tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_ShoppingCart(checkoutUrl, discount, totalDiscounted, total, totalQuantity, positions);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions> positions = MapNonNullableIAddProductToCart_AddProductToShoppingCart_PositionsNonNullableArray(data.Positions ?? throw new global::System.ArgumentNullException());
+                    IAddProductToCart_AddProductToShoppingCart_ShoppingCart tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_ShoppingCart(checkoutUrl, discount, totalDiscounted, total, totalQuantity, positions);
                     retVal = tmp;
                     break;
                 }
@@ -57,27 +57,27 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions> MapNonNullableIAddProductToCart_AddProductToShoppingCart_PositionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartPositionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions> MapNonNullableIAddProductToCart_AddProductToShoppingCart_PositionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartPositionData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var list1 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions>();
+            var list1 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions>();
 
             foreach (var elem in list)
             {
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions elem1 = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions(elem);
+                global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions elem1 = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions(elem);
                 list1.Add(elem1);
             }
 
             return list1;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions(global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartPositionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions(global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartPositionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions retVal = null;
             switch(data.__typename)
             {
                 case "ShoppingCartPosition":
@@ -85,8 +85,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData totalPrice = data.TotalPrice ?? throw new global::System.ArgumentNullException();
                     global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData totalDiscountedPrice = data.TotalDiscountedPrice;
                     global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData discount = data.Discount;
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product product = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product(data.Product ?? throw new global::System.ArgumentNullException());
-                    IAddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition(totalPrice, totalDiscountedPrice, discount, product);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product product = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product(data.Product ?? throw new global::System.ArgumentNullException());
+                    IAddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition(totalPrice, totalDiscountedPrice, discount, product);
                     retVal = tmp;
                     break;
                 }
@@ -97,18 +97,18 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product retVal = null;
             switch(data.__typename)
             {
                 case "Product":
                 {
                     string id = data.Id ?? throw new global::System.ArgumentNullException();
                     string name = data.Name ?? throw new global::System.ArgumentNullException();
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon icon = MapIAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon(data.Icon);
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions> acquireOptions = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptionsNonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException());
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_Product tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_Product(id, name, icon, acquireOptions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon icon = MapIAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon(data.Icon);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions> acquireOptions = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptionsNonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException());
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_Product tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_Product(id, name, icon, acquireOptions);
                     retVal = tmp;
                     break;
                 }
@@ -119,20 +119,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon MapIAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon MapIAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData data)
         {
             if (data == null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon retVal = null;
             switch(data?.__typename)
             {
                 case "Image":
                 {
                     string uri = data.Uri ?? throw new global::System.ArgumentNullException();
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image(uri);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image(uri);
                     retVal = tmp;
                     break;
                 }
@@ -143,147 +143,147 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions> MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions> MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var list1 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions>();
+            var list1 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions>();
 
             foreach (var elem in list)
             {
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions elem1 = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions(elem);
+                global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions elem1 = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions(elem);
                 list1.Add(elem1);
             }
 
             return list1;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions retVal = null;
             switch(data)
             {
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionDiscountPurchaseOptionData annualSubscriptionDiscountPurchaseOption:
                 {
                     string __typename = annualSubscriptionDiscountPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOption.Duration);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOption.OriginalPrice);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOption.Discount);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(__typename, actions, price, duration, originalPrice, discount);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOption.Duration);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOption.OriginalPrice);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOption.Discount);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(__typename, actions, price, duration, originalPrice, discount);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionPurchaseOptionData annualSubscriptionPurchaseOption:
                 {
                     string __typename = annualSubscriptionPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOption.Duration);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionPurchaseOption(__typename, actions, price, duration);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOption.Duration);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionPurchaseOption(__typename, actions, price, duration);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.CollectionAcquireOptionData collectionAcquireOption:
                 {
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_CollectionAcquireOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_CollectionAcquireOption();
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_CollectionAcquireOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_CollectionAcquireOption();
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.FreeAcquireOptionData freeAcquireOption:
                 {
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FreeAcquireOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FreeAcquireOption();
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FreeAcquireOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FreeAcquireOption();
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData fullDiscountPurchaseOption:
                 {
                     string __typename = fullDiscountPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(fullDiscountPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(fullDiscountPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(fullDiscountPurchaseOption.OriginalPrice);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(fullDiscountPurchaseOption.Discount);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FullDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FullDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(fullDiscountPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(fullDiscountPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(fullDiscountPurchaseOption.OriginalPrice);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(fullDiscountPurchaseOption.Discount);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FullDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FullDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionDiscountPurchaseOptionData monthlySubscriptionDiscountPurchaseOption:
                 {
                     string __typename = monthlySubscriptionDiscountPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOption.Duration);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOption.OriginalPrice);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOption.Discount);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(__typename, actions, price, duration, originalPrice, discount);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOption.Duration);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOption.OriginalPrice);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOption.Discount);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(__typename, actions, price, duration, originalPrice, discount);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData monthlySubscriptionPurchaseOption:
                 {
                     string __typename = monthlySubscriptionPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOption.Duration);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionPurchaseOption(__typename, actions, price, duration);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration duration = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOption.Duration);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionPurchaseOption(__typename, actions, price, duration);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.PermanentDiscountPurchaseOptionData permanentDiscountPurchaseOption:
                 {
                     string __typename = permanentDiscountPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(permanentDiscountPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(permanentDiscountPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(permanentDiscountPurchaseOption.OriginalPrice);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(permanentDiscountPurchaseOption.Discount);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PermanentDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PermanentDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(permanentDiscountPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(permanentDiscountPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(permanentDiscountPurchaseOption.OriginalPrice);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(permanentDiscountPurchaseOption.Discount);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PermanentDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PermanentDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.PerpetualPurchaseOptionData perpetualPurchaseOption:
                 {
                     string __typename = perpetualPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(perpetualPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(perpetualPurchaseOption.Price);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PerpetualPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PerpetualPurchaseOption(__typename, actions, price);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(perpetualPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(perpetualPurchaseOption.Price);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PerpetualPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PerpetualPurchaseOption(__typename, actions, price);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData preOrderDiscountPurchaseOption:
                 {
                     string __typename = preOrderDiscountPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(preOrderDiscountPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(preOrderDiscountPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(preOrderDiscountPurchaseOption.OriginalPrice);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(preOrderDiscountPurchaseOption.Discount);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PreOrderDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PreOrderDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(preOrderDiscountPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(preOrderDiscountPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(preOrderDiscountPurchaseOption.OriginalPrice);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(preOrderDiscountPurchaseOption.Discount);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PreOrderDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PreOrderDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.SelectPurchaseOptionData selectPurchaseOption:
                 {
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_SelectPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_SelectPurchaseOption();
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_SelectPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_SelectPurchaseOption();
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.TrialAcquireOptionData trialAcquireOption:
                 {
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_TrialAcquireOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_TrialAcquireOption();
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_TrialAcquireOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_TrialAcquireOption();
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData upgradeDiscountPurchaseOption:
                 {
                     string __typename = upgradeDiscountPurchaseOption.__typename ?? throw new global::System.ArgumentNullException();
-                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOption.Actions);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOption.Price);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOption.OriginalPrice);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOption.Discount);
-                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_UpgradeDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_UpgradeDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
+                    global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> actions = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOption.Actions);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price price = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOption.Price);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice originalPrice = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOption.OriginalPrice);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount discount = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOption.Discount);
+                    IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_UpgradeDiscountPurchaseOption tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_UpgradeDiscountPurchaseOption(__typename, actions, price, originalPrice, discount);
                     retVal = tmp;
                     break;
                 }
@@ -294,27 +294,27 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var list1 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
+            var list1 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
 
             foreach (var elem in list)
             {
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions elem1 = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(elem);
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions elem1 = MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(elem);
                 list1.Add(elem1);
             }
 
             return list1;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions retVal = null;
             switch(data)
             {
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData openUriAction:
@@ -322,19 +322,19 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     string __typename = openUriAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = openUriAction.Text;
                     string uri = openUriAction.Uri ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(__typename, text, uri);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(__typename, text, uri);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction:
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
+                    global::Pelmerel.Connect.Service.Application.GraphQL.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
                     string __typename = apiCallAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = apiCallAction.Text;
                     string uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallAction.Payload);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallAction.OnSuccess);
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(__typename, text, uri, method, payload, onSuccess);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallAction.Payload);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallAction.OnSuccess);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(__typename, text, uri, method, payload, onSuccess);
                     retVal = tmp;
                     break;
                 }
@@ -343,7 +343,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     string __typename = navigateAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = navigateAction.Text;
                     string uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(__typename, text, uri);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(__typename, text, uri);
                     retVal = tmp;
                     break;
                 }
@@ -353,8 +353,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     string text = subscribeToNewsletterAction.Text;
                     string optInText = subscribeToNewsletterAction.OptInText ?? throw new global::System.ArgumentNullException();
                     string productId = subscribeToNewsletterAction.ProductId ?? throw new global::System.ArgumentNullException();
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterAction.OnSuccess);
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(__typename, text, optInText, productId, onSuccess);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterAction.OnSuccess);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(__typename, text, optInText, productId, onSuccess);
                     retVal = tmp;
                     break;
                 }
@@ -365,21 +365,21 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData data)
         {
             if (data == null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload retVal = null;
             switch(data?.__typename)
             {
                 case "ApiCallPayload":
                 {
                     string contentType = data.ContentType ?? throw new global::System.ArgumentNullException();
                     string data1 = data.Data ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(contentType, data1);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(contentType, data1);
                     retVal = tmp;
                     break;
                 }
@@ -390,25 +390,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData data)
         {
             if (data == null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess retVal = null;
             switch(data)
             {
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction:
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
+                    global::Pelmerel.Connect.Service.Application.GraphQL.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
                     string __typename = apiCallAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = apiCallAction.Text;
                     string uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(apiCallAction.Payload);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(apiCallAction.OnSuccess);
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(__typename, text, uri, method, payload, onSuccess);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(apiCallAction.Payload);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(apiCallAction.OnSuccess);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(__typename, text, uri, method, payload, onSuccess);
                     retVal = tmp;
                     break;
                 }
@@ -417,7 +417,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     string __typename = navigateAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = navigateAction.Text;
                     string uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(__typename, text, uri);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(__typename, text, uri);
                     retVal = tmp;
                     break;
                 }
@@ -428,21 +428,21 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData data)
         {
             if (data == null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload retVal = null;
             switch(data?.__typename)
             {
                 case "ApiCallPayload":
                 {
                     string contentType = data.ContentType ?? throw new global::System.ArgumentNullException();
                     string data1 = data.Data ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(contentType, data1);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(contentType, data1);
                     retVal = tmp;
                     break;
                 }
@@ -453,20 +453,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData data)
         {
             if (data == null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess retVal = null;
             switch(data)
             {
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction:
                 {
                     string __typename = apiCallAction.__typename ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(__typename);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(__typename);
                     retVal = tmp;
                     break;
                 }
@@ -475,7 +475,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     string __typename = navigateAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = navigateAction.Text;
                     string uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(__typename, text, uri);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(__typename, text, uri);
                     retVal = tmp;
                     break;
                 }
@@ -486,25 +486,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISubscribeToNewsletterOnSuccessActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISubscribeToNewsletterOnSuccessActionData data)
         {
             if (data == null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 retVal = null;
             switch(data)
             {
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction:
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
+                    global::Pelmerel.Connect.Service.Application.GraphQL.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
                     string __typename = apiCallAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = apiCallAction.Text;
                     string uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallAction.Payload);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallAction.OnSuccess);
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(__typename, text, uri, method, payload, onSuccess);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallAction.Payload);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallAction.OnSuccess);
+                    global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(__typename, text, uri, method, payload, onSuccess);
                     retVal = tmp;
                     break;
                 }
@@ -515,15 +515,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price retVal = null;
             switch(data.__typename)
             {
                 case "Money":
                 {
                     string formatted = data.Formatted ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(formatted);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(formatted);
                     retVal = tmp;
                     break;
                 }
@@ -534,16 +534,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration retVal = null;
             switch(data.__typename)
             {
                 case "Duration":
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit unit = data.Unit ?? throw new global::System.ArgumentNullException();
+                    global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit unit = data.Unit ?? throw new global::System.ArgumentNullException();
                     int value = data.Value ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(unit, value);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(unit, value);
                     retVal = tmp;
                     break;
                 }
@@ -554,15 +554,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice retVal = null;
             switch(data.__typename)
             {
                 case "Money":
                 {
                     string formatted = data.Formatted ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(formatted);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(formatted);
                     retVal = tmp;
                     break;
                 }
@@ -573,15 +573,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return retVal;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(global::Pelmerel.Connect.Service.Application.GraphQL.State.DiscountData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(global::Pelmerel.Connect.Service.Application.GraphQL.State.DiscountData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount retVal = null;
             switch(data.__typename)
             {
                 case "Discount":
                 {
                     string formatted = data.Formatted ?? throw new global::System.ArgumentNullException();
-                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(formatted);
+                    IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(formatted);
                     retVal = tmp;
                     break;
                 }

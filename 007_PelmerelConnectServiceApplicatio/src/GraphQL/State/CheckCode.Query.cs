@@ -31,23 +31,23 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class GetProductResourcesForDialogsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.GetProductResourcesForDialogsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.GetProductResourcesForDialogsResult>
     {
         public GetProductResourcesForDialogsResultFactory()
         {
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductResourcesForDialogsResult);
+            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductResourcesForDialogsResult);
 
         /// <inheritdoc/>
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetProductResourcesForDialogsResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetProductResourcesForDialogsResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Only GetProductResourcesForDialogsResultInfo is accepted, and the snapshot argument
             // is never read.
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.GetProductResourcesForDialogsResultInfo typedDataInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetProductResourcesForDialogsResult(MapIGetProductResourcesForDialogs_GetProductById(typedDataInfo.GetProductById));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.GetProductResourcesForDialogsResult(MapIGetProductResourcesForDialogs_GetProductById(typedDataInfo.GetProductById));
             }
 
             throw new global::System.ArgumentException("GetProductResourcesForDialogsResultInfo expected.");
@@ -57,20 +57,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// A product lookup that returned nothing gives a result whose GetProductById is null. A
         /// product that is present must be typed "Product".
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductResourcesForDialogs_GetProductById? MapIGetProductResourcesForDialogs_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductResourcesForDialogs_GetProductById? MapIGetProductResourcesForDialogs_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductResourcesForDialogs_GetProductById returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductResourcesForDialogs_GetProductById returnValue = default!;
 
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) == true)
             {
                 // Name and Eula are required, so product data without either one throws
                 // ArgumentNullException. Icon and Poster may each be null.
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetProductResourcesForDialogs_GetProductById_Product
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetProductResourcesForDialogs_GetProductById_Product
                 (
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.Eula ?? throw new global::System.ArgumentNullException(),
@@ -89,18 +89,18 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Maps the icon in the same way as the poster below: null gives null, and an image that is
         /// present needs the "Image" type and a Uri.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductResourcesForDialogs_GetProductById_Icon? MapIGetProductResourcesForDialogs_GetProductById_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductResourcesForDialogs_GetProductById_Icon? MapIGetProductResourcesForDialogs_GetProductById_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductResourcesForDialogs_GetProductById_Icon returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductResourcesForDialogs_GetProductById_Icon returnValue = default!;
 
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetProductResourcesForDialogs_GetProductById_Icon_Image
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetProductResourcesForDialogs_GetProductById_Icon_Image
                 (
                     data.Uri ?? throw new global::System.ArgumentNullException()
                 );
@@ -112,18 +112,18 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return returnValue;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductResourcesForDialogs_GetProductById_Poster? MapIGetProductResourcesForDialogs_GetProductById_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductResourcesForDialogs_GetProductById_Poster? MapIGetProductResourcesForDialogs_GetProductById_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductResourcesForDialogs_GetProductById_Poster returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductResourcesForDialogs_GetProductById_Poster returnValue = default!;
 
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetProductResourcesForDialogs_GetProductById_Poster_Image
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetProductResourcesForDialogs_GetProductById_Poster_Image
                 (
                     data.Uri ?? throw new global::System.ArgumentNullException()
                 );
@@ -177,13 +177,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class GetProductPosterByIdBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductPosterByIdResult>
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductPosterByIdResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _iDParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::System.Uri> _uRLParser;
 
         public GetProductPosterByIdBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductPosterByIdResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductPosterByIdResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         : base()
         {
@@ -205,7 +205,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     "No serializer for type `URL` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetProductPosterByIdResult> 
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetProductPosterByIdResult> 
             ResultDataFactory { get; }
 
         /// <summary>

@@ -14,38 +14,38 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class CheckoutCartResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.CheckoutCartResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.CheckoutCartResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public CheckoutCartResultFactory()
         {
         }
 
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.ICheckoutCartResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; } = typeof(global::Pelmerel.Connect.Service.Application.GraphQL.ICheckoutCartResult);
 
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.CheckoutCartResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.CheckoutCartResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.CheckoutCartResultInfo current)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.CheckoutCartResult(MapICheckoutCart_CheckoutShoppingCart(current.CheckoutShoppingCart));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.CheckoutCartResult(MapICheckoutCart_CheckoutShoppingCart(current.CheckoutShoppingCart));
             }
             throw new global::System.ArgumentException("CheckoutCartResultInfo expected.");
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ICheckoutCart_CheckoutShoppingCart MapICheckoutCart_CheckoutShoppingCart(global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ICheckoutCart_CheckoutShoppingCart MapICheckoutCart_CheckoutShoppingCart(global::Pelmerel.Connect.Service.Application.GraphQL.State.ShoppingCartData data)
         {
             if (data == null)
             {
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ICheckoutCart_CheckoutShoppingCart retVal = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ICheckoutCart_CheckoutShoppingCart retVal = null;
             switch(data?.__typename)
             {
                 case "ShoppingCart":
                 {
                     string checkoutUrl = data.CheckoutUrl;
-                    ICheckoutCart_CheckoutShoppingCart_ShoppingCart tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.State.CheckoutCart_CheckoutShoppingCart_ShoppingCart(checkoutUrl);
+                    ICheckoutCart_CheckoutShoppingCart_ShoppingCart tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.CheckoutCart_CheckoutShoppingCart_ShoppingCart(checkoutUrl);
                     retVal = tmp;
                     break;
                 }

@@ -13,10 +13,10 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 {
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class GetCampaignByIdBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignByIdResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignByIdResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod> _httpMethodParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit> _durationUnitParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod> _httpMethodParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit> _durationUnitParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _iDParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::System.Uri> _uRLParser;
@@ -24,13 +24,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<bool, bool> _booleanParser;
 
         public GetCampaignByIdBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignByIdResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignByIdResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
-            _httpMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod>("HttpMethod") ??
+            _httpMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod>("HttpMethod") ??
                 throw new global::System.ArgumentException("No serializer for type `HttpMethod` found.");
-            _durationUnitParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit>("DurationUnit") ??
+            _durationUnitParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit>("DurationUnit") ??
                 throw new global::System.ArgumentException("No serializer for type `DurationUnit` found.");
             _iDParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("ID") ??
                 throw new global::System.ArgumentException("No serializer for type `ID` found.");
@@ -44,7 +44,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 throw new global::System.ArgumentException("No serializer for type `Boolean` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignByIdResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignByIdResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(
             JsonElement obj)
@@ -575,7 +575,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod Deserialize_NonNullableHttpMethod(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod Deserialize_NonNullableHttpMethod(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
@@ -781,7 +781,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit Deserialize_NonNullableDurationUnit(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit Deserialize_NonNullableDurationUnit(
             global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)

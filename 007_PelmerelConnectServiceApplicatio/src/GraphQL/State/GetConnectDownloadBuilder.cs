@@ -19,25 +19,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class GetConnectDownloadBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetConnectDownloadResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.IGetConnectDownloadResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::Pelmerel.Connect.Service.Application.GraphQL.State.OperatingSystemEnum> _operatingSystemEnumParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::Pelmerel.Connect.Service.Application.GraphQL.OperatingSystemEnum> _operatingSystemEnumParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::System.Uri> _uRLParser;
 
         public GetConnectDownloadBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetConnectDownloadResult> resultDataFactory
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetConnectDownloadResult> resultDataFactory
             , StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
-            _operatingSystemEnumParser = serializerResolver.GetLeafValueParser<global::System.String,global::Pelmerel.Connect.Service.Application.GraphQL.State.OperatingSystemEnum>("OperatingSystemEnum") ?? throw new global::System.ArgumentException("No serializer for type `OperatingSystemEnum` found.");
+            _operatingSystemEnumParser = serializerResolver.GetLeafValueParser<global::System.String,global::Pelmerel.Connect.Service.Application.GraphQL.OperatingSystemEnum>("OperatingSystemEnum") ?? throw new global::System.ArgumentException("No serializer for type `OperatingSystemEnum` found.");
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String,global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
             // Construction throws ArgumentException if any of OperatingSystemEnum, String or URL
             // has no parser, even though a reply may hold only some of them.
             _uRLParser = serializerResolver.GetLeafValueParser<global::System.String,global::System.Uri>("URL") ?? throw new global::System.ArgumentException("No serializer for type `URL` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetConnectDownloadResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetConnectDownloadResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(JsonElement obj)
         {

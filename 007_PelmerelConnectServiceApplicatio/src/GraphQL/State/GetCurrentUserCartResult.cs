@@ -20,7 +20,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class GetCurrentUserCartResultFactory
         : global::StrawberryShake.IOperationResultDataFactory<
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCurrentUserCartResult
+            global::Pelmerel.Connect.Service.Application.GraphQL.GetCurrentUserCartResult
         >
     {
         /// <summary>
@@ -38,7 +38,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         System.Type
             global::StrawberryShake.IOperationResultDataFactory.ResultType =>
             typeof(
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCurrentUserCartResult
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetCurrentUserCartResult
             );
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// result from its User record alone. The snapshot parameter defaults to null, so callers
         /// may omit it.
         /// </summary>
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCurrentUserCartResult Create(
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetCurrentUserCartResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null
         )
@@ -77,7 +77,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// </summary>
         IGetCurrentUserCart_User MapNonNullableIGetCurrentUserCart_User(UserData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCurrentUserCart_User entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCurrentUserCart_User entity = null;
             // Uses an ordinal comparison, so the match is exact and case-sensitive: "user" or
             // "USER" would fall through to NotSupportedException.
             if (
@@ -86,7 +86,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // A user without a shopping cart is rejected with ArgumentNullException rather
                 // than mapped to an empty cart, because the cart mapper expects a non-null record.
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCurrentUserCart_User_User(
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCurrentUserCart_User_User(
                     MapNonNullableIGetCurrentUserCart_User_ShoppingCart(
                         data.ShoppingCart
                             ?? throw new global::System.ArgumentNullException()
@@ -111,7 +111,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             ShoppingCartData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCurrentUserCart_User_ShoppingCart entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCurrentUserCart_User_ShoppingCart entity = null;
             if (
                 data.__typename.Equals("ShoppingCart", global::System.StringComparison.Ordinal)
             )
@@ -133,7 +133,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The positions list is required, but it may be empty. An empty cart therefore
                 // maps to an empty list, not to null.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCurrentUserCart_User_ShoppingCart_ShoppingCart(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCurrentUserCart_User_ShoppingCart_ShoppingCart(
                         checkoutUrl,
                         discount,
                         totalDiscounted,
@@ -171,7 +171,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
             // A fresh List is filled and returned as IReadOnlyList, so the result never shares the
             // input collection.
-            var objectList = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions>();
+            var objectList = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions>();
 
             foreach (var item in list)
             {
@@ -189,7 +189,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             ShoppingCartPositionData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions entity = null;
             if (
                 data.__typename.Equals(
                     "ShoppingCartPosition",
@@ -201,7 +201,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // before the product mapping runs, and a product failure is reported only when
                 // TotalPrice is present.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition(
                         data.TotalPrice ?? throw new global::System.ArgumentNullException(),
                         data.TotalDiscountedPrice,
                         data.Discount,
@@ -227,13 +227,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             ProductData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product entity = null;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
                 // Id and Name must both be present. The icon mapper is the one call at this level
                 // that tolerates null, and it returns null in that case.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_Product(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_Product(
                         data.Id ?? throw new global::System.ArgumentNullException(),
                         data.Name ?? throw new global::System.ArgumentNullException(),
                         MapIAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon(
@@ -268,7 +268,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon entity = null;
             // The comparison is lifted to bool? and compared with true, so the branch is taken
             // only on an exact, case-sensitive "Image" match.
             if (
@@ -279,7 +279,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // A present icon without a Uri is rejected. The result never holds an icon object
                 // with no address.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image(
                         data.Uri ?? throw new global::System.ArgumentNullException()
                     );
             }
@@ -304,7 +304,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var objectList = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions>();
+            var objectList = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions>();
 
             foreach (var item in list)
             {
@@ -328,14 +328,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             IAcquireOptionData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions entity;
             // The annual discounted subscription needs every part: the type name, actions, price,
             // duration, original price and discount. Price, duration, original price and discount
             // are passed to their mappers without a guard, so each must already be non-null.
             if (data is AnnualSubscriptionDiscountPurchaseOptionData typedData)
             {
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(
                         typedData.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -360,7 +360,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The plain annual subscription keeps its price and duration but has no original
                 // price or discount.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_AnnualSubscriptionPurchaseOption(
                         typedData_1.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -379,21 +379,21 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // A matched collection option becomes an empty marker object. Nothing from the
                 // data record is read, not even its type name.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_CollectionAcquireOption();
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_CollectionAcquireOption();
             }
             else if (data is FreeAcquireOptionData)
             {
                 // A free option is likewise reduced to an empty marker object with no price or
                 // actions.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FreeAcquireOption();
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FreeAcquireOption();
             }
             else if (data is FullDiscountPurchaseOptionData typedData_2)
             {
                 // The full-discount option carries an original price and a discount but no
                 // duration.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FullDiscountPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_FullDiscountPurchaseOption(
                         typedData_2.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -415,7 +415,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The monthly discounted subscription maps the same six parts as the annual
                 // discounted one. Only the result class differs.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(
                         typedData_3.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -440,7 +440,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The plain monthly subscription mirrors the plain annual one: type name, actions,
                 // price and duration.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_MonthlySubscriptionPurchaseOption(
                         typedData_4.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -459,7 +459,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The permanent discount option has the discount shape without a duration, like
                 // the full-discount option.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PermanentDiscountPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PermanentDiscountPurchaseOption(
                         typedData_5.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -481,7 +481,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The perpetual purchase keeps only its type name, actions and price. No duration
                 // or discount applies.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PerpetualPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PerpetualPurchaseOption(
                         typedData_6.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -497,7 +497,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The pre-order discount option maps price, original price and discount, with no
                 // duration.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PreOrderDiscountPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_PreOrderDiscountPurchaseOption(
                         typedData_7.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -518,21 +518,21 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // A select option becomes an empty marker object without actions or price.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_SelectPurchaseOption();
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_SelectPurchaseOption();
             }
             else if (data is TrialAcquireOptionData)
             {
                 // A trial option is reduced to an empty marker object. No trial length is read
                 // here.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_TrialAcquireOption();
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_TrialAcquireOption();
             }
             else if (data is UpgradeDiscountPurchaseOptionData typedData_10)
             {
                 // The upgrade discount option has the same discount shape as the full, permanent
                 // and pre-order discounts.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_UpgradeDiscountPurchaseOption(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_AcquireOptions_UpgradeDiscountPurchaseOption(
                         typedData_10.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(
@@ -573,7 +573,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
 
-            var objectList = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
+            var objectList = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
 
             foreach (var item in list)
             {
@@ -596,13 +596,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             IAcquireActionData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions entity;
             // OpenUri and Navigate map to the same fields, type name, optional text and required
             // Uri, but to distinct result classes.
             if (data is OpenUriActionData typedData)
             {
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(
                         typedData.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData.Text,
@@ -615,7 +615,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // and absence throws. Payload and OnSuccess are optional and become null when
                 // absent.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(
                         typedData_1.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData_1.Text,
@@ -635,7 +635,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // A navigate action keeps only its type name, optional text and required Uri.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(
                         typedData_2.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData_2.Text,
@@ -647,7 +647,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // A newsletter action requires OptInText and ProductId. Its optional follow-up
                 // goes through the dedicated OnSuccess_1 mapper, which accepts API calls only.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(
                         typedData_3.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData_3.Text,
@@ -683,7 +683,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload entity = null;
             if (
                 data?.__typename.Equals("ApiCallPayload", global::System.StringComparison.Ordinal)
                 == true
@@ -692,7 +692,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // ContentType and Data are each required once a payload exists. A payload with
                 // only one of them fails.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(
                         data.ContentType
                             ?? throw new global::System.ArgumentNullException(),
                         data.Data ?? throw new global::System.ArgumentNullException()
@@ -721,13 +721,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess entity;
             // A follow-up API call carries the full set of fields: method required, with payload
             // and a further follow-up optional.
             if (data is ApiCallActionData typedData)
             {
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(
                         typedData.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData.Text,
@@ -748,7 +748,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // A follow-up navigate action ends the chain here, since it has no follow-up of
                 // its own.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(
                         typedData_1.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData_1.Text,
@@ -776,14 +776,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload entity = null;
             if (
                 data?.__typename.Equals("ApiCallPayload", global::System.StringComparison.Ordinal)
                 == true
             )
             {
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(
                         data.ContentType
                             ?? throw new global::System.ArgumentNullException(),
                         data.Data ?? throw new global::System.ArgumentNullException()
@@ -810,13 +810,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess entity;
             if (data is ApiCallActionData typedData)
             {
                 // Only the type name survives at this depth. The deepest API call's uri, method,
                 // payload and any further follow-up are never read.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(
                         typedData.__typename
                             ?? throw new global::System.ArgumentNullException()
                     );
@@ -825,7 +825,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // A navigate action at the deepest level still keeps its text and required Uri.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(
                         typedData_1.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData_1.Text,
@@ -855,12 +855,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return null;
             }
 
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 entity;
             if (data is ApiCallActionData typedData)
             {
                 // The method is required, as for every mapped API call.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(
                         typedData.__typename
                             ?? throw new global::System.ArgumentNullException(),
                         typedData.Text,
@@ -894,13 +894,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             MoneyData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price entity = null;
             // The kind check is ordinal and exact. Any other __typename raises
             // NotSupportedException.
             if (data.__typename.Equals("Money", global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(
                         data.Formatted ?? throw new global::System.ArgumentNullException()
                     );
             }
@@ -920,7 +920,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             DurationData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration entity = null;
             if (
                 data.__typename.Equals("Duration", global::System.StringComparison.Ordinal)
             )
@@ -928,7 +928,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // Each value is unwrapped after a HasValue test. A missing unit or a missing value
                 // throws, so a duration never reaches the result half-filled.
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(
                         ((data.Unit.HasValue
                             ? data.Unit.Value
                             : throw new global::System.ArgumentNullException())),
@@ -953,11 +953,11 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             MoneyData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice entity = null;
             if (data.__typename.Equals("Money", global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(
                         data.Formatted ?? throw new global::System.ArgumentNullException()
                     );
             }
@@ -977,11 +977,11 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             DiscountData data
         )
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount entity = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount entity = null;
             if (data.__typename.Equals("Discount", global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(
+                    new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(
                         data.Formatted ?? throw new global::System.ArgumentNullException()
                     );
             }

@@ -21,17 +21,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     /// <inheritdoc />
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class GetHomeScreenBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreenResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreenResult>
     {
         /// <summary>
         /// Each parser turns one raw JSON leaf into its runtime value. They are resolved once by
         /// the constructor and are readonly, so every Deserialize call in this builder reuses the
         /// same instances.
         /// </summary>
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemType> _contentItemTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemUriType> _contentItemUriTypeParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod> _httpMethodParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit> _durationUnitParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ContentItemType> _contentItemTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ContentItemUriType> _contentItemUriTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod> _httpMethodParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit> _durationUnitParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _iDParser;
         /// <summary>
@@ -57,7 +57,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// response that happens to contain that type.
         /// </summary>
         public GetHomeScreenBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreenResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreenResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // The factory is the only argument checked for null with ArgumentNullException. The
@@ -68,13 +68,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             // Lookups run in declaration order and stop at the first missing parser. If both
             // ContentItemType and Int were unavailable, the message would name only
             // ContentItemType.
-            _contentItemTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemType>("ContentItemType") ??
+            _contentItemTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ContentItemType>("ContentItemType") ??
                 throw new global::System.ArgumentException("No serializer for type `ContentItemType` found.");
-            _contentItemUriTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemUriType>("ContentItemUriType") ??
+            _contentItemUriTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ContentItemUriType>("ContentItemUriType") ??
                 throw new global::System.ArgumentException("No serializer for type `ContentItemUriType` found.");
-            _httpMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod>("HttpMethod") ??
+            _httpMethodParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod>("HttpMethod") ??
                 throw new global::System.ArgumentException("No serializer for type `HttpMethod` found.");
-            _durationUnitParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit>("DurationUnit") ??
+            _durationUnitParser = serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit>("DurationUnit") ??
                 throw new global::System.ArgumentException("No serializer for type `DurationUnit` found.");
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ??
                 throw new global::System.ArgumentException("No serializer for type `String` found.");
@@ -92,7 +92,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Holds the factory that passed the null check in the constructor. The property has no
         /// setter, so it cannot change after construction.
         /// </summary>
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreenResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreenResult> ResultDataFactory { get; }
 
         /// <summary>
         /// Receives the data object of the response. C# evaluates the arguments left to right, so
@@ -787,7 +787,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Mandatory enum leaf for an API call's method. The string goes to _httpMethodParser,
         /// which maps it to the HttpMethod value.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod Deserialize_NonNullableHttpMethod(global::System.Text.Json.JsonElement? obj)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod Deserialize_NonNullableHttpMethod(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -1047,7 +1047,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Mandatory enum leaf for a duration's unit. The raw string is handed to
         /// _durationUnitParser after JSON null has been excluded.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit Deserialize_NonNullableDurationUnit(global::System.Text.Json.JsonElement? obj)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit Deserialize_NonNullableDurationUnit(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -1471,7 +1471,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Mandatory enum leaf for the content item's kind. The raw string goes to
         /// _contentItemTypeParser.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemType Deserialize_NonNullableContentItemType(global::System.Text.Json.JsonElement? obj)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ContentItemType Deserialize_NonNullableContentItemType(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -1539,7 +1539,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Mandatory enum leaf for a content link's type. The raw string is passed to
         /// _contentItemUriTypeParser.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemUriType Deserialize_NonNullableContentItemUriType(global::System.Text.Json.JsonElement? obj)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ContentItemUriType Deserialize_NonNullableContentItemUriType(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {

@@ -17,25 +17,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
         /// <inheritdoc />
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreenResult);
+            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreenResult);
 
         /// <inheritdoc />
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreenResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreenResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if(dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreenResultInfo resultInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreenResult(MapNonNullableIGetHomeScreen_User(resultInfo.User), MapNonNullableIGetHomeScreen_Home(resultInfo.Home));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreenResult(MapNonNullableIGetHomeScreen_User(resultInfo.User), MapNonNullableIGetHomeScreen_Home(resultInfo.Home));
             }
             throw new global::System.ArgumentException("GetHomeScreenResultInfo expected.");
         }
 
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_User MapNonNullableIGetHomeScreen_User(global::Pelmerel.Connect.Service.Application.GraphQL.State.UserData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_User MapNonNullableIGetHomeScreen_User(global::Pelmerel.Connect.Service.Application.GraphQL.State.UserData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_User? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_User? entity = default;
             if (data.__typename.Equals("User", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_User_User(data.Firstname ?? throw new global::System.ArgumentNullException(), data.Lastname ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_User_User(data.Firstname ?? throw new global::System.ArgumentNullException(), data.Lastname ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -43,12 +43,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home MapNonNullableIGetHomeScreen_Home(global::Pelmerel.Connect.Service.Application.GraphQL.State.HomeResultData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home MapNonNullableIGetHomeScreen_Home(global::Pelmerel.Connect.Service.Application.GraphQL.State.HomeResultData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home? entity = default;
             if (data.__typename.Equals("HomeResult", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_HomeResult(MapNonNullableIGetHomeScreen_Home_ItemsNonNullableArray(data.Items ?? throw new global::System.ArgumentNullException()));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_HomeResult(MapNonNullableIGetHomeScreen_Home_ItemsNonNullableArray(data.Items ?? throw new global::System.ArgumentNullException()));
             }
             else
             {
@@ -56,67 +56,67 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items> MapNonNullableIGetHomeScreen_Home_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IHomeItemData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items> MapNonNullableIGetHomeScreen_Home_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IHomeItemData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items MapNonNullableIGetHomeScreen_Home_Items(global::Pelmerel.Connect.Service.Application.GraphQL.State.IHomeItemData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items MapNonNullableIGetHomeScreen_Home_Items(global::Pelmerel.Connect.Service.Application.GraphQL.State.IHomeItemData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.HomeProductCarouselItemData homeProductCarouselItemData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_HomeProductCarouselItem(homeProductCarouselItemData.__typename ?? throw new global::System.ArgumentNullException(), homeProductCarouselItemData.Title ?? throw new global::System.ArgumentNullException(), homeProductCarouselItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_ProductsNonNullableArray(homeProductCarouselItemData.Products));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_HomeProductCarouselItem(homeProductCarouselItemData.__typename ?? throw new global::System.ArgumentNullException(), homeProductCarouselItemData.Title ?? throw new global::System.ArgumentNullException(), homeProductCarouselItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_ProductsNonNullableArray(homeProductCarouselItemData.Products));
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.HomeProductSlideItemData homeProductSlideItemData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_HomeProductSlideItem(homeProductSlideItemData.__typename ?? throw new global::System.ArgumentNullException(), homeProductSlideItemData.Title ?? throw new global::System.ArgumentNullException(), homeProductSlideItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_1NonNullableArray(homeProductSlideItemData.Products));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_HomeProductSlideItem(homeProductSlideItemData.__typename ?? throw new global::System.ArgumentNullException(), homeProductSlideItemData.Title ?? throw new global::System.ArgumentNullException(), homeProductSlideItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_1NonNullableArray(homeProductSlideItemData.Products));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemCarouselData contentItemCarouselData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_ContentItemCarousel(contentItemCarouselData.__typename ?? throw new global::System.ArgumentNullException(), contentItemCarouselData.Title ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_ItemsNonNullableArray(contentItemCarouselData.Items));
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_ContentItemCarousel(contentItemCarouselData.__typename ?? throw new global::System.ArgumentNullException(), contentItemCarouselData.Title ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_ItemsNonNullableArray(contentItemCarouselData.Items));
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.CampaignSlideData campaignSlideData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_CampaignSlide(campaignSlideData.__typename ?? throw new global::System.ArgumentNullException(), campaignSlideData.Title ?? throw new global::System.ArgumentNullException(), campaignSlideData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_CampaignsNonNullableArray(campaignSlideData.Campaigns));
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_CampaignSlide(campaignSlideData.__typename ?? throw new global::System.ArgumentNullException(), campaignSlideData.Title ?? throw new global::System.ArgumentNullException(), campaignSlideData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_CampaignsNonNullableArray(campaignSlideData.Campaigns));
                         }
                         else
                         {
                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.HomeProductUpgradeSlideData homeProductUpgradeSlideData)
                             {
-                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_HomeProductUpgradeSlide(homeProductUpgradeSlideData.__typename ?? throw new global::System.ArgumentNullException(), homeProductUpgradeSlideData.Title ?? throw new global::System.ArgumentNullException(), homeProductUpgradeSlideData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_2NonNullableArray(homeProductUpgradeSlideData.Products));
+                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_HomeProductUpgradeSlide(homeProductUpgradeSlideData.__typename ?? throw new global::System.ArgumentNullException(), homeProductUpgradeSlideData.Title ?? throw new global::System.ArgumentNullException(), homeProductUpgradeSlideData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_2NonNullableArray(homeProductUpgradeSlideData.Products));
                             }
                             else
                             {
                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.HomePageMobileBannerData homePageMobileBannerData)
                                 {
-                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_HomePageMobileBanner(homePageMobileBannerData.__typename ?? throw new global::System.ArgumentNullException(), homePageMobileBannerData.Slug ?? throw new global::System.ArgumentNullException());
+                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_HomePageMobileBanner(homePageMobileBannerData.__typename ?? throw new global::System.ArgumentNullException(), homePageMobileBannerData.Slug ?? throw new global::System.ArgumentNullException());
                                 }
                                 else
                                 {
                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.HomeSubscriptionCarouselItemData homeSubscriptionCarouselItemData)
                                     {
-                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_HomeSubscriptionCarouselItem(homeSubscriptionCarouselItemData.__typename ?? throw new global::System.ArgumentNullException(), homeSubscriptionCarouselItemData.Title ?? throw new global::System.ArgumentNullException(), homeSubscriptionCarouselItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_3NonNullableArray(homeSubscriptionCarouselItemData.Products));
+                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_HomeSubscriptionCarouselItem(homeSubscriptionCarouselItemData.__typename ?? throw new global::System.ArgumentNullException(), homeSubscriptionCarouselItemData.Title ?? throw new global::System.ArgumentNullException(), homeSubscriptionCarouselItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_3NonNullableArray(homeSubscriptionCarouselItemData.Products));
                                     }
                                     else
                                     {
                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.HomeTrialCarouselItemData homeTrialCarouselItemData)
                                         {
-                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_HomeTrialCarouselItem(homeTrialCarouselItemData.__typename ?? throw new global::System.ArgumentNullException(), homeTrialCarouselItemData.Title ?? throw new global::System.ArgumentNullException(), homeTrialCarouselItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_4NonNullableArray(homeTrialCarouselItemData.Products));
+                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_HomeTrialCarouselItem(homeTrialCarouselItemData.__typename ?? throw new global::System.ArgumentNullException(), homeTrialCarouselItemData.Title ?? throw new global::System.ArgumentNullException(), homeTrialCarouselItemData.Slug ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_4NonNullableArray(homeTrialCarouselItemData.Products));
                                         }
                                         else
                                         {
@@ -131,25 +131,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products> MapNonNullableIGetHomeScreen_Home_Items_ProductsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products> MapNonNullableIGetHomeScreen_Home_Items_ProductsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products MapNonNullableIGetHomeScreen_Home_Items_Products(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products MapNonNullableIGetHomeScreen_Home_Items_Products(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products? entity = default;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Product(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, MapIGetHomeScreen_Home_Items_Products_Poster(data.Poster), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptionsNonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()), data.Version ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Product(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, MapIGetHomeScreen_Home_Items_Products_Poster(data.Poster), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptionsNonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()), data.Version ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -157,16 +157,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Poster? MapIGetHomeScreen_Home_Items_Products_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Poster? MapIGetHomeScreen_Home_Items_Products_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Poster? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Poster? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Poster_Image(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Poster_Image(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -174,97 +174,97 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionDiscountPurchaseOptionData annualSubscriptionDiscountPurchaseOptionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(annualSubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOptionData.Discount), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOptionData.Duration));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(annualSubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOptionData.Discount), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOptionData.Duration));
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionPurchaseOptionData annualSubscriptionPurchaseOptionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption(annualSubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOptionData.Duration));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption(annualSubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOptionData.Duration));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.CollectionAcquireOptionData collectionAcquireOptionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption(collectionAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1NonNullableArray(collectionAcquireOptionData.Actions));
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption(collectionAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1NonNullableArray(collectionAcquireOptionData.Actions));
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FreeAcquireOptionData freeAcquireOptionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption(freeAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1NonNullableArray(freeAcquireOptionData.Actions));
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption(freeAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1NonNullableArray(freeAcquireOptionData.Actions));
                         }
                         else
                         {
                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData fullDiscountPurchaseOptionData)
                             {
-                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption(fullDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(fullDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(fullDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(fullDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(fullDiscountPurchaseOptionData.Discount));
+                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption(fullDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(fullDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(fullDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(fullDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(fullDiscountPurchaseOptionData.Discount));
                             }
                             else
                             {
                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionDiscountPurchaseOptionData monthlySubscriptionDiscountPurchaseOptionData)
                                 {
-                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(monthlySubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOptionData.Discount), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOptionData.Duration));
+                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(monthlySubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOptionData.Discount), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOptionData.Duration));
                                 }
                                 else
                                 {
                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData monthlySubscriptionPurchaseOptionData)
                                     {
-                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption(monthlySubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOptionData.Duration));
+                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption(monthlySubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOptionData.Duration));
                                     }
                                     else
                                     {
                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PermanentDiscountPurchaseOptionData permanentDiscountPurchaseOptionData)
                                         {
-                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption(permanentDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(permanentDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(permanentDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(permanentDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(permanentDiscountPurchaseOptionData.Discount), permanentDiscountPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
+                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption(permanentDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(permanentDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(permanentDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(permanentDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(permanentDiscountPurchaseOptionData.Discount), permanentDiscountPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
                                         }
                                         else
                                         {
                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PerpetualPurchaseOptionData perpetualPurchaseOptionData)
                                             {
-                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption(perpetualPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(perpetualPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(perpetualPurchaseOptionData.Price), perpetualPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
+                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption(perpetualPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(perpetualPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(perpetualPurchaseOptionData.Price), perpetualPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
                                             }
                                             else
                                             {
                                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData preOrderDiscountPurchaseOptionData)
                                                 {
-                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption(preOrderDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(preOrderDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(preOrderDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(preOrderDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(preOrderDiscountPurchaseOptionData.Discount));
+                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption(preOrderDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(preOrderDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(preOrderDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(preOrderDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(preOrderDiscountPurchaseOptionData.Discount));
                                                 }
                                                 else
                                                 {
                                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SelectPurchaseOptionData selectPurchaseOptionData)
                                                     {
-                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption(selectPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptionsNonNullableArray(selectPurchaseOptionData.PurchaseOptions));
+                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption(selectPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptionsNonNullableArray(selectPurchaseOptionData.PurchaseOptions));
                                                     }
                                                     else
                                                     {
                                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.TrialAcquireOptionData trialAcquireOptionData)
                                                         {
-                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption(trialAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(trialAcquireOptionData.Actions), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(trialAcquireOptionData.Duration));
+                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption(trialAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(trialAcquireOptionData.Actions), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(trialAcquireOptionData.Duration));
                                                         }
                                                         else
                                                         {
                                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData upgradeDiscountPurchaseOptionData)
                                                             {
-                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption(upgradeDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOptionData.Discount));
+                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption(upgradeDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOptionData.Discount));
                                                             }
                                                             else
                                                             {
@@ -284,43 +284,43 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData openUriActionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallActionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateActionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SubscribeToNewsletterActionData subscribeToNewsletterActionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
                         }
                         else
                         {
@@ -331,16 +331,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? entity = default;
             if (data?.__typename.Equals("ApiCallPayload", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(data.ContentType ?? throw new global::System.ArgumentNullException(), data.Data ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(data.ContentType ?? throw new global::System.ArgumentNullException(), data.Data ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -348,22 +348,22 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallActionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(apiCallActionData.OnSuccess));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(apiCallActionData.OnSuccess));
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateActionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
                 }
                 else
                 {
@@ -372,16 +372,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? entity = default;
             if (data?.__typename.Equals("ApiCallPayload", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(data.ContentType ?? throw new global::System.ArgumentNullException(), data.Data ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(data.ContentType ?? throw new global::System.ArgumentNullException(), data.Data ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -389,22 +389,22 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallActionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException());
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateActionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
                 }
                 else
                 {
@@ -413,16 +413,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISubscribeToNewsletterOnSuccessActionData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISubscribeToNewsletterOnSuccessActionData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallActionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
             }
             else
             {
@@ -430,12 +430,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price? entity = default;
             if (data.__typename.Equals("Money", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(data.Formatted ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(data.Formatted ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -443,12 +443,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice? entity = default;
             if (data.__typename.Equals("Money", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(data.Formatted ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(data.Formatted ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -456,12 +456,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(global::Pelmerel.Connect.Service.Application.GraphQL.State.DiscountData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(global::Pelmerel.Connect.Service.Application.GraphQL.State.DiscountData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount? entity = default;
             if (data.__typename.Equals("Discount", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(data.Formatted ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(data.Formatted ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -469,12 +469,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration? entity = default;
             if (data.__typename.Equals("Duration", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(data.Unit ?? throw new global::System.ArgumentNullException(), data.Value ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(data.Unit ?? throw new global::System.ArgumentNullException(), data.Value ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -483,43 +483,43 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData openUriActionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_1(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_1(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallActionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_1(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_1(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateActionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_1(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_1(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SubscribeToNewsletterActionData subscribeToNewsletterActionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_1(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_1(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
                         }
                         else
                         {
@@ -530,43 +530,43 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData openUriActionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction_1(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction_1(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallActionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction_1(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction_1(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateActionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction_1(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction_1(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SubscribeToNewsletterActionData subscribeToNewsletterActionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction_1(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction_1(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
                         }
                         else
                         {
@@ -577,73 +577,73 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData fullDiscountPurchaseOptionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_FullDiscountPurchaseOption(fullDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(fullDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(fullDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(fullDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(fullDiscountPurchaseOptionData.Discount));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_FullDiscountPurchaseOption(fullDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(fullDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(fullDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(fullDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(fullDiscountPurchaseOptionData.Discount));
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData monthlySubscriptionPurchaseOptionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionPurchaseOption(monthlySubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOptionData.Duration));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionPurchaseOption(monthlySubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOptionData.Duration));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData upgradeDiscountPurchaseOptionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_UpgradeDiscountPurchaseOption(upgradeDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOptionData.Discount));
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_UpgradeDiscountPurchaseOption(upgradeDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOptionData.Discount));
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionPurchaseOptionData annualSubscriptionPurchaseOptionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionPurchaseOption(annualSubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOptionData.Duration));
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionPurchaseOption(annualSubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOptionData.Duration));
                         }
                         else
                         {
                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionDiscountPurchaseOptionData monthlySubscriptionDiscountPurchaseOptionData)
                             {
-                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionDiscountPurchaseOption(monthlySubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOptionData.Discount));
+                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionDiscountPurchaseOption(monthlySubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOptionData.Discount));
                             }
                             else
                             {
                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData preOrderDiscountPurchaseOptionData)
                                 {
-                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PreOrderDiscountPurchaseOption(preOrderDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(preOrderDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(preOrderDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(preOrderDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(preOrderDiscountPurchaseOptionData.Discount));
+                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PreOrderDiscountPurchaseOption(preOrderDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(preOrderDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(preOrderDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(preOrderDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(preOrderDiscountPurchaseOptionData.Discount));
                                 }
                                 else
                                 {
                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PermanentDiscountPurchaseOptionData permanentDiscountPurchaseOptionData)
                                     {
-                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PermanentDiscountPurchaseOption(permanentDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(permanentDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(permanentDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(permanentDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(permanentDiscountPurchaseOptionData.Discount), permanentDiscountPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
+                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PermanentDiscountPurchaseOption(permanentDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(permanentDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(permanentDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(permanentDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(permanentDiscountPurchaseOptionData.Discount), permanentDiscountPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
                                     }
                                     else
                                     {
                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PerpetualPurchaseOptionData perpetualPurchaseOptionData)
                                         {
-                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PerpetualPurchaseOption(perpetualPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(perpetualPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(perpetualPurchaseOptionData.Price), perpetualPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
+                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PerpetualPurchaseOption(perpetualPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(perpetualPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(perpetualPurchaseOptionData.Price), perpetualPurchaseOptionData.Text ?? throw new global::System.ArgumentNullException());
                                         }
                                         else
                                         {
                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionDiscountPurchaseOptionData annualSubscriptionDiscountPurchaseOptionData)
                                             {
-                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionDiscountPurchaseOption(annualSubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOptionData.Discount));
+                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionDiscountPurchaseOption(annualSubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOptionData.Discount));
                                             }
                                             else
                                             {
@@ -659,43 +659,43 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData openUriActionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_3(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_3(openUriActionData.__typename ?? throw new global::System.ArgumentNullException(), openUriActionData.Text, openUriActionData.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallActionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_3(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_3(apiCallActionData.__typename ?? throw new global::System.ArgumentNullException(), apiCallActionData.Text, apiCallActionData.Uri ?? throw new global::System.ArgumentNullException(), apiCallActionData.Method ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallActionData.Payload), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallActionData.OnSuccess));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateActionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_3(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_3(navigateActionData.__typename ?? throw new global::System.ArgumentNullException(), navigateActionData.Text, navigateActionData.Uri ?? throw new global::System.ArgumentNullException());
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SubscribeToNewsletterActionData subscribeToNewsletterActionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_3(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_3(subscribeToNewsletterActionData.__typename ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.Text, subscribeToNewsletterActionData.OptInText ?? throw new global::System.ArgumentNullException(), subscribeToNewsletterActionData.ProductId ?? throw new global::System.ArgumentNullException(), MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(subscribeToNewsletterActionData.OnSuccess));
                         }
                         else
                         {
@@ -706,12 +706,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1? entity = default;
             if (data.__typename.Equals("Duration", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Duration_Duration_1(data.Unit ?? throw new global::System.ArgumentNullException(), data.Value ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Duration_Duration_1(data.Unit ?? throw new global::System.ArgumentNullException(), data.Value ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -720,25 +720,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_1> MapNonNullableIGetHomeScreen_Home_Items_Products_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_1> MapNonNullableIGetHomeScreen_Home_Items_Products_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_1>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_1>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_1(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_1 MapNonNullableIGetHomeScreen_Home_Items_Products_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_1 MapNonNullableIGetHomeScreen_Home_Items_Products_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_1? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_1? entity = default;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Product_1(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, data.Claim, MapIGetHomeScreen_Home_Items_Products_Poster_1(data.Poster), MapIGetHomeScreen_Home_Items_Products_HeroBackground(data.HeroBackground), MapIGetHomeScreen_Home_Items_Products_ClearArtBackground(data.ClearArtBackground), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptionsNonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Product_1(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, data.Claim, MapIGetHomeScreen_Home_Items_Products_Poster_1(data.Poster), MapIGetHomeScreen_Home_Items_Products_HeroBackground(data.HeroBackground), MapIGetHomeScreen_Home_Items_Products_ClearArtBackground(data.ClearArtBackground), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptionsNonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()));
             }
             else
             {
@@ -746,16 +746,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Poster_1? MapIGetHomeScreen_Home_Items_Products_Poster_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Poster_1? MapIGetHomeScreen_Home_Items_Products_Poster_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Poster_1? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Poster_1? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Poster_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Poster_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -763,16 +763,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground? MapIGetHomeScreen_Home_Items_Products_HeroBackground(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground? MapIGetHomeScreen_Home_Items_Products_HeroBackground(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_HeroBackground_Image(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_HeroBackground_Image(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -780,16 +780,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_ClearArtBackground? MapIGetHomeScreen_Home_Items_Products_ClearArtBackground(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_ClearArtBackground? MapIGetHomeScreen_Home_Items_Products_ClearArtBackground(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_ClearArtBackground? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_ClearArtBackground? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_ClearArtBackground_Image(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_ClearArtBackground_Image(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -797,25 +797,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items> MapNonNullableIGetHomeScreen_Home_Items_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items> MapNonNullableIGetHomeScreen_Home_Items_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Items(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items MapNonNullableIGetHomeScreen_Home_Items_Items(global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items MapNonNullableIGetHomeScreen_Home_Items_Items(global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items? entity = default;
             if (data.__typename.Equals("ContentItem", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Items_ContentItem(data.Title ?? throw new global::System.ArgumentNullException(), data.Type ?? throw new global::System.ArgumentNullException(), data.Description ?? throw new global::System.ArgumentNullException(), data.Image ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Items_UrisNonNullableArray(data.Uris ?? throw new global::System.ArgumentNullException()));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Items_ContentItem(data.Title ?? throw new global::System.ArgumentNullException(), data.Type ?? throw new global::System.ArgumentNullException(), data.Description ?? throw new global::System.ArgumentNullException(), data.Image ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Items_UrisNonNullableArray(data.Uris ?? throw new global::System.ArgumentNullException()));
             }
             else
             {
@@ -823,25 +823,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items_Uris> MapNonNullableIGetHomeScreen_Home_Items_Items_UrisNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemUriData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items_Uris> MapNonNullableIGetHomeScreen_Home_Items_Items_UrisNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemUriData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items_Uris>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items_Uris>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Items_Uris(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items_Uris MapNonNullableIGetHomeScreen_Home_Items_Items_Uris(global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemUriData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items_Uris MapNonNullableIGetHomeScreen_Home_Items_Items_Uris(global::Pelmerel.Connect.Service.Application.GraphQL.State.ContentItemUriData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Items_Uris? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Items_Uris? entity = default;
             if (data.__typename.Equals("ContentItemUri", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Items_Uris_ContentItemUri(data.Uri ?? throw new global::System.ArgumentNullException(), data.Type ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Items_Uris_ContentItemUri(data.Uri ?? throw new global::System.ArgumentNullException(), data.Type ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -849,25 +849,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Campaigns> MapNonNullableIGetHomeScreen_Home_Items_CampaignsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.CampaignData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Campaigns> MapNonNullableIGetHomeScreen_Home_Items_CampaignsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.CampaignData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Campaigns>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Campaigns>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Campaigns(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Campaigns MapNonNullableIGetHomeScreen_Home_Items_Campaigns(global::Pelmerel.Connect.Service.Application.GraphQL.State.CampaignData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Campaigns MapNonNullableIGetHomeScreen_Home_Items_Campaigns(global::Pelmerel.Connect.Service.Application.GraphQL.State.CampaignData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Campaigns? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Campaigns? entity = default;
             if (data.__typename.Equals("Campaign", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Campaigns_Campaign(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.Image ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Campaigns_Campaign(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.Image ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -876,25 +876,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_2> MapNonNullableIGetHomeScreen_Home_Items_Products_2NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_2> MapNonNullableIGetHomeScreen_Home_Items_Products_2NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_2>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_2>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_2(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_2 MapNonNullableIGetHomeScreen_Home_Items_Products_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_2 MapNonNullableIGetHomeScreen_Home_Items_Products_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_2? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_2? entity = default;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Product_2(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, data.Claim, MapIGetHomeScreen_Home_Items_Products_Poster_2(data.Poster), MapIGetHomeScreen_Home_Items_Products_HeroBackground_1(data.HeroBackground), MapIGetHomeScreen_Home_Items_Products_ClearArtBackground_1(data.ClearArtBackground), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_1NonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()), MapNonNullableIGetHomeScreen_Home_Items_Products_PredecessorsNonNullableArray(data.Predecessors ?? throw new global::System.ArgumentNullException()));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Product_2(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, data.Claim, MapIGetHomeScreen_Home_Items_Products_Poster_2(data.Poster), MapIGetHomeScreen_Home_Items_Products_HeroBackground_1(data.HeroBackground), MapIGetHomeScreen_Home_Items_Products_ClearArtBackground_1(data.ClearArtBackground), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_1NonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()), MapNonNullableIGetHomeScreen_Home_Items_Products_PredecessorsNonNullableArray(data.Predecessors ?? throw new global::System.ArgumentNullException()));
             }
             else
             {
@@ -902,16 +902,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Poster_2? MapIGetHomeScreen_Home_Items_Products_Poster_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Poster_2? MapIGetHomeScreen_Home_Items_Products_Poster_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Poster_2? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Poster_2? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Poster_Image_2(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Poster_Image_2(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -919,16 +919,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground_1? MapIGetHomeScreen_Home_Items_Products_HeroBackground_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground_1? MapIGetHomeScreen_Home_Items_Products_HeroBackground_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground_1? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground_1? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_HeroBackground_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_HeroBackground_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -936,16 +936,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_ClearArtBackground_1? MapIGetHomeScreen_Home_Items_Products_ClearArtBackground_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_ClearArtBackground_1? MapIGetHomeScreen_Home_Items_Products_ClearArtBackground_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_ClearArtBackground_1? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_ClearArtBackground_1? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_ClearArtBackground_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_ClearArtBackground_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -953,97 +953,97 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_1> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_1> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_1>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_1>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_1(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_1 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_1 entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionDiscountPurchaseOptionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption_1();
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption_1();
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionPurchaseOptionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption_1();
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption_1();
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.CollectionAcquireOptionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption_1();
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption_1();
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FreeAcquireOptionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption_1();
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption_1();
                         }
                         else
                         {
                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData)
                             {
-                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption_1();
+                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption_1();
                             }
                             else
                             {
                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionDiscountPurchaseOptionData)
                                 {
-                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption_1();
+                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption_1();
                                 }
                                 else
                                 {
                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData)
                                     {
-                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption_1();
+                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption_1();
                                     }
                                     else
                                     {
                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PermanentDiscountPurchaseOptionData)
                                         {
-                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption_1();
+                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption_1();
                                         }
                                         else
                                         {
                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PerpetualPurchaseOptionData)
                                             {
-                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption_1();
+                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption_1();
                                             }
                                             else
                                             {
                                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData)
                                                 {
-                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption_1();
+                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption_1();
                                                 }
                                                 else
                                                 {
                                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SelectPurchaseOptionData)
                                                     {
-                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption_1();
+                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption_1();
                                                     }
                                                     else
                                                     {
                                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.TrialAcquireOptionData)
                                                         {
-                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption_1();
+                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption_1();
                                                         }
                                                         else
                                                         {
                                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData upgradeDiscountPurchaseOptionData)
                                                             {
-                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption_1(upgradeDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOptionData.Discount));
+                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption_1(upgradeDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(upgradeDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(upgradeDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(upgradeDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(upgradeDiscountPurchaseOptionData.Discount));
                                                             }
                                                             else
                                                             {
@@ -1063,25 +1063,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Predecessors> MapNonNullableIGetHomeScreen_Home_Items_Products_PredecessorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Predecessors> MapNonNullableIGetHomeScreen_Home_Items_Products_PredecessorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Predecessors>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Predecessors>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_Predecessors(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Predecessors MapNonNullableIGetHomeScreen_Home_Items_Products_Predecessors(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Predecessors MapNonNullableIGetHomeScreen_Home_Items_Products_Predecessors(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Predecessors? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Predecessors? entity = default;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Predecessors_Product(data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, MapIGetHomeScreen_Home_Items_Products_Predecessors_Poster(data.Poster));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Predecessors_Product(data.Name ?? throw new global::System.ArgumentNullException(), data.IsOwned, MapIGetHomeScreen_Home_Items_Products_Predecessors_Poster(data.Poster));
             }
             else
             {
@@ -1089,16 +1089,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Predecessors_Poster? MapIGetHomeScreen_Home_Items_Products_Predecessors_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Predecessors_Poster? MapIGetHomeScreen_Home_Items_Products_Predecessors_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Predecessors_Poster? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Predecessors_Poster? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Predecessors_Poster_Image(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Predecessors_Poster_Image(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -1106,25 +1106,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_3> MapNonNullableIGetHomeScreen_Home_Items_Products_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_3> MapNonNullableIGetHomeScreen_Home_Items_Products_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_3>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_3>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_3(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_3 MapNonNullableIGetHomeScreen_Home_Items_Products_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_3 MapNonNullableIGetHomeScreen_Home_Items_Products_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_3? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_3? entity = default;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Product_3(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), MapIGetHomeScreen_Home_Items_Products_Icon(data.Icon), MapIGetHomeScreen_Home_Items_Products_HeroBackground_2(data.HeroBackground), data.Claim, MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_2NonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Product_3(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), MapIGetHomeScreen_Home_Items_Products_Icon(data.Icon), MapIGetHomeScreen_Home_Items_Products_HeroBackground_2(data.HeroBackground), data.Claim, MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_2NonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()));
             }
             else
             {
@@ -1132,16 +1132,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Icon? MapIGetHomeScreen_Home_Items_Products_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Icon? MapIGetHomeScreen_Home_Items_Products_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Icon? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Icon? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Icon_Image(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Icon_Image(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -1149,16 +1149,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground_2? MapIGetHomeScreen_Home_Items_Products_HeroBackground_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground_2? MapIGetHomeScreen_Home_Items_Products_HeroBackground_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground_2? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground_2? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_HeroBackground_Image_2(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_HeroBackground_Image_2(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -1166,97 +1166,97 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_2> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_2NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_2> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_2NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_2>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_2>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_2(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_2 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_2 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_2(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_2 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_2 entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionDiscountPurchaseOptionData annualSubscriptionDiscountPurchaseOptionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption_2(annualSubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOptionData.Discount));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption_2(annualSubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(annualSubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(annualSubscriptionDiscountPurchaseOptionData.Discount));
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionPurchaseOptionData annualSubscriptionPurchaseOptionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption_2(annualSubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOptionData.Duration));
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption_2(annualSubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(annualSubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(annualSubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(annualSubscriptionPurchaseOptionData.Duration));
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.CollectionAcquireOptionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption_2();
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption_2();
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FreeAcquireOptionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption_2();
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption_2();
                         }
                         else
                         {
                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData)
                             {
-                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption_2();
+                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption_2();
                             }
                             else
                             {
                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionDiscountPurchaseOptionData monthlySubscriptionDiscountPurchaseOptionData)
                                 {
-                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption_2(monthlySubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOptionData.Discount));
+                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption_2(monthlySubscriptionDiscountPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionDiscountPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionDiscountPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionDiscountPurchaseOptionData.Duration), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(monthlySubscriptionDiscountPurchaseOptionData.OriginalPrice), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(monthlySubscriptionDiscountPurchaseOptionData.Discount));
                                 }
                                 else
                                 {
                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData monthlySubscriptionPurchaseOptionData)
                                     {
-                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption_2(monthlySubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOptionData.Duration));
+                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption_2(monthlySubscriptionPurchaseOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(monthlySubscriptionPurchaseOptionData.Actions), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(monthlySubscriptionPurchaseOptionData.Price), MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(monthlySubscriptionPurchaseOptionData.Duration));
                                     }
                                     else
                                     {
                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PermanentDiscountPurchaseOptionData)
                                         {
-                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption_2();
+                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption_2();
                                         }
                                         else
                                         {
                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PerpetualPurchaseOptionData)
                                             {
-                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption_2();
+                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption_2();
                                             }
                                             else
                                             {
                                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData)
                                                 {
-                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption_2();
+                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption_2();
                                                 }
                                                 else
                                                 {
                                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SelectPurchaseOptionData)
                                                     {
-                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption_2();
+                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption_2();
                                                     }
                                                     else
                                                     {
                                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.TrialAcquireOptionData)
                                                         {
-                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption_2();
+                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption_2();
                                                         }
                                                         else
                                                         {
                                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData)
                                                             {
-                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption_2();
+                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption_2();
                                                             }
                                                             else
                                                             {
@@ -1276,25 +1276,25 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_4> MapNonNullableIGetHomeScreen_Home_Items_Products_4NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_4> MapNonNullableIGetHomeScreen_Home_Items_Products_4NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_4>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_4>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_4(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_4 MapNonNullableIGetHomeScreen_Home_Items_Products_4(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_4 MapNonNullableIGetHomeScreen_Home_Items_Products_4(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_4? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_4? entity = default;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Product_4(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), MapIGetHomeScreen_Home_Items_Products_Icon_1(data.Icon), MapIGetHomeScreen_Home_Items_Products_HeroBackground_3(data.HeroBackground), data.Claim, MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_3NonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()));
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Product_4(data.Id ?? throw new global::System.ArgumentNullException(), data.Name ?? throw new global::System.ArgumentNullException(), MapIGetHomeScreen_Home_Items_Products_Icon_1(data.Icon), MapIGetHomeScreen_Home_Items_Products_HeroBackground_3(data.HeroBackground), data.Claim, MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_3NonNullableArray(data.AcquireOptions ?? throw new global::System.ArgumentNullException()));
             }
             else
             {
@@ -1302,16 +1302,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Icon_1? MapIGetHomeScreen_Home_Items_Products_Icon_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Icon_1? MapIGetHomeScreen_Home_Items_Products_Icon_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_Icon_1? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_Icon_1? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_Icon_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_Icon_Image_1(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -1319,16 +1319,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground_3? MapIGetHomeScreen_Home_Items_Products_HeroBackground_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground_3? MapIGetHomeScreen_Home_Items_Products_HeroBackground_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_HeroBackground_3? entity = default;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_HeroBackground_3? entity = default;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_HeroBackground_Image_3(data.Uri ?? throw new global::System.ArgumentNullException());
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_HeroBackground_Image_3(data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
             {
@@ -1336,97 +1336,97 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return entity;
         }
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_3> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_3> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_3>();
+            var items_0 = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_3>();
             foreach (var item_0 in list)
             {
                 items_0.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_3(item_0));
             }
             return items_0;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_3 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_3 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_3 entity;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_3 entity;
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionDiscountPurchaseOptionData)
             {
-                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption_3();
+                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption_3();
             }
             else
             {
                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionPurchaseOptionData)
                 {
-                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption_3();
+                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption_3();
                 }
                 else
                 {
                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.CollectionAcquireOptionData)
                     {
-                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption_3();
+                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_CollectionAcquireOption_3();
                     }
                     else
                     {
                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FreeAcquireOptionData)
                         {
-                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption_3();
+                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FreeAcquireOption_3();
                         }
                         else
                         {
                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData)
                             {
-                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption_3();
+                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_FullDiscountPurchaseOption_3();
                             }
                             else
                             {
                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionDiscountPurchaseOptionData)
                                 {
-                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption_3();
+                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption_3();
                                 }
                                 else
                                 {
                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData)
                                     {
-                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption_3();
+                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_MonthlySubscriptionPurchaseOption_3();
                                     }
                                     else
                                     {
                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PermanentDiscountPurchaseOptionData)
                                         {
-                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption_3();
+                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PermanentDiscountPurchaseOption_3();
                                         }
                                         else
                                         {
                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PerpetualPurchaseOptionData)
                                             {
-                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption_3();
+                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PerpetualPurchaseOption_3();
                                             }
                                             else
                                             {
                                                 if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData)
                                                 {
-                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption_3();
+                                                    entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PreOrderDiscountPurchaseOption_3();
                                                 }
                                                 else
                                                 {
                                                     if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SelectPurchaseOptionData)
                                                     {
-                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption_3();
+                                                        entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_SelectPurchaseOption_3();
                                                     }
                                                     else
                                                     {
                                                         if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.TrialAcquireOptionData trialAcquireOptionData)
                                                         {
-                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption_3(trialAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(trialAcquireOptionData.Actions), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(trialAcquireOptionData.Duration));
+                                                            entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_TrialAcquireOption_3(trialAcquireOptionData.__typename ?? throw new global::System.ArgumentNullException(), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(trialAcquireOptionData.Actions), MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(trialAcquireOptionData.Duration));
                                                         }
                                                         else
                                                         {
                                                             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData)
                                                             {
-                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption_3();
+                                                                entity = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_UpgradeDiscountPurchaseOption_3();
                                                             }
                                                             else
                                                             {

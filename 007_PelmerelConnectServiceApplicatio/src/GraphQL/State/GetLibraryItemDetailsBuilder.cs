@@ -20,7 +20,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class GetLibraryItemDetailsBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetailsResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetailsResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::System.String> _iDParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Boolean,global::System.Boolean> _booleanParser;
@@ -28,7 +28,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String,global::System.String> _stringParser;
 
         public GetLibraryItemDetailsBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetailsResult> resultDataFactory
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetailsResult> resultDataFactory
             , StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
@@ -40,7 +40,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String,global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetailsResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetailsResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(JsonElement obj)
         {

@@ -13,7 +13,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class GetLibraryItemDetailsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemDetailsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemDetailsResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public GetLibraryItemDetailsResultFactory()
@@ -24,9 +24,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Reports the result interface rather than the concrete class that Create returns, so
         /// callers working through the untyped interface see the interface type.
         /// </summary>
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetailsResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetailsResult);
 
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemDetailsResult Create(
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemDetailsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -37,20 +37,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // A null product is passed through: the mapper returns null, so the result wraps a
                 // null product instead of failing.
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemDetailsResult(MapIGetLibraryItemDetails_GetProductById(typedInfo.GetProductById));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemDetailsResult(MapIGetLibraryItemDetails_GetProductById(typedInfo.GetProductById));
             }
 
             throw new global::System.ArgumentException("GetLibraryItemDetailsResultInfo expected.");
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById? MapIGetLibraryItemDetails_GetProductById(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById? MapIGetLibraryItemDetails_GetProductById(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById returnValue;
             // Type names are matched with an ordinal, case-sensitive comparison, so "product" or
             // any other name reaches the NotSupportedException branch.
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) == true)
@@ -72,7 +72,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // empty list is accepted and maps to an empty result list, and entries keep their
                 // order. For example, two developer entries with names give a product with two
                 // developer results in the same order.
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemDetails_GetProductById_Product(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemDetails_GetProductById_Product(
                     data.IsPreorder.GetValueOrDefault(),
                     data.UserRating.GetValueOrDefault(),
                     MapNonNullableIGetLibraryItemDetails_GetProductById_DeveloperNonNullableArray(
@@ -88,7 +88,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Developer> MapNonNullableIGetLibraryItemDetails_GetProductById_DeveloperNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Developer> MapNonNullableIGetLibraryItemDetails_GetProductById_DeveloperNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData> list)
         {
             // A failing entry aborts the whole list with its own exception, so no partial list is
@@ -97,7 +97,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Developer>();
+            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Developer>();
             foreach (var item in list)
             {
                 listOfValues.Add(MapNonNullableIGetLibraryItemDetails_GetProductById_Developer(item));
@@ -105,15 +105,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return listOfValues;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Developer MapNonNullableIGetLibraryItemDetails_GetProductById_Developer(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Developer MapNonNullableIGetLibraryItemDetails_GetProductById_Developer(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Developer returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Developer returnValue;
             // Only entries whose type name is exactly "Company" are accepted. The company Name is
             // required and is the only value carried into the developer result.
             if (data.__typename.Equals("Company", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemDetails_GetProductById_Developer_Company(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemDetails_GetProductById_Developer_Company(
                     data.Name ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -124,7 +124,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Publisher> MapNonNullableIGetLibraryItemDetails_GetProductById_PublisherNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Publisher> MapNonNullableIGetLibraryItemDetails_GetProductById_PublisherNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData> list)
         {
             // Follows the same rules as the developer list, but each entry is mapped to the
@@ -133,7 +133,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Publisher>();
+            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Publisher>();
             foreach (var item in list)
             {
                 listOfValues.Add(MapNonNullableIGetLibraryItemDetails_GetProductById_Publisher(item));
@@ -141,14 +141,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return listOfValues;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Publisher MapNonNullableIGetLibraryItemDetails_GetProductById_Publisher(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Publisher MapNonNullableIGetLibraryItemDetails_GetProductById_Publisher(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemDetails_GetProductById_Publisher returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemDetails_GetProductById_Publisher returnValue;
             // Uses the same Company check and required Name as the developer mapper.
             if (data.__typename.Equals("Company", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemDetails_GetProductById_Publisher_Company(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemDetails_GetProductById_Publisher_Company(
                     data.Name ?? throw new global::System.ArgumentNullException());
             }
             else

@@ -11,30 +11,30 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     using Pelmerel.Connect.Service.Application.GraphQL;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
-    public class GetLibraryItemEulaResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemEulaResult>
+    public class GetLibraryItemEulaResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemEulaResult>
     {    
         public GetLibraryItemEulaResultFactory()
         {
         }
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemEulaResult);
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemEulaResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemEulaResult);
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemEulaResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemEulaResultInfo _GetLibraryItemEulaResultInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemEulaResult(MapIGetLibraryItemEula_GetProductById(_GetLibraryItemEulaResultInfo.GetProductById));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemEulaResult(MapIGetLibraryItemEula_GetProductById(_GetLibraryItemEulaResultInfo.GetProductById));
             }
             throw new global::System.ArgumentException("GetLibraryItemEulaResultInfo expected.");
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemEula_GetProductById? MapIGetLibraryItemEula_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemEula_GetProductById? MapIGetLibraryItemEula_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemEula_GetProductById? value = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemEula_GetProductById? value = null;
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) == true)
             {
-                value = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemEula_GetProductById_Product(data.Eula ?? throw new global::System.ArgumentNullException());
+                value = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemEula_GetProductById_Product(data.Eula ?? throw new global::System.ArgumentNullException());
             }
             else
             {

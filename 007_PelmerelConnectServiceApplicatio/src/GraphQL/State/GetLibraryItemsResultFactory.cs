@@ -13,7 +13,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class GetLibraryItemsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemsResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public GetLibraryItemsResultFactory()
@@ -24,9 +24,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Exposes the result interface type to callers of the untyped interface, while Create
         /// returns the concrete result class.
         /// </summary>
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItemsResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItemsResult);
 
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemsResult Create(
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -36,21 +36,21 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // User is non-nullable here. Unlike the details query's product, there is no null
                 // short-circuit, and the user mapper reads __typename directly.
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItemsResult(MapNonNullableIGetLibraryItems_User(typedInfo.User));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItemsResult(MapNonNullableIGetLibraryItems_User(typedInfo.User));
             }
 
             throw new global::System.ArgumentException("GetLibraryItemsResultInfo expected.");
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User MapNonNullableIGetLibraryItems_User(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User MapNonNullableIGetLibraryItems_User(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.UserData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User returnValue;
             // The type name must equal "User" exactly, compared ordinally. The product list is
             // required, and an empty list gives a user with no products.
             if (data.__typename.Equals("User", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_User(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_User(
                     MapNonNullableIGetLibraryItems_User_ProductsArray(
                         data.Products ?? throw new global::System.ArgumentNullException()));
             }
@@ -62,7 +62,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products> MapNonNullableIGetLibraryItems_User_ProductsArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products> MapNonNullableIGetLibraryItems_User_ProductsArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             // A null list has already been rejected by the user mapper's ?? throw. Items are
@@ -72,7 +72,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products>();
+            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products>();
             foreach (var item in list)
             {
                 listOfValues.Add(MapIGetLibraryItems_User_Products(item));
@@ -84,14 +84,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Returns null for null input. Otherwise it builds a product only when the type name, id,
         /// name, archived flag and licence list are all present.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products? MapIGetLibraryItems_User_Products(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products? MapIGetLibraryItems_User_Products(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products returnValue;
             // Only the exact type name "Product" is mapped, and any other name throws
             // NotSupportedException.
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) == true)
@@ -113,27 +113,27 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // IsArchived is also missing. A null part maps to a null field. For example, a
                 // product with Id and Name set, no Poster and IsArchived false maps to a product
                 // whose poster is null and whose archived flag is false.
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_HeroBackground? heroBackground =
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_HeroBackground? heroBackground =
                     MapIGetLibraryItems_User_Products_HeroBackground(
                         data.HeroBackground);
 
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_ClearArtBackground? clearArtBackground =
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_ClearArtBackground? clearArtBackground =
                     MapIGetLibraryItems_User_Products_ClearArtBackground(
                         data.ClearArtBackground);
 
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Poster? poster =
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Poster? poster =
                     MapIGetLibraryItems_User_Products_Poster(
                         data.Poster);
 
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Icon? icon =
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Icon? icon =
                     MapIGetLibraryItems_User_Products_Icon(
                         data.Icon);
 
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_ProductDownload? productDownload =
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_ProductDownload? productDownload =
                     MapIGetLibraryItems_User_Products_ProductDownload(
                         data.ProductDownload);
 
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_InstallInformation? installInformation =
+                global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_InstallInformation? installInformation =
                     MapIGetLibraryItems_User_Products_InstallInformation(
                         data.InstallInformation);
 
@@ -146,7 +146,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
                 // Licences are mapped last, inside the constructor call. A null licence list
                 // throws, and an empty one gives a product with no licences.
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Product(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Product(
                     id,
                     name,
                     heroBackground,
@@ -172,17 +172,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// field. A non-null entry must have the type name "Image" and a Uri, or it throws. The
         /// four image mappers differ only in the result type they build.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_HeroBackground? MapIGetLibraryItems_User_Products_HeroBackground(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_HeroBackground? MapIGetLibraryItems_User_Products_HeroBackground(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_HeroBackground returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_HeroBackground returnValue;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_HeroBackground_Image(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_HeroBackground_Image(
                     data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -196,17 +196,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// Uses the same image rule, building the clear-art result type.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_ClearArtBackground? MapIGetLibraryItems_User_Products_ClearArtBackground(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_ClearArtBackground? MapIGetLibraryItems_User_Products_ClearArtBackground(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_ClearArtBackground returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_ClearArtBackground returnValue;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_ClearArtBackground_Image(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_ClearArtBackground_Image(
                     data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -220,17 +220,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// Uses the same image rule, building the poster result type.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Poster? MapIGetLibraryItems_User_Products_Poster(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Poster? MapIGetLibraryItems_User_Products_Poster(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Poster returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Poster returnValue;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Poster_Image(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Poster_Image(
                     data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -244,17 +244,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// Uses the same image rule, building the icon result type.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Icon? MapIGetLibraryItems_User_Products_Icon(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Icon? MapIGetLibraryItems_User_Products_Icon(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Icon returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Icon returnValue;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Icon_Image(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Icon_Image(
                     data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -269,17 +269,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Download data is optional. When it is present, both Uri and Version are required, and
         /// either one missing throws ArgumentNullException.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_ProductDownload? MapIGetLibraryItems_User_Products_ProductDownload(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_ProductDownload? MapIGetLibraryItems_User_Products_ProductDownload(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductDownloadData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_ProductDownload returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_ProductDownload returnValue;
             if (data?.__typename.Equals("ProductDownload", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_ProductDownload_ProductDownload(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_ProductDownload_ProductDownload(
                     data.Uri ?? throw new global::System.ArgumentNullException(),
                     data.Version ?? throw new global::System.ArgumentNullException());
             }
@@ -295,17 +295,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Install information is optional. When it is present, StringData is required and is the
         /// only value carried into the result.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_InstallInformation? MapIGetLibraryItems_User_Products_InstallInformation(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_InstallInformation? MapIGetLibraryItems_User_Products_InstallInformation(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductInstallInformationData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_InstallInformation returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_InstallInformation returnValue;
             if (data?.__typename.Equals("ProductInstallInformation", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_InstallInformation_ProductInstallInformation(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_InstallInformation_ProductInstallInformation(
                     data.StringData ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -320,14 +320,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Maps each licence in order, and an empty list gives an empty result. A failing licence
         /// aborts its product and with it the whole library result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses> MapNonNullableIGetLibraryItems_User_Products_LicensesNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses> MapNonNullableIGetLibraryItems_User_Products_LicensesNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ILicenseData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses>();
+            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses>();
             foreach (var item in list)
             {
                 listOfValues.Add(MapNonNullableIGetLibraryItems_User_Products_Licenses(item));
@@ -339,10 +339,10 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Turns one licence into its result type and fails on any licence class or missing date it
         /// does not handle.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses MapNonNullableIGetLibraryItems_User_Products_Licenses(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses MapNonNullableIGetLibraryItems_User_Products_Licenses(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ILicenseData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses returnValue;
             // Licence classes are tested in this order: annual, monthly, perpetual, term, trial.
             // Any other class throws NotSupportedException. Every licence result copies a non-null
             // __typename, while Key is passed on without a null check.
@@ -361,7 +361,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_AnnualSubscriptionLicense(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_AnnualSubscriptionLicense(
                     annualSubscriptionLicense.__typename ?? throw new global::System.ArgumentNullException(),
                     annualSubscriptionLicense.Key,
                     annualSubscriptionLicense.StartDate.Value,
@@ -381,7 +381,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_MonthlySubscriptionLicense(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_MonthlySubscriptionLicense(
                     monthlySubscriptionLicense.__typename ?? throw new global::System.ArgumentNullException(),
                     monthlySubscriptionLicense.Key,
                     monthlySubscriptionLicense.StartDate.Value,
@@ -397,7 +397,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_PerpetualLicense(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_PerpetualLicense(
                     perpetualLicense.__typename ?? throw new global::System.ArgumentNullException(),
                     perpetualLicense.Key,
                     perpetualLicense.AddedDate.Value);
@@ -416,7 +416,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_TermLicense(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_TermLicense(
                     termLicense.__typename ?? throw new global::System.ArgumentNullException(),
                     termLicense.Key,
                     termLicense.StartDate.Value,
@@ -438,7 +438,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_TrialLicense(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_TrialLicense(
                     trialLicense.__typename ?? throw new global::System.ArgumentNullException(),
                     trialLicense.Key,
                     trialLicense.StartDate.Value,
@@ -454,7 +454,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions> MapNonNullableIGetLibraryItems_User_Products_Licenses_ActionsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions> MapNonNullableIGetLibraryItems_User_Products_Licenses_ActionsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ILicenseActionData> list)
         {
             // Actions is passed in with no ?? guard at the call site, so this check is what turns
@@ -463,7 +463,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions>();
+            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions>();
             foreach (var item in list)
             {
                 listOfValues.Add(MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions(item));
@@ -474,28 +474,28 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// Turns one licence action into its result type by its runtime class.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ILicenseActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions returnValue;
             // An API-call action carries only its type name. Open-URI and navigate actions also
             // carry Text, passed on unchecked, and a required Uri. Any other action class throws
             // NotSupportedException.
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_Actions_ApiCallAction(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_Actions_ApiCallAction(
                     apiCallAction.__typename ?? throw new global::System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData openUriAction)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_Actions_OpenUriAction(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_Actions_OpenUriAction(
                     openUriAction.__typename ?? throw new global::System.ArgumentNullException(),
                     openUriAction.Text,
                     openUriAction.Uri ?? throw new global::System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateAction)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_Actions_NavigateAction(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_Actions_NavigateAction(
                     navigateAction.__typename ?? throw new global::System.ArgumentNullException(),
                     navigateAction.Text,
                     navigateAction.Uri ?? throw new global::System.ArgumentNullException());
@@ -508,7 +508,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return returnValue;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions_1> MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions_1NonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions_1> MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions_1NonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ILicenseActionData> list)
         {
             // Follows the same list rule as the plain action list and is used only for trial
@@ -517,7 +517,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions_1>();
+            var listOfValues = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions_1>();
             foreach (var item in list)
             {
                 listOfValues.Add(MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions_1(item));
@@ -525,27 +525,27 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return listOfValues;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions_1 MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions_1(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions_1 MapNonNullableIGetLibraryItems_User_Products_Licenses_Actions_1(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ILicenseActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetLibraryItems_User_Products_Licenses_Actions_1 returnValue;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetLibraryItems_User_Products_Licenses_Actions_1 returnValue;
             // Uses the same class selection and required fields as the plain action mapper, but
             // builds the _1 result types.
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_Actions_ApiCallAction_1(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_Actions_ApiCallAction_1(
                     apiCallAction.__typename ?? throw new global::System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData openUriAction)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_Actions_OpenUriAction_1(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_Actions_OpenUriAction_1(
                     openUriAction.__typename ?? throw new global::System.ArgumentNullException(),
                     openUriAction.Text,
                     openUriAction.Uri ?? throw new global::System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData navigateAction)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetLibraryItems_User_Products_Licenses_Actions_NavigateAction_1(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetLibraryItems_User_Products_Licenses_Actions_NavigateAction_1(
                     navigateAction.__typename ?? throw new global::System.ArgumentNullException(),
                     navigateAction.Text,
                     navigateAction.Uri ?? throw new global::System.ArgumentNullException());

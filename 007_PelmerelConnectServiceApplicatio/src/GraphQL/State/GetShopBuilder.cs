@@ -11,34 +11,34 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public class GetShopBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductSortBy> _productSortByParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductSortDirection> _productSortDirectionParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod> _httpMethodParser;
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit> _durationUnitParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ProductSortBy> _productSortByParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ProductSortDirection> _productSortDirectionParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod> _httpMethodParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit> _durationUnitParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _iDParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.Uri> _uRLParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
 
         public GetShopBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
 
             _productSortByParser =
-                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductSortBy>("ProductSortBy")
+                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ProductSortBy>("ProductSortBy")
                 ?? throw new global::System.ArgumentException("No serializer for type `ProductSortBy` found.");
             _productSortDirectionParser =
-                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductSortDirection>("ProductSortDirection")
+                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.ProductSortDirection>("ProductSortDirection")
                 ?? throw new global::System.ArgumentException("No serializer for type `ProductSortDirection` found.");
             _httpMethodParser =
-                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod>("HttpMethod")
+                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod>("HttpMethod")
                 ?? throw new global::System.ArgumentException("No serializer for type `HttpMethod` found.");
             _durationUnitParser =
-                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit>("DurationUnit")
+                serializerResolver.GetLeafValueParser<global::System.String, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit>("DurationUnit")
                 ?? throw new global::System.ArgumentException("No serializer for type `DurationUnit` found.");
             _stringParser =
                 serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String")
@@ -54,7 +54,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 ?? throw new global::System.ArgumentException("No serializer for type `Int` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj) =>
             new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopResultInfo(Deserialize_IGetShop_GetProductsArray(obj.GetPropertyOrNull("getProducts")));
@@ -444,7 +444,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return _stringParser.Parse(obj.Value.GetString());
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod Deserialize_NonNullableHttpMethod(global::System.Text.Json.JsonElement? obj)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod Deserialize_NonNullableHttpMethod(global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
             {
@@ -646,7 +646,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit Deserialize_NonNullableDurationUnit(global::System.Text.Json.JsonElement? obj)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit Deserialize_NonNullableDurationUnit(global::System.Text.Json.JsonElement? obj)
         {
             if (obj == null)
             {

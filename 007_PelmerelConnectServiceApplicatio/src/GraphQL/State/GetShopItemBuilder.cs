@@ -65,7 +65,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// builder is created rather than partway through reading a response.
         /// </summary>
         public GetShopItemBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItemResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItemResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             // The factory is checked before any parser lookup. A null factory therefore throws
@@ -90,7 +90,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// The base OperationResultBuilder reads this factory; BuildData itself never touches it.
         /// </summary>
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItemResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItemResult> ResultDataFactory { get; }
 
         /// <summary>
         /// Receives the response's data object and reads only its getProductById property. Any

@@ -47,7 +47,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// therefore use the interface, and the concrete class returned by Create must keep
         /// implementing it.
         /// </summary>
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItemResult);
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItemResult);
 
         /// <summary>
         /// Entry point for the whole mapping: the info must be a GetShopItemResultInfo, and its
@@ -56,14 +56,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// unknown kind anywhere below it throws before the result is constructed, so callers never
         /// receive a half-built tree.
         /// </summary>
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItemResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItemResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // The pattern match both tests the runtime type and binds the typed variable. Any
             // other IOperationResultDataInfo, including info belonging to a different operation,
             // falls through to the ArgumentException.
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItemResultInfo typedDataInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItemResult(MapIGetShopItem_GetProductById(typedDataInfo.GetProductById));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItemResult(MapIGetShopItem_GetProductById(typedDataInfo.GetProductById));
             }
             // Also reached when dataInfo is null, because an is-pattern never matches null.
             throw new System.ArgumentException("GetShopItemResultInfo expected.");
@@ -74,12 +74,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// "Product"; any other value throws NotSupportedException, so the result never holds a
         /// product of an unexpected kind.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById? MapIGetShopItem_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById? MapIGetShopItem_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById? fieldValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById? fieldValue = null;
             // The comparison is ordinal, so the type name must match exactly, including case;
             // "product" in lower case would land in the NotSupportedException branch.
             if (data?.__typename.Equals("Product", System.StringComparison.Ordinal) == true)
@@ -90,7 +90,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     // required; Icon and HeroBackground are optional and become null when absent.
                     // Every nested mapper runs before the constructor, so a failure deep inside,
                     // such as an unknown acquire option class, aborts the whole product.
-                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Product(
+                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Product(
                         data.Id ?? throw new System.ArgumentNullException(),
                         data.Name ?? throw new System.ArgumentNullException(),
                         data.Eula ?? throw new System.ArgumentNullException(),
@@ -117,7 +117,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// For example, two Company entries produce a two-element list whose items carry only the
         /// company name.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Publisher> MapNonNullableIGetShopItem_GetProductById_PublisherNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Publisher> MapNonNullableIGetShopItem_GetProductById_PublisherNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData> list)
         {
             // The root mapper already applies a null-coalescing throw before calling, so this
             // check only matters if the method is called from somewhere else.
@@ -128,7 +128,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
 
             // A new list is always built, so the result never shares the incoming collection
             // instance and later changes to the data objects cannot reach it through the list.
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Publisher>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Publisher>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData element in list)
             {
                 l.Add(MapNonNullableIGetShopItem_GetProductById_Publisher(element));
@@ -140,12 +140,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Each publisher must have the type name "Company" and a non-null Name, and only the name
         /// is carried into the result. Any other data on the company object is dropped here.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Publisher MapNonNullableIGetShopItem_GetProductById_Publisher(global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Publisher MapNonNullableIGetShopItem_GetProductById_Publisher(global::Pelmerel.Connect.Service.Application.GraphQL.State.CompanyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Publisher fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Publisher fieldValue = null!;
             if (data.__typename.Equals("Company", System.StringComparison.Ordinal))
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Publisher_Company(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Publisher_Company(
                 data.Name ?? throw new System.ArgumentNullException());
             }
             else
@@ -159,15 +159,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Optional icon: null stays null. A present image needs the type name "Image" and a
         /// non-null Uri, and that Uri becomes the only property of the result.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Icon? MapIGetShopItem_GetProductById_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Icon? MapIGetShopItem_GetProductById_Icon(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Icon? fieldValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Icon? fieldValue = null;
             if (data?.__typename.Equals("Image", System.StringComparison.Ordinal) == true)
                 {
-                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Icon_Image(
+                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Icon_Image(
                         data.Uri ?? throw new System.ArgumentNullException());
                 }
             else
@@ -182,15 +182,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// take the same ImageData shape, yet their result interfaces differ, so one cannot be
         /// passed where the other is expected.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_HeroBackground? MapIGetShopItem_GetProductById_HeroBackground(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_HeroBackground? MapIGetShopItem_GetProductById_HeroBackground(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_HeroBackground? fieldValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_HeroBackground? fieldValue = null;
             if (data?.__typename.Equals("Image", System.StringComparison.Ordinal) == true)
                 {
-                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_HeroBackground_Image(
+                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_HeroBackground_Image(
                         data.Uri ?? throw new System.ArgumentNullException());
                 }
             else
@@ -206,12 +206,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// the constructor runs, so one malformed grouped entry aborts the whole ratings object and
         /// with it the product.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Ratings MapNonNullableIGetShopItem_GetProductById_Ratings(global::Pelmerel.Connect.Service.Application.GraphQL.State.RatingData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Ratings MapNonNullableIGetShopItem_GetProductById_Ratings(global::Pelmerel.Connect.Service.Application.GraphQL.State.RatingData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Ratings fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Ratings fieldValue = null!;
             if (data.__typename.Equals("Rating", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Ratings_Rating(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Ratings_Rating(
             data.Amount ?? throw new System.ArgumentNullException(),
             data.Average ?? throw new System.ArgumentNullException(),
             MapNonNullableIGetShopItem_GetProductById_Ratings_GroupedNonNullableArray(data.Grouped ?? throw new System.ArgumentNullException()),
@@ -230,14 +230,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// yields an empty list; one with Grouped null is rejected by the caller's null-coalescing
         /// throw before this method runs.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Ratings_Grouped> MapNonNullableIGetShopItem_GetProductById_Ratings_GroupedNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.GroupedRatingData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Ratings_Grouped> MapNonNullableIGetShopItem_GetProductById_Ratings_GroupedNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.GroupedRatingData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Ratings_Grouped>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Ratings_Grouped>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.GroupedRatingData element in list)
             {
                 l.Add(MapNonNullableIGetShopItem_GetProductById_Ratings_Grouped(element));
@@ -250,12 +250,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// example, Value 5 with Amount 12 becomes one result entry carrying those two numbers
         /// unchanged; no totals or averages are derived here.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Ratings_Grouped MapNonNullableIGetShopItem_GetProductById_Ratings_Grouped(global::Pelmerel.Connect.Service.Application.GraphQL.State.GroupedRatingData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Ratings_Grouped MapNonNullableIGetShopItem_GetProductById_Ratings_Grouped(global::Pelmerel.Connect.Service.Application.GraphQL.State.GroupedRatingData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Ratings_Grouped fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Ratings_Grouped fieldValue = null!;
             if (data.__typename.Equals("GroupedRating", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Ratings_Grouped_GroupedRating(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Ratings_Grouped_GroupedRating(
             data.Value ?? throw new System.ArgumentNullException(),
             data.Amount ?? throw new System.ArgumentNullException());
             }
@@ -271,14 +271,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// mapper below. Section order is preserved, and the first unrecognised section aborts the
         /// list.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information> MapNonNullableIGetShopItem_GetProductById_InformationNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IInformationData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information> MapNonNullableIGetShopItem_GetProductById_InformationNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IInformationData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.IInformationData element in list)
             {
                 l.Add(MapNonNullableIGetShopItem_GetProductById_Information(element));
@@ -292,16 +292,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// SimilarProductsData in that order, and the first match wins. A new section class needs
         /// its own branch ahead of the final else, or it throws NotSupportedException.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information MapNonNullableIGetShopItem_GetProductById_Information(global::Pelmerel.Connect.Service.Application.GraphQL.State.IInformationData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information MapNonNullableIGetShopItem_GetProductById_Information(global::Pelmerel.Connect.Service.Application.GraphQL.State.IInformationData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information fieldValue = null!;
 
             // Media sections keep their own __typename and Name, plus the mapped list of media
             // items. The __typename is stored on the result, so consumers can read it without a
             // type test.
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductMediaData typedData_0)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Information_ProductMedia(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Information_ProductMedia(
                 typedData_0.__typename ?? throw new System.ArgumentNullException(),
                 typedData_0.Name ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetShopItem_GetProductById_Information_ItemsNonNullableArray(typedData_0.Items));
@@ -309,7 +309,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductTextData typedData_1)
             {
                 // Text sections carry __typename, Name and Content, and all three are required.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Information_ProductText(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Information_ProductText(
                 typedData_1.__typename ?? throw new System.ArgumentNullException(),
                 typedData_1.Name ?? throw new System.ArgumentNullException(),
                 typedData_1.Content ?? throw new System.ArgumentNullException());
@@ -318,14 +318,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // Requirements sections are recognised, but no field of the data object is copied.
                 // The result is an object with no arguments whose only information is its class.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Information_ProductRequirements();
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Information_ProductRequirements();
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SimilarProductsData typedData_3)
             {
                 // Similar-products sections carry __typename, Name, Slug and a list of related
                 // products. Each related product is reduced to id, name and poster by its own
                 // mapper.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Information_SimilarProducts(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Information_SimilarProducts(
                 typedData_3.__typename ?? throw new System.ArgumentNullException(),
                 typedData_3.Name ?? throw new System.ArgumentNullException(),
                 typedData_3.Slug ?? throw new System.ArgumentNullException(),
@@ -344,14 +344,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// The media branch passes Items without its own null guard, so this check is the one that
         /// rejects a missing media list. An empty list is accepted and yields an empty result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Items> MapNonNullableIGetShopItem_GetProductById_Information_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductMediaItemData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Items> MapNonNullableIGetShopItem_GetProductById_Information_ItemsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductMediaItemData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Items>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Items>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductMediaItemData element in list)
             {
                 // Items are mapped one by one, so a single malformed item throws and no partial
@@ -365,12 +365,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Each media item needs the type name "ProductMediaItem" and non-null Media, Thumbnail and
         /// Type. The three values are copied across unchanged.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Items MapNonNullableIGetShopItem_GetProductById_Information_Items(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductMediaItemData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Items MapNonNullableIGetShopItem_GetProductById_Information_Items(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductMediaItemData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Items fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Items fieldValue = null!;
             if (data.__typename.Equals("ProductMediaItem", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Information_Items_ProductMediaItem(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Information_Items_ProductMediaItem(
             data.Media ?? throw new System.ArgumentNullException(),
             data.Thumbnail ?? throw new System.ArgumentNullException(),
             data.Type ?? throw new System.ArgumentNullException());
@@ -386,14 +386,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// As with media items, the similar-products branch passes Products without a guard, so a
         /// missing related-products list throws here. An empty one yields an empty list.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Products> MapNonNullableIGetShopItem_GetProductById_Information_ProductsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Products> MapNonNullableIGetShopItem_GetProductById_Information_ProductsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Products>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Products>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData element in list)
             {
                 l.Add(MapNonNullableIGetShopItem_GetProductById_Information_Products(element));
@@ -406,12 +406,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// are kept. The root mapper reads the same data class for its full set of fields, but none
         /// of those others are read here.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Products MapNonNullableIGetShopItem_GetProductById_Information_Products(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Products MapNonNullableIGetShopItem_GetProductById_Information_Products(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Products fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Products fieldValue = null!;
             if (data.__typename.Equals("Product", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Information_Products_Product(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Information_Products_Product(
             data.Id ?? throw new System.ArgumentNullException(),
             data.Name ?? throw new System.ArgumentNullException(),
             MapIGetShopItem_GetProductById_Information_Products_Poster(data.Poster));
@@ -427,15 +427,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Optional poster with the same Image rules as the icon and hero background: null stays
         /// null, and a present image needs the type name "Image" and a Uri.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Products_Poster? MapIGetShopItem_GetProductById_Information_Products_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Products_Poster? MapIGetShopItem_GetProductById_Information_Products_Poster(global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_Information_Products_Poster? fieldValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_Information_Products_Poster? fieldValue = null;
             if (data?.__typename.Equals("Image", System.StringComparison.Ordinal) == true)
                 {
-                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_Information_Products_Poster_Image(
+                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_Information_Products_Poster_Image(
                         data.Uri ?? throw new System.ArgumentNullException());
                 }
             else
@@ -449,14 +449,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Maps every acquire option in input order. One unrecognised option class aborts the whole
         /// list and, through the root mapper, the whole result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_AcquireOptions> MapNonNullableIGetShopItem_GetProductById_AcquireOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_AcquireOptions> MapNonNullableIGetShopItem_GetProductById_AcquireOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_AcquireOptions>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_AcquireOptions>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData element in list)
             {
                 l.Add(MapNonNullableIGetShopItem_GetProductById_AcquireOptions(element));
@@ -472,9 +472,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// purchase options, and trials have actions plus a duration. The first matching branch
         /// wins, so order matters if one data class derives from another.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_AcquireOptions MapNonNullableIGetShopItem_GetProductById_AcquireOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_AcquireOptions MapNonNullableIGetShopItem_GetProductById_AcquireOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetShopItem_GetProductById_AcquireOptions fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetShopItem_GetProductById_AcquireOptions fieldValue = null!;
 
             // Annual subscription with a discount, passed in the order actions, price, original
             // price, discount, duration. Price, original price and discount each arrive as
@@ -482,7 +482,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             // them here.
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionDiscountPurchaseOptionData typedData_4)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption(
                 typedData_4.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_4.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_4.Price),
@@ -494,7 +494,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // Plain annual subscription: actions, price and duration, with no original price
                 // or discount.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionPurchaseOption(
                 typedData_5.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_5.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_5.Price),
@@ -505,7 +505,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // Collection options use the home-screen Actions_1 mapper, whose result classes
                 // differ from those of the campaign action mapper used by the purchase-style
                 // options, although the branching rules are the same.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_CollectionAcquireOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_CollectionAcquireOption(
                 typedData_6.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1NonNullableArray(typedData_6.Actions));
             }
@@ -513,14 +513,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // Free options use the campaign Actions_1 mapper, a third action result family
                 // with the same four recognised action classes.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_FreeAcquireOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_FreeAcquireOption(
                 typedData_7.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1NonNullableArray(typedData_7.Actions));
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData typedData_8)
             {
                 // Full discount: actions, price, original price and discount, with no duration.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_FullDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_FullDiscountPurchaseOption(
                 typedData_8.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_8.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_8.Price),
@@ -531,7 +531,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // Monthly subscription with a discount takes the same five parts, in the same
                 // order, as the annual discounted option above.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_MonthlySubscriptionDiscountPurchaseOption(
                 typedData_9.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_9.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_9.Price),
@@ -542,7 +542,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData typedData_10)
             {
                 // Plain monthly subscription: actions, price and duration.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_MonthlySubscriptionPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_MonthlySubscriptionPurchaseOption(
                 typedData_10.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_10.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_10.Price),
@@ -552,7 +552,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // A permanent discount adds a required Text after the discount, so a missing Text
                 // throws even when all prices are present.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_PermanentDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_PermanentDiscountPurchaseOption(
                 typedData_11.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_11.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_11.Price),
@@ -564,7 +564,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // Perpetual purchase: actions, price and a required Text, with no original price,
                 // discount or duration.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_PerpetualPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_PerpetualPurchaseOption(
                 typedData_12.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_12.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_12.Price),
@@ -573,7 +573,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData typedData_13)
             {
                 // Pre-order discount: actions, price, original price and discount.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_PreOrderDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_PreOrderDiscountPurchaseOption(
                 typedData_13.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_13.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_13.Price),
@@ -586,7 +586,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // purchase-option mapper. That mapper accepts only its nine listed data classes;
                 // any other IPurchaseOptionData implementation nested inside a select option
                 // throws NotSupportedException there.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_SelectPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_SelectPurchaseOption(
                 typedData_14.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptionsNonNullableArray(typedData_14.PurchaseOptions));
             }
@@ -595,7 +595,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // Trials map their actions with the Actions_3 mapper and their duration with
                 // Duration_1 instead of the campaign duration mapper. Both duration mappers check
                 // the same "Duration" type name and the required Unit and Value.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_TrialAcquireOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_TrialAcquireOption(
                 typedData_15.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(typedData_15.Actions),
                 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(typedData_15.Duration));
@@ -603,7 +603,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData typedData_16)
             {
                 // Upgrade discount: actions, price, original price and discount.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetShopItem_GetProductById_AcquireOptions_UpgradeDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetShopItem_GetProductById_AcquireOptions_UpgradeDiscountPurchaseOption(
                 typedData_16.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_16.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_16.Price),
@@ -623,14 +623,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// without their own guard, so this check is what rejects a missing action list. Order is
         /// kept, and an empty list yields an empty result.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData element in list)
             {
                 l.Add(MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(element));
@@ -644,14 +644,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// follow-up OnSuccess action. SubscribeToNewsletter carries a required OptInText and
         /// ProductId plus its own optional follow-up. Text is optional in every action kind.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData typedData_17)
             {
                 // OpenUri: __typename and Uri are required, and Text may be null.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(
                 typedData_17.__typename ?? throw new System.ArgumentNullException(),
                 typedData_17.Text,
                 typedData_17.Uri ?? throw new System.ArgumentNullException());
@@ -661,7 +661,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 // The payload and the follow-up are mapped before construction. A follow-up that
                 // is itself an ApiCall is mapped one level deeper, and the chain stops after a
                 // fixed depth, as traced on the follow-up mappers below.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(
                 typedData_18.__typename ?? throw new System.ArgumentNullException(),
                 typedData_18.Text,
                 typedData_18.Uri ?? throw new System.ArgumentNullException(),
@@ -673,7 +673,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // Navigate has the same three fields as OpenUri but its own result class, so
                 // consumers tell the two apart by type rather than by a field.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(
                 typedData_19.__typename ?? throw new System.ArgumentNullException(),
                 typedData_19.Text,
                 typedData_19.Uri ?? throw new System.ArgumentNullException());
@@ -682,7 +682,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // The newsletter follow-up goes through the OnSuccess_1 mapper, which accepts only
                 // an ApiCall action.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction(
                 typedData_20.__typename ?? throw new System.ArgumentNullException(),
                 typedData_20.Text,
                 typedData_20.OptInText ?? throw new System.ArgumentNullException(),
@@ -704,15 +704,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// by top-level ApiCall actions in every action family and by the ApiCall inside a
         /// newsletter follow-up.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? fieldValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? fieldValue = null;
             if (data?.__typename.Equals("ApiCallPayload", System.StringComparison.Ordinal) == true)
                 {
-                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(
+                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload_ApiCallPayload(
                         data.ContentType ?? throw new System.ArgumentNullException(),
                         data.Data ?? throw new System.ArgumentNullException());
                 }
@@ -729,20 +729,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Navigate follow-up keeps Text and Uri. Any other action kind, such as OpenUri or a
         /// newsletter subscription, throws NotSupportedException.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
         {
             if (data is null)
                 return null;
             
             // The local is declared non-nullable, and every path either assigns it or throws, so
             // non-null input never produces a null return.
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData typedData_21)
             {
                 // The payload and the second-level follow-up use their own mappers and result
                 // types, kept apart from the first level's.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(
                 typedData_21.__typename ?? throw new System.ArgumentNullException(),
                 typedData_21.Text,
                 typedData_21.Uri ?? throw new System.ArgumentNullException(),
@@ -752,7 +752,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData typedData_22)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(
                 typedData_22.__typename ?? throw new System.ArgumentNullException(),
                 typedData_22.Text,
                 typedData_22.Uri ?? throw new System.ArgumentNullException());
@@ -769,15 +769,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Same rules as the first-level payload mapper, but it produces the second-level payload
         /// result type.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallPayloadData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? fieldValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload? fieldValue = null;
             if (data?.__typename.Equals("ApiCallPayload", System.StringComparison.Ordinal) == true)
                 {
-                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(
+                    fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload_ApiCallPayload(
                         data.ContentType ?? throw new System.ArgumentNullException(),
                         data.Data ?? throw new System.ArgumentNullException());
                 }
@@ -794,23 +794,23 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// For example, ApiCall A followed by ApiCall B followed by ApiCall C gives A and B with
         /// all their fields, and C reduced to its type name, with whatever C points to left out.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(global::Pelmerel.Connect.Service.Application.GraphQL.State.IApiCallOnSuccessActionData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData typedData_23)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_ApiCallAction(
                 typedData_23.__typename ?? throw new System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData typedData_24)
             {
                 // A Navigate at this level still keeps its Text and Uri, unlike the ApiCall branch
                 // above.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(
                 typedData_24.__typename ?? throw new System.ArgumentNullException(),
                 typedData_24.Text,
                 typedData_24.Uri ?? throw new System.ArgumentNullException());
@@ -828,16 +828,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// first-level payload and follow-up mappers. For example, newsletter then ApiCall X then
         /// ApiCall Y then ApiCall Z gives X and Y with full fields and Z with only its type name.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISubscribeToNewsletterOnSuccessActionData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1? MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISubscribeToNewsletterOnSuccessActionData? data)
         {
             if (data is null)
                 return null;
             
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData typedData_25)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(
                 typedData_25.__typename ?? throw new System.ArgumentNullException(),
                 typedData_25.Text,
                 typedData_25.Uri ?? throw new System.ArgumentNullException(),
@@ -858,12 +858,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// preformatted text is kept, so the result carries no separate amount or currency to
         /// compute with.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price fieldValue = null!;
             if (data.__typename.Equals("Money", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price_Money(
             data.Formatted ?? throw new System.ArgumentNullException());
             }
             else
@@ -877,12 +877,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Same Money rules as the price mapper, but it yields the original-price result type, so
         /// passing a price where an original price is expected does not type-check.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice(global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice fieldValue = null!;
             if (data.__typename.Equals("Money", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice_Money(
             data.Formatted ?? throw new System.ArgumentNullException());
             }
             else
@@ -896,12 +896,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// A discount needs the type name "Discount" and keeps only its required Formatted string,
         /// for display as given.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(global::Pelmerel.Connect.Service.Application.GraphQL.State.DiscountData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount(global::Pelmerel.Connect.Service.Application.GraphQL.State.DiscountData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount fieldValue = null!;
             if (data.__typename.Equals("Discount", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Discount_Discount(
             data.Formatted ?? throw new System.ArgumentNullException());
             }
             else
@@ -916,12 +916,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// value of 12 with a monthly unit is copied as is, and no conversion between units
         /// happens.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration fieldValue = null!;
             if (data.__typename.Equals("Duration", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration_Duration(
             data.Unit ?? throw new System.ArgumentNullException(),
             data.Value ?? throw new System.ArgumentNullException());
             }
@@ -935,14 +935,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Action-list mapper for collection options, with the same order, empty-list and null-list
         /// rules as the campaign list mapper.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData element in list)
             {
                 l.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1(element));
@@ -955,20 +955,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// home-screen result classes. Payloads and follow-ups reuse the campaign mappers, so those
         /// nested objects have the same types in every action family.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_1 fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData typedData_26)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_1(
                 typedData_26.__typename ?? throw new System.ArgumentNullException(),
                 typedData_26.Text,
                 typedData_26.Uri ?? throw new System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData typedData_27)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_1(
                 typedData_27.__typename ?? throw new System.ArgumentNullException(),
                 typedData_27.Text,
                 typedData_27.Uri ?? throw new System.ArgumentNullException(),
@@ -978,14 +978,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData typedData_28)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_1(
                 typedData_28.__typename ?? throw new System.ArgumentNullException(),
                 typedData_28.Text,
                 typedData_28.Uri ?? throw new System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SubscribeToNewsletterActionData typedData_29)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_1(
                 typedData_29.__typename ?? throw new System.ArgumentNullException(),
                 typedData_29.Text,
                 typedData_29.OptInText ?? throw new System.ArgumentNullException(),
@@ -1002,14 +1002,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// Action-list mapper for free options, producing the campaign _1 result family.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1> MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData element in list)
             {
                 l.Add(MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1(element));
@@ -1021,20 +1021,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Same branching and required fields as the other action mappers; only the result classes
         /// differ.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_1 fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData typedData_30)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction_1(
                 typedData_30.__typename ?? throw new System.ArgumentNullException(),
                 typedData_30.Text,
                 typedData_30.Uri ?? throw new System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData typedData_31)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction_1(
                 typedData_31.__typename ?? throw new System.ArgumentNullException(),
                 typedData_31.Text,
                 typedData_31.Uri ?? throw new System.ArgumentNullException(),
@@ -1044,14 +1044,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData typedData_32)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction_1(
                 typedData_32.__typename ?? throw new System.ArgumentNullException(),
                 typedData_32.Text,
                 typedData_32.Uri ?? throw new System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SubscribeToNewsletterActionData typedData_33)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction_1(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_SubscribeToNewsletterAction_1(
                 typedData_33.__typename ?? throw new System.ArgumentNullException(),
                 typedData_33.Text,
                 typedData_33.OptInText ?? throw new System.ArgumentNullException(),
@@ -1069,14 +1069,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Nested purchase options of a select option, mapped in input order. The list itself must
         /// be present, because the select branch passes it without a guard.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData element in list)
             {
                 l.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions(element));
@@ -1091,13 +1091,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// target constructor, so a branch copied between the two methods needs its argument order
         /// rechecked.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions(global::Pelmerel.Connect.Service.Application.GraphQL.State.IPurchaseOptionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.FullDiscountPurchaseOptionData typedData_34)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_FullDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_FullDiscountPurchaseOption(
                 typedData_34.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_34.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_34.Price),
@@ -1106,7 +1106,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionPurchaseOptionData typedData_35)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionPurchaseOption(
                 typedData_35.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_35.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_35.Price),
@@ -1114,7 +1114,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.UpgradeDiscountPurchaseOptionData typedData_36)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_UpgradeDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_UpgradeDiscountPurchaseOption(
                 typedData_36.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_36.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_36.Price),
@@ -1123,7 +1123,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.AnnualSubscriptionPurchaseOptionData typedData_37)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionPurchaseOption(
                 typedData_37.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_37.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_37.Price),
@@ -1132,7 +1132,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.MonthlySubscriptionDiscountPurchaseOptionData typedData_38)
             {
                 // Duration comes before OriginalPrice and Discount for this result class.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_MonthlySubscriptionDiscountPurchaseOption(
                 typedData_38.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_38.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_38.Price),
@@ -1142,7 +1142,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PreOrderDiscountPurchaseOptionData typedData_39)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PreOrderDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PreOrderDiscountPurchaseOption(
                 typedData_39.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_39.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_39.Price),
@@ -1153,7 +1153,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // Text is required here, as in the permanent discount branch of the acquire-option
                 // mapper.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PermanentDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PermanentDiscountPurchaseOption(
                 typedData_40.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_40.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_40.Price),
@@ -1163,7 +1163,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.PerpetualPurchaseOptionData typedData_41)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PerpetualPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PerpetualPurchaseOption(
                 typedData_41.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_41.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_41.Price),
@@ -1173,7 +1173,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 // As with the monthly discounted option above, Duration precedes OriginalPrice and
                 // Discount for this result class.
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionDiscountPurchaseOption(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionDiscountPurchaseOption(
                 typedData_42.__typename ?? throw new System.ArgumentNullException(),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_ActionsNonNullableArray(typedData_42.Actions),
                 MapNonNullableIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price(typedData_42.Price),
@@ -1194,14 +1194,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Action-list mapper used only by trial options, with the same order and null rules as the
         /// other list mappers.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3> MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3NonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
 
-            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3>();
+            var l = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3>();
             foreach (global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData element in list)
             {
                 l.Add(MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3(element));
@@ -1212,20 +1212,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// Same action classes and field rules, producing the _3 home-screen result classes.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3(global::Pelmerel.Connect.Service.Application.GraphQL.State.IAcquireActionData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3 fieldValue = null!;
 
             if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.OpenUriActionData typedData_43)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_3(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_3(
                 typedData_43.__typename ?? throw new System.ArgumentNullException(),
                 typedData_43.Text,
                 typedData_43.Uri ?? throw new System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData typedData_44)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_3(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_3(
                 typedData_44.__typename ?? throw new System.ArgumentNullException(),
                 typedData_44.Text,
                 typedData_44.Uri ?? throw new System.ArgumentNullException(),
@@ -1235,14 +1235,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.NavigateActionData typedData_45)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_3(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_NavigateAction_3(
                 typedData_45.__typename ?? throw new System.ArgumentNullException(),
                 typedData_45.Text,
                 typedData_45.Uri ?? throw new System.ArgumentNullException());
             }
             else if (data is global::Pelmerel.Connect.Service.Application.GraphQL.State.SubscribeToNewsletterActionData typedData_46)
             {
-                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_3(
+                fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Actions_SubscribeToNewsletterAction_3(
                 typedData_46.__typename ?? throw new System.ArgumentNullException(),
                 typedData_46.Text,
                 typedData_46.OptInText ?? throw new System.ArgumentNullException(),
@@ -1260,12 +1260,12 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Duration mapper used only by trial options, with the same type-name and required-field
         /// checks as the campaign duration mapper.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1 MapNonNullableIGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1(global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1 fieldValue = null!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetHomeScreen_Home_Items_Products_AcquireOptions_Duration_1 fieldValue = null!;
             if (data.__typename.Equals("Duration", System.StringComparison.Ordinal))
             {
-            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetHomeScreen_Home_Items_Products_AcquireOptions_Duration_Duration_1(
+            fieldValue = new global::Pelmerel.Connect.Service.Application.GraphQL.GetHomeScreen_Home_Items_Products_AcquireOptions_Duration_Duration_1(
             data.Unit ?? throw new System.ArgumentNullException(),
             data.Value ?? throw new System.ArgumentNullException());
             }

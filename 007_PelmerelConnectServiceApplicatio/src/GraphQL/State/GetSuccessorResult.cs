@@ -11,31 +11,31 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     using Pelmerel.Connect.Service.Application.GraphQL;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
-    public class GetSuccessorResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.GetSuccessorResult>
+    public class GetSuccessorResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.GetSuccessorResult>
     {
         
         public GetSuccessorResultFactory()
         {
         }
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetSuccessorResult);
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.GetSuccessorResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IGetSuccessorResult);
+        public global::Pelmerel.Connect.Service.Application.GraphQL.GetSuccessorResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is Pelmerel.Connect.Service.Application.GraphQL.State.GetSuccessorResultInfo _GetSuccessorResultInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetSuccessorResult(MapIGetSuccessor_GetProductById(_GetSuccessorResultInfo.GetProductById));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.GetSuccessorResult(MapIGetSuccessor_GetProductById(_GetSuccessorResultInfo.GetProductById));
             }
             throw new global::System.ArgumentException("GetSuccessorResultInfo expected.");
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetSuccessor_GetProductById? MapIGetSuccessor_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetSuccessor_GetProductById? MapIGetSuccessor_GetProductById(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetSuccessor_GetProductById? value = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetSuccessor_GetProductById? value = null;
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) == true)
             {
-                value = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetSuccessor_GetProductById_Product(MapIGetSuccessor_GetProductById_Successor(data.Successor));
+                value = new global::Pelmerel.Connect.Service.Application.GraphQL.GetSuccessor_GetProductById_Product(MapIGetSuccessor_GetProductById_Successor(data.Successor));
             }
             else
             {
@@ -43,16 +43,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             }
             return value;
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetSuccessor_GetProductById_Successor? MapIGetSuccessor_GetProductById_Successor(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IGetSuccessor_GetProductById_Successor? MapIGetSuccessor_GetProductById_Successor(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData? data)
         {
             if (data is null)
             {
                 return null;
             }
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IGetSuccessor_GetProductById_Successor? value = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IGetSuccessor_GetProductById_Successor? value = null;
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) == true)
             {
-                value = new global::Pelmerel.Connect.Service.Application.GraphQL.State.GetSuccessor_GetProductById_Successor_Product(data.Id ?? throw new global::System.ArgumentNullException());
+                value = new global::Pelmerel.Connect.Service.Application.GraphQL.GetSuccessor_GetProductById_Successor_Product(data.Id ?? throw new global::System.ArgumentNullException());
             }
             else
             {

@@ -26,22 +26,22 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class RateProductResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.RateProductResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.RateProductResult>
     {
         public RateProductResultFactory()
         {
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IRateProductResult);
+            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IRateProductResult);
 
         /// <inheritdoc/>
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.RateProductResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.RateProductResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Only RateProductResultInfo is accepted, and the snapshot argument is never read.
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.RateProductResultInfo typedDataInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.RateProductResult(MapNonNullableIRateProduct_RateProduct(typedDataInfo.RateProduct));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.RateProductResult(MapNonNullableIRateProduct_RateProduct(typedDataInfo.RateProduct));
             }
 
             throw new global::System.ArgumentException("RateProductResultInfo expected.");
@@ -51,9 +51,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Only the user's rating is taken from the returned product. Every other product field is
         /// ignored.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IRateProduct_RateProduct MapNonNullableIRateProduct_RateProduct(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IRateProduct_RateProduct MapNonNullableIRateProduct_RateProduct(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IRateProduct_RateProduct returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IRateProduct_RateProduct returnValue = default!;
 
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
@@ -65,7 +65,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.RateProduct_RateProduct_Product
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.RateProduct_RateProduct_Product
                 (
                     valueType.Value
                 );
@@ -119,13 +119,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class CheckSignInStatusBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ICheckSignInStatusResult>
+            global::Pelmerel.Connect.Service.Application.GraphQL.ICheckSignInStatusResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.SignInStatus> _signInStatusParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.SignInStatus> _signInStatusParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string> _emailAddressParser;
 
         public CheckSignInStatusBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.ICheckSignInStatusResult> resultDataFactory,
+            global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.ICheckSignInStatusResult> resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         : base()
         {
@@ -135,7 +135,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 throw new global::System.ArgumentNullException(nameof(resultDataFactory));
 
             _signInStatusParser =
-                serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.SignInStatus>("SignInStatus") ??
+                serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.SignInStatus>("SignInStatus") ??
                 throw new global::System.ArgumentException(
                     "No serializer for type `SignInStatus` found.");
 
@@ -145,7 +145,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                     "No serializer for type `EmailAddress` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.ICheckSignInStatusResult> 
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.ICheckSignInStatusResult> 
             ResultDataFactory { get; }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// The status is required: both a missing property and a JSON null throw before the string
         /// is parsed.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.SignInStatus Deserialize_NonNullableSignInStatus(global::System.Text.Json.JsonElement? obj)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.SignInStatus Deserialize_NonNullableSignInStatus(global::System.Text.Json.JsonElement? obj)
         {
             if (!obj.HasValue)
             {

@@ -11,27 +11,27 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     using Pelmerel.Connect.Service.Application.GraphQL;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
-    public class RemoveProductFromArchiveResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.RemoveProductFromArchiveResult>
+    public class RemoveProductFromArchiveResultFactory : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.RemoveProductFromArchiveResult>
     {
         
         public RemoveProductFromArchiveResultFactory()
         {
         }
-        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IRemoveProductFromArchiveResult);
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.RemoveProductFromArchiveResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IRemoveProductFromArchiveResult);
+        public global::Pelmerel.Connect.Service.Application.GraphQL.RemoveProductFromArchiveResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is Pelmerel.Connect.Service.Application.GraphQL.State.RemoveProductFromArchiveResultInfo _RemoveProductFromArchiveResultInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.RemoveProductFromArchiveResult(MapNonNullableIRemoveProductFromArchive_RemoveProductFromArchive(_RemoveProductFromArchiveResultInfo.RemoveProductFromArchive));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.RemoveProductFromArchiveResult(MapNonNullableIRemoveProductFromArchive_RemoveProductFromArchive(_RemoveProductFromArchiveResultInfo.RemoveProductFromArchive));
             }
             throw new global::System.ArgumentException("RemoveProductFromArchiveResultInfo expected.");
         }
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IRemoveProductFromArchive_RemoveProductFromArchive MapNonNullableIRemoveProductFromArchive_RemoveProductFromArchive(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IRemoveProductFromArchive_RemoveProductFromArchive MapNonNullableIRemoveProductFromArchive_RemoveProductFromArchive(global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IRemoveProductFromArchive_RemoveProductFromArchive value = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IRemoveProductFromArchive_RemoveProductFromArchive value = default!;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                value = new global::Pelmerel.Connect.Service.Application.GraphQL.State.RemoveProductFromArchive_RemoveProductFromArchive_Product(data.Id ?? throw new global::System.ArgumentNullException());
+                value = new global::Pelmerel.Connect.Service.Application.GraphQL.RemoveProductFromArchive_RemoveProductFromArchive_Product(data.Id ?? throw new global::System.ArgumentNullException());
             }
             else
             {

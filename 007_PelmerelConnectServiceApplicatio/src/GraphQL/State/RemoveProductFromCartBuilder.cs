@@ -31,8 +31,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// GraphQL scalar name in the constructor and are readonly, so every Deserialize_ method
         /// shares the same instances.
         /// </summary>
-        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod> _httpMethodParser;
-        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit> _durationUnitParser;
+        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod> _httpMethodParser;
+        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit> _durationUnitParser;
         private readonly ILeafValueParser<string, string> _stringParser;
         /// <summary>
         /// The input type is int, so callers must read the JSON number with GetInt32 before handing
@@ -61,9 +61,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
             // Lookups run in this order and the first missing one throws. The names, such as
             // "HttpMethod", must match the names registered with the resolver exactly.
-            _httpMethodParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod>("HttpMethod") ??
+            _httpMethodParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod>("HttpMethod") ??
                 throw new global::System.ArgumentException("No serializer for type `HttpMethod` found.");
-            _durationUnitParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit>("DurationUnit") ??
+            _durationUnitParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit>("DurationUnit") ??
                 throw new global::System.ArgumentException("No serializer for type `DurationUnit` found.");
             _stringParser = serializerResolver.GetLeafValueParser<string, string>("String") ??
                 throw new global::System.ArgumentException("No serializer for type `String` found.");

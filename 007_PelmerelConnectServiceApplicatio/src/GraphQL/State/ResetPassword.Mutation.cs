@@ -25,23 +25,23 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class ResetPasswordResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPasswordResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.ResetPasswordResult>
     {
         public ResetPasswordResultFactory()
         {
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.IResetPasswordResult);
+            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.IResetPasswordResult);
 
         /// <inheritdoc/>
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPasswordResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.ResetPasswordResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Any info other than ResetPasswordResultInfo throws ArgumentException, and the
             // snapshot is never used.
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPasswordResultInfo typedDataInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPasswordResult(MapNonNullableIResetPassword_ResetPassword(typedDataInfo.ResetPassword));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.ResetPasswordResult(MapNonNullableIResetPassword_ResetPassword(typedDataInfo.ResetPassword));
             }
 
             throw new global::System.ArgumentException("ResetPasswordResultInfo expected.");
@@ -51,13 +51,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// The response must be typed exactly "ResetPasswordResponse" and must carry a message,
         /// which is checked for null before it is mapped.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IResetPassword_ResetPassword MapNonNullableIResetPassword_ResetPassword(global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPasswordResponseData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IResetPassword_ResetPassword MapNonNullableIResetPassword_ResetPassword(global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPasswordResponseData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IResetPassword_ResetPassword returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IResetPassword_ResetPassword returnValue = default!;
 
             if (data.__typename.Equals("ResetPasswordResponse", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPassword_ResetPassword_ResetPasswordResponse
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.ResetPassword_ResetPassword_ResetPasswordResponse
                 (
                     MapNonNullableIResetPassword_ResetPassword_Message(data.Message ?? throw new global::System.ArgumentNullException())
                 );
@@ -72,21 +72,21 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// Unlike the sign-up message, this message keeps its type as well as its text.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.IResetPassword_ResetPassword_Message MapNonNullableIResetPassword_ResetPassword_Message(global::Pelmerel.Connect.Service.Application.GraphQL.State.MessageData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.IResetPassword_ResetPassword_Message MapNonNullableIResetPassword_ResetPassword_Message(global::Pelmerel.Connect.Service.Application.GraphQL.State.MessageData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.IResetPassword_ResetPassword_Message returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.IResetPassword_ResetPassword_Message returnValue = default!;
 
             if (data.__typename.Equals("Message", global::System.StringComparison.Ordinal))
             {
                 // The message type is a nullable enum in the data, so a missing type is rejected
                 // here before .Value is read.
-                global::Pelmerel.Connect.Service.Application.GraphQL.State.MessageType? valueType = data.Type;
+                global::Pelmerel.Connect.Service.Application.GraphQL.MessageType? valueType = data.Type;
                 if (valueType is null)
                 {
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.ResetPassword_ResetPassword_Message_Message
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.ResetPassword_ResetPassword_Message_Message
                 (
                     valueType.Value,
                     data.Text ?? throw new global::System.ArgumentNullException()

@@ -20,7 +20,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class SearchResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.SearchResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.SearchResult>
     {
         public SearchResultFactory()
         {
@@ -30,9 +30,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Exposes ISearchResult, not the concrete class, as the result type through the
         /// non-generic interface.
         /// </summary>
-        System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearchResult);
+        System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.ISearchResult);
 
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.SearchResult Create(
+        public global::Pelmerel.Connect.Service.Application.GraphQL.SearchResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
@@ -40,7 +40,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             // type; only SearchResultInfo reaches the mapping.
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.SearchResultInfo typedInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.SearchResult(
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.SearchResult(
                     MapNonNullableISearch_Search(typedInfo.Search)
                 );
             }
@@ -54,13 +54,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// products and an empty recommendation list, as long as Recommendations is an empty list
         /// rather than null.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search MapNonNullableISearch_Search(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search MapNonNullableISearch_Search(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.SearchResultData? data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search returnValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search returnValue = null;
             if (data.__typename.Equals("SearchResult", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.Search_Search_SearchResult(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.Search_Search_SearchResult(
                     MapNonNullableISearch_Search_ProductsNonNullableArray(data.Products ?? throw new global::System.ArgumentNullException()),
                     MapNonNullableISearch_Search_RecommendationsNonNullableArray(data.Recommendations ?? throw new global::System.ArgumentNullException()));
             }
@@ -75,14 +75,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Keeps the source order and builds a fresh List. An empty input gives an empty output,
         /// and the first failing product stops the whole search mapping.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Products> MapNonNullableISearch_Search_ProductsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Products> MapNonNullableISearch_Search_ProductsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var returnValue = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Products>();
+            var returnValue = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Products>();
             foreach (var item in list)
             {
                 returnValue.Add(
@@ -92,16 +92,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             return returnValue;
         }
 
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Products MapNonNullableISearch_Search_Products(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Products MapNonNullableISearch_Search_Products(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Products returnValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Products returnValue = null;
             // Case-sensitive ordinal match, so only exactly "Product" is accepted.
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
                 // Id, Name and ShopAppearance are checked in that order and must be present. The
                 // poster may be missing and maps to null, and IsOwned is passed through unchanged.
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.Search_Search_Products_Product(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.Search_Search_Products_Product(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.ShopAppearance ?? throw new global::System.ArgumentNullException(),
@@ -120,14 +120,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// A null image maps to null. A present image needs __typename "Image" and a non-null Uri,
         /// otherwise it throws.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Products_Poster? MapISearch_Search_Products_Poster(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Products_Poster? MapISearch_Search_Products_Poster(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data == null) return null;
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Products_Poster returnValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Products_Poster returnValue = null;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.Search_Search_Products_Poster_Image(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.Search_Search_Products_Poster_Image(
                     data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -141,14 +141,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Recommendations use the same ProductData input as products but map to a separate
         /// interface, in the original order. An empty list is accepted.
         /// </summary>
-        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Recommendations> MapNonNullableISearch_Search_RecommendationsNonNullableArray(
+        private global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Recommendations> MapNonNullableISearch_Search_RecommendationsNonNullableArray(
             global::System.Collections.Generic.IReadOnlyList<global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData> list)
         {
             if (list == null)
             {
                 throw new global::System.ArgumentNullException();
             }
-            var returnValue = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Recommendations>();
+            var returnValue = new global::System.Collections.Generic.List<global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Recommendations>();
             foreach (var item in list)
             {
                 returnValue.Add(
@@ -162,13 +162,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Differs from the product mapping only in leaving out IsOwned; the other required-field
         /// checks are the same.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Recommendations MapNonNullableISearch_Search_Recommendations(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Recommendations MapNonNullableISearch_Search_Recommendations(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ProductData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Recommendations returnValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Recommendations returnValue = null;
             if (data.__typename.Equals("Product", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.Search_Search_Recommendations_Product(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.Search_Search_Recommendations_Product(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.Name ?? throw new global::System.ArgumentNullException(),
                     data.ShopAppearance ?? throw new global::System.ArgumentNullException(),
@@ -186,14 +186,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Same rules as the product poster mapping: null stays null, any non-"Image" type or
         /// missing Uri throws.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Recommendations_Poster? MapISearch_Search_Recommendations_Poster(
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Recommendations_Poster? MapISearch_Search_Recommendations_Poster(
             global::Pelmerel.Connect.Service.Application.GraphQL.State.ImageData? data)
         {
             if (data == null) return null;
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ISearch_Search_Recommendations_Poster returnValue = null;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ISearch_Search_Recommendations_Poster returnValue = null;
             if (data?.__typename.Equals("Image", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.Search_Search_Recommendations_Poster_Image(
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.Search_Search_Recommendations_Poster_Image(
                     data.Uri ?? throw new global::System.ArgumentNullException());
             }
             else

@@ -24,22 +24,22 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public class SignUpResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUpResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Pelmerel.Connect.Service.Application.GraphQL.SignUpResult>
     {
         public SignUpResultFactory()
         {
         }
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
-            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.State.ISignUpResult);
+            => typeof(global::Pelmerel.Connect.Service.Application.GraphQL.ISignUpResult);
 
         /// <inheritdoc/>
-        public global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUpResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Pelmerel.Connect.Service.Application.GraphQL.SignUpResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             // Any other info type throws ArgumentException, and the snapshot is never read.
             if (dataInfo is global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUpResultInfo typedDataInfo)
             {
-                return new global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUpResult(MapNonNullableISignUp_SignUp(typedDataInfo.SignUp));
+                return new global::Pelmerel.Connect.Service.Application.GraphQL.SignUpResult(MapNonNullableISignUp_SignUp(typedDataInfo.SignUp));
             }
 
             throw new global::System.ArgumentException("SignUpResultInfo expected.");
@@ -48,13 +48,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// <summary>
         /// The response must be typed exactly "SignUpResponse", and its message is required.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ISignUp_SignUp MapNonNullableISignUp_SignUp(global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUpResponseData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ISignUp_SignUp MapNonNullableISignUp_SignUp(global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUpResponseData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ISignUp_SignUp returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ISignUp_SignUp returnValue = default!;
 
             if (data.__typename.Equals("SignUpResponse", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUp_SignUp_SignUpResponse
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.SignUp_SignUp_SignUpResponse
                 (
                     MapNonNullableISignUp_SignUp_Message(data.Message ?? throw new global::System.ArgumentNullException())
                 );
@@ -70,15 +70,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// Only Text is kept from the message. A message type, even when present in the data, is
         /// not carried into the result.
         /// </summary>
-        private global::Pelmerel.Connect.Service.Application.GraphQL.State.ISignUp_SignUp_Message MapNonNullableISignUp_SignUp_Message(global::Pelmerel.Connect.Service.Application.GraphQL.State.MessageData data)
+        private global::Pelmerel.Connect.Service.Application.GraphQL.ISignUp_SignUp_Message MapNonNullableISignUp_SignUp_Message(global::Pelmerel.Connect.Service.Application.GraphQL.State.MessageData data)
         {
-            global::Pelmerel.Connect.Service.Application.GraphQL.State.ISignUp_SignUp_Message returnValue = default!;
+            global::Pelmerel.Connect.Service.Application.GraphQL.ISignUp_SignUp_Message returnValue = default!;
 
             // A node typed anything other than "Message" throws NotSupportedException, and a null
             // Text throws ArgumentNullException.
             if (data.__typename.Equals("Message", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.State.SignUp_SignUp_Message_Message
+                returnValue = new global::Pelmerel.Connect.Service.Application.GraphQL.SignUp_SignUp_Message_Message
                 (
                     data.Text ?? throw new global::System.ArgumentNullException()
                 );
