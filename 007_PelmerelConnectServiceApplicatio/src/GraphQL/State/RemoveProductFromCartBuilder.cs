@@ -428,24 +428,23 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return new AnnualSubscriptionPurchaseOptionData(typename, actions, price, duration);
             }
 
-            // No JSON fields are read for this type; products is passed as null, so a collection
-            // option always carries no products here.
+            // No JSON fields are read for this type; actions is passed as null.
             if (typename?.Equals("CollectionAcquireOption", StringComparison.Ordinal) == true)
             {
                 return new CollectionAcquireOptionData
                 (
                     typename,
-                    products: null
+                    actions: null
                 );
             }
 
-            // Only the typename is taken; dummyField is always null.
+            // Only the typename is taken; actions is always null.
             if (typename?.Equals("FreeAcquireOption", StringComparison.Ordinal) == true)
             {
                 return new FreeAcquireOptionData
                 (
                     typename,
-                    dummyField: null
+                    actions: null
                 );
             }
 
@@ -512,24 +511,24 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return new PreOrderDiscountPurchaseOptionData(typename, actions, price, originalPrice, discount);
             }
 
-            // No fields are read; names is passed as null.
+            // No fields are read; purchaseOptions is passed as null.
             if (typename?.Equals("SelectPurchaseOption", StringComparison.Ordinal) == true)
             {
                 return new SelectPurchaseOptionData
                 (
                     typename,
-                    names: null
+                    purchaseOptions: null
                 );
             }
 
-            // Only the typename is kept; dummyField and trialDays are both passed as null.
+            // Only the typename is kept; actions and duration are both passed as null.
             if (typename?.Equals("TrialAcquireOption", StringComparison.Ordinal) == true)
             {
                 return new TrialAcquireOptionData
                 (
                     typename,
-                    dummyField: null,
-                    trialDays: null
+                    actions: null,
+                    duration: null
                 );
             }
 
