@@ -51,12 +51,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     }
 
     public partial interface ICheckCode_CheckCode_Message
+        : IMessageFragment
     {
-        /// <summary>
-        /// Title and text are both non-nullable strings, so a message always has both parts.
-        /// </summary>
-        System.String Title { get; }
-        System.String Text { get; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]

@@ -1074,6 +1074,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public interface IRemoveProductFromCart_RemoveProductFromShoppingCart
+        : IShoppingCartFragment
     {
         /// <summary>
         /// A string rather than a Uri, so it is parsed before it is opened.
@@ -1143,10 +1144,11 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     }
 
     /// <summary>
-    /// Only Text is selected, with no MessageType.
+    /// The message is selected through MessageFragment, so it carries its MessageType and text.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.0.0.0")]
     public interface IResetPassword_ResetPassword_Message
+        : IMessageFragment
     {
         /// <summary>
         /// The actual content of the message
