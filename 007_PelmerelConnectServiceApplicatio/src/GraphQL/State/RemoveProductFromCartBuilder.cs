@@ -31,8 +31,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
         /// GraphQL scalar name in the constructor and are readonly, so every Deserialize_ method
         /// shares the same instances.
         /// </summary>
-        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod> _httpMethodParser;
-        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit> _durationUnitParser;
+        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod> _httpMethodParser;
+        private readonly ILeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit> _durationUnitParser;
         private readonly ILeafValueParser<string, string> _stringParser;
         /// <summary>
         /// The input type is int, so callers must read the JSON number with GetInt32 before handing
@@ -61,9 +61,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
             // Lookups run in this order and the first missing one throws. The names, such as
             // "HttpMethod", must match the names registered with the resolver exactly.
-            _httpMethodParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.HttpMethod>("HttpMethod") ??
+            _httpMethodParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod>("HttpMethod") ??
                 throw new global::System.ArgumentException("No serializer for type `HttpMethod` found.");
-            _durationUnitParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.State.DurationUnit>("DurationUnit") ??
+            _durationUnitParser = serializerResolver.GetLeafValueParser<string, global::Pelmerel.Connect.Service.Application.GraphQL.DurationUnit>("DurationUnit") ??
                 throw new global::System.ArgumentException("No serializer for type `DurationUnit` found.");
             _stringParser = serializerResolver.GetLeafValueParser<string, string>("String") ??
                 throw new global::System.ArgumentException("No serializer for type `String` found.");
@@ -428,24 +428,23 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return new AnnualSubscriptionPurchaseOptionData(typename, actions, price, duration);
             }
 
-            // No JSON fields are read for this type; products is passed as null, so a collection
-            // option always carries no products here.
+            // No JSON fields are read for this type; actions is passed as null.
             if (typename?.Equals("CollectionAcquireOption", StringComparison.Ordinal) == true)
             {
                 return new CollectionAcquireOptionData
                 (
                     typename,
-                    products: null
+                    actions: null
                 );
             }
 
-            // Only the typename is taken; dummyField is always null.
+            // Only the typename is taken; actions is always null.
             if (typename?.Equals("FreeAcquireOption", StringComparison.Ordinal) == true)
             {
                 return new FreeAcquireOptionData
                 (
                     typename,
-                    dummyField: null
+                    actions: null
                 );
             }
 
@@ -512,24 +511,24 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 return new PreOrderDiscountPurchaseOptionData(typename, actions, price, originalPrice, discount);
             }
 
-            // No fields are read; names is passed as null.
+            // No fields are read; purchaseOptions is passed as null.
             if (typename?.Equals("SelectPurchaseOption", StringComparison.Ordinal) == true)
             {
                 return new SelectPurchaseOptionData
                 (
                     typename,
-                    names: null
+                    purchaseOptions: null
                 );
             }
 
-            // Only the typename is kept; dummyField and trialDays are both passed as null.
+            // Only the typename is kept; actions and duration are both passed as null.
             if (typename?.Equals("TrialAcquireOption", StringComparison.Ordinal) == true)
             {
                 return new TrialAcquireOptionData
                 (
                     typename,
-                    dummyField: null,
-                    trialDays: null
+                    actions: null,
+                    duration: null
                 );
             }
 
