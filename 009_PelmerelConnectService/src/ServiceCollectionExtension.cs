@@ -16,7 +16,6 @@ using Pelmerel.Connect.Service.Application.Exceptions;
 using Pelmerel.Connect.Service.Application.GraphQL.Client;
 using Pelmerel.Connect.Service.Application.Libraries;
 using Pelmerel.Connect.Service.Application.LicenseToken;
-using Pelmerel.Connect.Service.Application.MediatR;
 using Pelmerel.Connect.Service.Application.Pages;
 using Pelmerel.Connect.Service.Application.Search;
 using Pelmerel.Connect.Service.Components;

@@ -1,9 +1,9 @@
 /*
  * Stand-in for Bromix.Blazor.BrowserAPI (not served here), written from its callers only. Three
  * browser services reached through IJSRuntime: going one step back in the browser history, storing
- * a value in the page's localStorage, and reading text from the clipboard. Each call names a
- * browser function directly (history.back, localStorage.setItem, navigator.clipboard.readText), so
- * no script file is needed.
+ * a value in the page's localStorage, and reading or writing text on the clipboard. Each call names
+ * a browser function directly (history.back, localStorage.setItem, navigator.clipboard.readText and
+ * writeText), so no script file is needed.
  */
 using Microsoft.JSInterop;
 
@@ -25,6 +25,9 @@ public interface IClipboardService
 {
     /// <summary>Reads the text on the clipboard; the browser may ask the user for permission.</summary>
     ValueTask<string> ReadText();
+
+    /// <summary>Puts the text on the clipboard.</summary>
+    ValueTask WriteText(string text);
 }
 
 internal sealed class HistoryService(IJSRuntime jsRuntime) : IHistoryService
@@ -41,4 +44,6 @@ internal sealed class LocalStorageService(IJSRuntime jsRuntime) : ILocalStorageS
 internal sealed class ClipboardService(IJSRuntime jsRuntime) : IClipboardService
 {
     public ValueTask<string> ReadText() => jsRuntime.InvokeAsync<string>("navigator.clipboard.readText");
+
+    public ValueTask WriteText(string text) => jsRuntime.InvokeVoidAsync("navigator.clipboard.writeText", text);
 }

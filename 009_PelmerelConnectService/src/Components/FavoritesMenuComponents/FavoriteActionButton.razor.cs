@@ -6,6 +6,7 @@
  * CanExecute drives the Disabled state shown in the markup.
  */
 using Pelmerel.Connect.Service.Application.Libraries.Commands;
+using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions.LibraryItemInstallationSetup;
 using MediatR;
@@ -56,7 +57,7 @@ public partial class FavoriteActionButton : ComponentBase
     }
 
     private async Task<bool> ShowFavoriteInstallationSetupDialog(
-        IReadOnlyCollection<LibraryItemInstallationSetupPage> pages, Guid theId)
+        IReadOnlyCollection<LibraryItemInstallationSetupPage> pages, LibraryItemId theId)
     {
         // With no pages there is nothing to ask, so the callback reports true without sending a
         // command.

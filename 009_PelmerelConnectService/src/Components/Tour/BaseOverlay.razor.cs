@@ -5,7 +5,6 @@
 using Pelmerel.Connect.Service.Application;
 using Pelmerel.Connect.Service.Application.Features.Service;
 using Pelmerel.Connect.Service.Application.Types;
-using Pelmerel.Connect.Shared.UI.Shared.Extensions;
 using Pelmerel.Connect.Shared.UI.Tour.Models;
 using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.Localization;

@@ -22,7 +22,7 @@ public class TourPopupRedeemPage : ComponentBase, ITourOverlay
         __builder.AddComponentParameter(2, "Description", (string)Localizer["Tour.Description.Redeem"]);
         // Only Placement is set here, so Direction keeps its default, unlike the account-page
         // step, which sets Direction instead.
-        __builder.AddComponentParameter(3, "Placement", PopupPlacement.Right);
+        __builder.AddComponentParameter(3, "Placement", PopupPlacement.Bottom);
         __builder.CloseComponent();
     }
 }

@@ -8,10 +8,11 @@ using Pelmerel.Connect.Service.Application.DeepLinks;
 using Pelmerel.Connect.Service.Application.ViewModels.AuthorizedLayout;
 using Pelmerel.Connect.Service.Features.DeepLink;
 using Microsoft.AspNetCore.Components.Sections;
+using Microsoft.AspNetCore.Components;
+using Pelmerel.Connect.Shared.UI.ViewModels;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized
 {
-    [Layout(typeof (MainLayout))]
     public sealed partial class AuthorizedLayout : ViewModelLayoutComponent<AuthorizedLayoutViewModel>
     {
         private readonly DeepLinkRepository _deepLinkRepository;

@@ -13,11 +13,12 @@ using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Service.Application.Shop.Commands;
 using Pelmerel.Connect.Service.Application.ViewModels.NavigationMenu;
 using MediatR;
+using Microsoft.AspNetCore.Components;
+using Pelmerel.Connect.Shared.UI.ViewModels;
 using MudBlazor;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized
 {
-    [Layout(typeof (AuthorizedLayout))]
     public partial class NavigationMenu : ViewModelComponent<NavigationMenuViewModel>
     {
         public NavigationMenu(NavigationMenuViewModel viewModel, ISender mediator, IDialogService dialogService) : base(viewModel)

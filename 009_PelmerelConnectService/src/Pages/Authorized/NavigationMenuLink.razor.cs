@@ -7,12 +7,12 @@
 using Pelmerel.Connect.Service.Application.Features.Service;
 using Pelmerel.Connect.Service.Application.Types;
 using Microsoft.AspNetCore.Components.Web;
+using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.Options;
 using MudBlazor.Utilities;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized
 {
-    [Layout(typeof(AuthorizedLayout))]
     public sealed partial class NavigationMenuLink
     {
         [Parameter]
@@ -34,7 +34,7 @@ namespace Pelmerel.Connect.Service.Pages.Authorized
         public required string Label { get; set; }
         
         [Inject]
-        private IOptions<Settings> Settings { get; init; } = default!;
+        private IOptions<Pelmerel.Connect.Service.Application.Features.Service.Settings> Settings { get; init; } = default!;
 
         private string NavLinkClass
         {

@@ -8,7 +8,6 @@ using Microsoft.AspNetCore.Components;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Downloads;
 
-[Layout(typeof(AuthorizedLayout))]
 [Route("/downloads")]
 public partial class DownloadPage : ViewModelComponent<DownloadPageViewModel>
 {

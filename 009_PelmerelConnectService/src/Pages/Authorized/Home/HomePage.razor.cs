@@ -17,7 +17,6 @@ using MudBlazor;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Home;
 
-[Layout(typeof(AuthorizedLayout))]
 [Route("/home")]
 [Authorize]
 public sealed partial class HomePage : ViewModelComponent<HomePageViewModel>

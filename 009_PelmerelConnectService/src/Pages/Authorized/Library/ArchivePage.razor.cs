@@ -14,7 +14,7 @@ using Microsoft.Extensions.Localization;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Library;
 
-[Layout(typeof(AuthorizedLayout)), Route("/archive")]
+[Route("/archive")]
 public partial class ArchivePage(
     ArchivePageViewModel viewModel,
     IStringLocalizer<App> localizer) : ViewModelComponent<ArchivePageViewModel>(viewModel)

@@ -7,7 +7,6 @@ using Microsoft.Extensions.Localization;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Library;
 
-[Layout(typeof(AuthorizedLayout))]
 public sealed partial class DontSeeAllProductAlert
 {
     /// <summary>

@@ -41,7 +41,7 @@ public class LibraryCategory : ComponentBase
 	/// </summary>
 	[Parameter] [EditorRequired] public required LibraryCategoryViewModel Category { get; set; }
 	/// <summary>
-	/// Any value other than LibraryView.Grid, including the default, renders the list layout.
+	/// Any value other than LibraryView.Cards renders the list layout.
 	/// </summary>
 	[Parameter] public LibraryView LibraryView { get; set; }
 	
@@ -131,7 +131,7 @@ public class LibraryCategory : ComponentBase
 			return;
 		}
 
-		if (LibraryView == LibraryView.Grid)
+		if (LibraryView == LibraryView.Cards)
 		{
 			builder.OpenComponent<Grid>(39);
 			builder.AddComponentParameter(40, "Class", "mb-8");

@@ -161,9 +161,9 @@ public class LibraryPage : ViewModelComponent<LibraryPageViewModel>
 				content.AddComponentParameter(23, "Icon", GridIcon);
 				// Only one toggle shows as selected, because each compares the same
 				// ViewModel.LibraryView against its own value.
-				content.AddComponentParameter(24, "Toggled", ViewModel.LibraryView == LibraryView.Grid);
+				content.AddComponentParameter(24, "Toggled", ViewModel.LibraryView == LibraryView.Cards);
 				content.AddComponentParameter(25, "ToggledColor", Color.Primary);
-				content.AddComponentParameter(26, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => ViewModel.SetLibraryView(LibraryView.Grid)));
+				content.AddComponentParameter(26, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => ViewModel.SetLibraryView(LibraryView.Cards)));
 				content.CloseComponent();
 
 				content.OpenComponent<MudToggleIconButton>(27);

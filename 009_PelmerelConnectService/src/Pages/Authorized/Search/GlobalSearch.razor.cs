@@ -5,6 +5,9 @@
  * instead. Every path that navigates away clears the term and products and closes the popover.
  */
 using Pelmerel.Connect.Service.Application.Features.Navigation;
+using NavigateToLibraryPage = Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToLibraryPage;
+using NavigateToSearchResultPage = Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSearchResultPage;
+using NavigateToShopItemPage = Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToShopItemPage;
 using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Service.Application.Search;
@@ -17,7 +20,6 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Search;
 
-[Layout(typeof(AuthorizedLayout))]
 public partial class GlobalSearch(LiveSearchResultViewModel viewModel, ISender sender) : ViewModelComponent<LiveSearchResultViewModel>(viewModel)
 {
     private PopoverBase? _popover;

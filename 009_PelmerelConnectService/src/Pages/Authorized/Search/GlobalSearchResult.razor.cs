@@ -15,7 +15,7 @@ using MudBlazor;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Search;
 
-[Authorize, Layout(typeof(AuthorizedLayout)), Route("/search")]
+[Authorize, Route("/search")]
 public partial class GlobalSearchResult(SearchResultViewModel viewModel) : ViewModelComponent<SearchResultViewModel>(viewModel)
 {
     /// <summary>

@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using Pelmerel.Connect.Service.Application.Features.Analytics;
 using Pelmerel.Connect.Service.Application.ViewModels.ShopPage;
 using Pelmerel.Connect.Service.Components;
-using Pelmerel.Connect.Service.Layout;
 using Pelmerel.Connect.Service.Pages.Authorized.Shop.Components;
 using Pelmerel.Connect.Service.Pages.Authorized.Shop.Item;
 using Pelmerel.Connect.Shared.UI.Components;

@@ -25,7 +25,7 @@ public sealed class NavigateToMyPelmerelCommandHandler : IRequestHandler<Navigat
     public async Task Handle(NavigateToMyPelmerelCommand request, CancellationToken cancellationToken)
     {
         // The product code is a fixed literal, and only the locale varies with the user settings.
-        var myPelmerelUri = LinkTargetBuilder.With(LinkTargetType.PELMEREL_MY_PELMEREL)
+        var myPelmerelUri = LinkTargetBuilder.With(LinkTargetType.MyPelmerel)
             .SetProduct("0401")
             .SetLocale(_userSettings.Value.Language)
             .Build();

@@ -13,7 +13,6 @@ using Variant = MudBlazor.Variant;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Downloads.Components;
 
-[Layout(typeof(AuthorizedLayout))]
 public sealed partial class DownloadItem : ComponentBase
 {
   [Parameter]

@@ -9,7 +9,6 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Home.Components;
 
-[Layout(typeof(AuthorizedLayout))]
 public sealed partial class Hero
 {
     [Parameter]

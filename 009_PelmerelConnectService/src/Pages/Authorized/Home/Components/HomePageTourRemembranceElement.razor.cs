@@ -42,7 +42,7 @@ public class HomePageTourRemembranceElement : ComponentBase, IDisposable
     /// Every save path first sets TourState on this shared Settings.Value and then sends a
     /// SaveSettingsCommand that takes no arguments.
     /// </summary>
-    [Inject] private IOptions<Settings> Settings { get; init; }
+    [Inject] private IOptions<Pelmerel.Connect.Service.Application.Features.Service.Settings> Settings { get; init; }
 
     [Inject] private ISender Sender { get; init; }
 
@@ -82,7 +82,7 @@ public class HomePageTourRemembranceElement : ComponentBase, IDisposable
     /// </summary>
     private async Task Close()
     {
-        Settings.Value.TourState = TourState.Finished;
+        Settings.Value.TourState = TourState.Completed;
         
         await Sender.Send(new SaveSettingsCommand());
     }
@@ -117,7 +117,7 @@ public class HomePageTourRemembranceElement : ComponentBase, IDisposable
         }
         else
         {
-            Settings.Value.TourState = TourState.Finished;
+            Settings.Value.TourState = TourState.Completed;
         
             await Sender.Send(new SaveSettingsCommand());
         

@@ -10,7 +10,6 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Library.LibraryViews;
 
-[Layout(typeof(AuthorizedLayout))]
 public partial class CardView
 {
     [Parameter]

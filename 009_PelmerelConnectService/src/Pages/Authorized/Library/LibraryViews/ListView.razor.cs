@@ -13,7 +13,6 @@ using Microsoft.AspNetCore.Components.Web;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Library.LibraryViews;
 
-[Layout(typeof(AuthorizedLayout))]
 public partial class ListView
 {
     /// <summary>

@@ -12,9 +12,9 @@ namespace Pelmerel.Connect.Service.Pages.Authorized.Settings.PrivacySettings;
 internal sealed class ShowPrivacySettingsCommandPreProcessor : IRequestPreProcessor<ShowPrivacySettingsCommand>
 {
   private readonly IUserCentrics _userCentrics;
-  private readonly IOptions<Settings> _settings;
+  private readonly IOptions<Pelmerel.Connect.Service.Application.Features.Service.Settings> _settings;
 
-  public ShowPrivacySettingsCommandPreProcessor(IUserCentrics userCentrics, IOptions<Settings> settings)
+  public ShowPrivacySettingsCommandPreProcessor(IUserCentrics userCentrics, IOptions<Pelmerel.Connect.Service.Application.Features.Service.Settings> settings)
   {
     _userCentrics = userCentrics;
     _settings = settings;

@@ -19,7 +19,6 @@ using MudBlazor;
 namespace Pelmerel.Connect.Service.Pages.Authorized.Shop.Item;
 
 [Authorize]
-[Layout(typeof(AuthorizedLayout))]
 [Route("/shop/item/{id}")]
 public partial class ShopItemPage : ViewModelComponent<ShopItemViewModel>
 {

@@ -12,7 +12,6 @@ using Microsoft.Extensions.Localization;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Shop.Item.Components;
 
-[Layout(typeof(AuthorizedLayout))]
 public partial class AddToCartButton
 {
     [CascadingParameter]

@@ -12,7 +12,6 @@ using MudBlazor.Utilities;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Shop.Item.Components;
 
-[Layout(typeof(AuthorizedLayout))]
 public sealed partial class MediaPreviewDialog
 {
     [CascadingParameter]

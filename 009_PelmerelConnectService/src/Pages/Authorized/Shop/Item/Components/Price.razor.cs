@@ -8,7 +8,6 @@ using Microsoft.AspNetCore.Components;
 
 namespace Pelmerel.Connect.Service.Pages.Authorized.Shop.Item.Components;
 
-[Layout(typeof(AuthorizedLayout))]
 public partial class Price : ComponentBase
 {
     [Parameter, EditorRequired]

@@ -1,6 +1,6 @@
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Shared.UI.Components;
-using Pelmerel.Connect.Shared.UI.Components.Dialog;
+using Pelmerel.Connect.Service.Components;
 using MediatR;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;

@@ -6,7 +6,6 @@
 using Pelmerel.Connect.Service.Application.Features.Account;
 using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSignInStatusPage;
 using Pelmerel.Connect.Service.Components;
-using Pelmerel.Connect.Service.Layout;
 using Pelmerel.Connect.Shared.UI.ViewModels;
 using MediatR;
 using Microsoft.AspNetCore.Components;

@@ -6,7 +6,6 @@
  */
 using Pelmerel.Connect.Service.Application.Features.Account;
 using Pelmerel.Connect.Service.Application.Features.FirstFlight;
-using Pelmerel.Connect.Service.Layout;
 using Pelmerel.Connect.Shared.UI.ViewModels;
 using Bromix.Blazor.BrowserAPI;
 using MediatR;
