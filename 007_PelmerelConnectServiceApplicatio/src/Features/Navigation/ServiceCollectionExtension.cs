@@ -19,6 +19,7 @@ using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSetting
 using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToShopItemPage;
 using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToShopPage;
 using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSignInPage;
+using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSignInStatusPage;
 using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSignUpPage;
 using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToUpdatePage;
 using Pelmerel.Connect.Shared.MediatR;
@@ -59,6 +60,7 @@ internal static class ServiceCollectionExtension
             .AddNavigateToSettingsPagePipeline()
             .AddNavigateToShopPagePipeline()
             .AddNavigateToSignInPagePipeline()
+            .AddNavigateToSignInStatusPagePipeline()
             .AddNavigateToSignUpPagePipeline()
             .AddNavigateToUpdatePagePipeline()
             .AddNavigateToArchivePagePipeline();

@@ -80,7 +80,7 @@ internal sealed class ErrorDialogViewModel : IErrorDialogViewModel
         if (string.IsNullOrWhiteSpace(UserMessage))
             return;
 
-        SentrySdk.CaptureUserFeedback(id, string.Empty, UserMessage);
+        SentrySdk.CaptureFeedback(UserMessage, associatedEventId: id);
     }
 
     private bool CanSend() => !SendCommand.IsRunning;

@@ -73,7 +73,7 @@ public sealed class LiveSearchResultViewModel : BlazorViewModel, IDisposable
 		using (CreateUpdateScope())
 		{
 			// Skips the search entirely while the app is not connected.
-			if (_appContext.ConnectionStatus != ConnectionStatus.Connected)
+			if (_appContext.ConnectionStatus != ConnectionStatus.Online)
 			{
 				return;
 			}

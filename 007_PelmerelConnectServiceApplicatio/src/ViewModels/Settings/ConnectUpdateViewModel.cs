@@ -34,7 +34,7 @@ public sealed class ConnectUpdateViewModel : BlazorViewModel, IDisposable
     {
         // forceCheck: true asks for a fresh lookup every time. With no update information, the
         // version becomes an empty string, and availability is still queried afterwards.
-        var update = await _connectUpdate.GetUpdateInformation(forceCheck: true, cancellationToken: cancellationToken);
+        var update = await _connectUpdate.GetUpdateInformation(force: true, cancellationToken: cancellationToken);
 
         ConnectUpdateVersion = update?.Version ?? string.Empty;
 

@@ -15,6 +15,6 @@ internal static class DependencyInjectionExtension
     {
         return services.For<NavigateToSettingsPageCommand>()
             .RegisterPreAnalyticsBehavior(static (_, _, analytics) =>
-                analytics.BeginScreenView("client.settings"));
+                analytics.BeginScreenView("client.settings")).Services;
     }
 }

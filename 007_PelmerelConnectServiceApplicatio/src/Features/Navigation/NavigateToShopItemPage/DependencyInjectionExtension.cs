@@ -19,6 +19,6 @@ internal static class DependencyInjectionExtension
             .RegisterPipelineBehavior<NavigateToShopItemPageIsOwnedBehavior>()
             .RegisterPreAnalyticsRefererBehavior()
             .RegisterPreAnalyticsBehavior(static (_, request, analytics) =>
-                analytics.BeginScreenView("client.product", builder => { builder.AddParams(request.Referer).AddParam(request.Id, request.IsOwned); }));
+                analytics.BeginScreenView("client.product", builder => { builder.AddParams(request.Referer).AddParam(request.Id, request.IsOwned); })).Services;
     }
 }

@@ -14,6 +14,6 @@ internal static class DependencyInjectionExtension
     {
         return services.For<NavigateToShopPageCommand>()
             .RegisterPreAnalyticsBehavior(static (_, _, analytics) =>
-                analytics.BeginScreenView("client.shop"));
+                analytics.BeginScreenView("client.shop")).Services;
     }
 }

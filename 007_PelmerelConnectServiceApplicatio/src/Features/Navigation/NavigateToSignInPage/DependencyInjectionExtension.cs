@@ -16,6 +16,6 @@ internal static class DependencyInjectionExtension
         return services.For<NavigateToSignInPageCommand>()
             .RegisterPreAnalyticsRefererBehavior()
             .RegisterPreAnalyticsBehavior(static (_, request, analytics) =>
-                analytics.BeginScreenView("client.signIn", builder => { builder.AddParams(request.Referer); }));
+                analytics.BeginScreenView("client.signIn", builder => { builder.AddParams(request.Referer); })).Services;
     }
 }

@@ -11,11 +11,11 @@ namespace Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToSig
 
 internal static class DependencyInjectionExtension
 {
-    internal static IServiceCollection AddNavigateToSignInPagePipeline(this IServiceCollection services)
+    internal static IServiceCollection AddNavigateToSignInStatusPagePipeline(this IServiceCollection services)
     {
         return services.For<NavigateToSignInStatusPageCommand>()
             .RegisterPreAnalyticsRefererBehavior()
             .RegisterPreAnalyticsBehavior(static (_, request, analytics) =>
-                analytics.BeginScreenView("client.signInStatus", builder => { builder.AddParams(request.Referer); }));
+                analytics.BeginScreenView("client.signInStatus", builder => { builder.AddParams(request.Referer); })).Services;
     }
 }

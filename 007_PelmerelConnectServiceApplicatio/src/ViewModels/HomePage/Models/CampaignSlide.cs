@@ -36,7 +36,7 @@ internal static class CampaignSlideExtension
     {
         return campaigns.Select(campaign => new Campaign
         {
-            Id = CampaignId.Parse(campaign.Id),
+            Id = CampaignId.Parse(campaign.Id, null),
             Name = campaign.Name,
             Image = campaign.Image.ToString()
         });

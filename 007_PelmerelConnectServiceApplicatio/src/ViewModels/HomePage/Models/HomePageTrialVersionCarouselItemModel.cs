@@ -80,7 +80,7 @@ internal static class HomePageTrialVersionCarouselItemModelMapper
                    BackgroundImageUrl = product.HeroBackground?.Uri ?? new Uri(string.Empty, UriKind.Relative),
                    Claim = product.Claim ?? string.Empty,
                    AcquireOption = product.AcquireOptions.OfType<ITrialAcquireOptionFragment>()
-                                          .MapTo(id: id,
+                                          .MapTo(shopItemId: id,
                                               serviceProvider: serviceProvider)
                                           .FirstOrDefault()
                };

@@ -9,6 +9,7 @@ using Pelmerel.Connect.Service.Application.GraphQL.Client;
 using Pelmerel.Connect.Service.Application.GraphQL.Fragments.Actions;
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Service.Application.Types;
+using MessageType = Pelmerel.Connect.Service.Application.Types.MessageType;
 using CommunityToolkit.Diagnostics;
 using MediatR;
 using Microsoft.Extensions.Localization;
