@@ -3,8 +3,7 @@
  * device information whenever the options system builds them. The user ID is a deferred async
  * delegate, so it reads the authentication state each time it is called rather than at
  * configuration time; everything else is captured once. A static mapper turns the OS family into
- * the analytics platform or the gateway's operating system and reads the user's name-identifier
- * claim.
+ * the analytics platform and reads the user's name-identifier claim.
  */
 namespace Pelmerel.Connect.Service.Application.Features.Analytics;
 
@@ -56,16 +55,6 @@ internal static class OperatingSystemFamilyMapper
     {
         OperatingSystemFamily.Windows => Platform.Windows,
         OperatingSystemFamily.Linux => Platform.Linux,
-        _ => throw new ArgumentOutOfRangeException(nameof(operatingSystemFamily), operatingSystemFamily, null)
-    };
-
-    /// <summary>
-    /// The operating system the gateway is asked about for downloads. The gateway knows no Linux
-    /// builds, so a Linux host asks for the Windows ones.
-    /// </summary>
-    public static GraphQL.OperatingSystemEnum MapTo(this OperatingSystemFamily operatingSystemFamily) => operatingSystemFamily switch
-    {
-        OperatingSystemFamily.Windows or OperatingSystemFamily.Linux => GraphQL.OperatingSystemEnum.Windows,
         _ => throw new ArgumentOutOfRangeException(nameof(operatingSystemFamily), operatingSystemFamily, null)
     };
 
