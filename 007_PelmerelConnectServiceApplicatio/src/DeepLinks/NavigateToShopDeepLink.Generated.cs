@@ -28,7 +28,7 @@ internal sealed partial class NavigateToShopDeepLink : NavigateDeepLink, IParsab
 
         await sender.Send(new ShowCommand(), cancellationToken);
         // Awaited in order, so the shop command is sent only after ShowCommand has completed;
-        // IsRetry is passed as false.
-        await sender.Send(new NavigateToShopPageCommand(IsRetry: false), cancellationToken);
+        // ReplaceHistory is passed as false.
+        await sender.Send(new NavigateToShopPageCommand(ReplaceHistory: false), cancellationToken);
     }
 }

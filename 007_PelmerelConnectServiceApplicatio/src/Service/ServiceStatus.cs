@@ -14,7 +14,7 @@ public static class ServiceStatus
 
     public static void SetPort(int port)
     {
-        Guard.IsFalse(Running, message: "Service is already running.");
+        Guard.IsFalse(Running, nameof(Running), "Service is already running.");
 
         Running = true;
 

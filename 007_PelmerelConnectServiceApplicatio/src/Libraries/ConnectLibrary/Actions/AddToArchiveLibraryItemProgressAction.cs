@@ -8,6 +8,7 @@ using Pelmerel.Connect.Service.Application.GraphQL;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Offline;
 using Microsoft.Extensions.DependencyInjection;
+using Pelmerel.Connect.Service.Application.AppContext;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.ConnectLibrary.Actions;
 
@@ -23,7 +24,7 @@ internal sealed class AddToArchiveLibraryItemProgressAction : LibraryItemExecute
     /// <summary>
     /// Allowed only while online and while no action of the item reports itself as running.
     /// </summary>
-    public override bool CanExecute => !IsRunning && AppContext.ConnectionStatus == AppContext.ConnectionStatus.Online && _item.GetActions(ActionScope.Any).ContainsAnyRunningAction() is false;
+    public override bool CanExecute => !IsRunning && AppContext.ConnectionStatus == ConnectionStatus.Online && _item.GetActions(ActionScope.Any).ContainsAnyRunningAction() is false;
     public double Progress { get; }
     
     public bool IsIndeterminate => true;

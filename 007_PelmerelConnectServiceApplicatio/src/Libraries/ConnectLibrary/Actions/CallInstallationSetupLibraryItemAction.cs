@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using Pelmerel.Connect.Service.Application.Database.Types;
 using Pelmerel.Connect.Service.Application.Types.Actions;
+using Pelmerel.Connect.Service.Application.AppContext;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.ConnectLibrary.Actions;
 
@@ -47,7 +48,7 @@ internal sealed class CallInstallationSetupLibraryItemAction : LibraryItemExecut
     /// license that HasValidLicense accepts.
     /// </summary>
     public override bool CanExecute => 
-        AppContext.ConnectionStatus != AppContext.ConnectionStatus.Offline 
+        AppContext.ConnectionStatus != ConnectionStatus.Offline 
             && _item.DownloadInformation != DownloadInformation.None 
             && _item.IsArchived is false
             && _item.GetActions(ActionScope.Any).ContainsAnyRunningAction() is false
