@@ -140,7 +140,7 @@ internal sealed class ConnectLibraryProvider : ILibraryProvider
         item.UserRating = !data.GetProductById.IsPreorder ? data.GetProductById.UserRating : -1;
         // Publishers come first, then developers.
         item.Companies = CompanyMapper.MapToPublisher(data.GetProductById.Publisher)
-            .Concat(CompanyMapper.MapToDeveloper(data.GetProductById.Developer))
+            .Concat<Company>(CompanyMapper.MapToDeveloper(data.GetProductById.Developer))
             .ToList();
     }
 
