@@ -50,8 +50,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
-        : IPurchaseOptionFragment
-    {    }
+    {
+        string __typename { get; }
+
+        IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
+
+        IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price Price { get; }
+    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_HomeResult
@@ -141,6 +146,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_ApiCallAction_3
         : IAcquireActionFragment
         , IApiCallActionFragment
+        , IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3
     {    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -167,6 +173,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_OpenUriAction_3
         : IAcquireActionFragment
+        , IGetHomeScreen_Home_Items_Products_AcquireOptions_Actions_3
         , IOpenUriActionFragment
     {    }
 
@@ -463,13 +470,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionDiscountPurchaseOption
+        : IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
     {
-        string __typename { get; }
-
-        IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
-
-        IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price Price { get; }
-
         IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration Duration { get; }
 
         IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_OriginalPrice OriginalPrice { get; }
@@ -479,13 +481,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionPurchaseOption
+        : IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
     {
-        string __typename { get; }
-
-        IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
-
-        IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price Price { get; }
-
         IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration Duration { get; }
     }
 
@@ -503,6 +500,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         : IAcquireOptionFragment
         , IDiscountPurchaseOptionFragment
         , IDiscountedSubscriptionPurchaseOptionFragment
+        , IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
         , IPurchaseOptionFragment
         , ISubscriptionPurchaseOptionFragment
     {    }
@@ -519,6 +517,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PermanentDiscountPurchaseOption
         : IAcquireOptionFragment
         , IDiscountPurchaseOptionFragment
+        , IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
         , IPermanentDiscountPurchaseOptionFragment
         , IPurchaseOptionFragment
     {    }
@@ -526,6 +525,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PerpetualPurchaseOption
         : IAcquireOptionFragment
+        , IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
         , IPerpetualPurchaseOptionFragment
         , IPurchaseOptionFragment
     {    }
@@ -534,6 +534,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_PreOrderDiscountPurchaseOption
         : IAcquireOptionFragment
         , IDiscountPurchaseOptionFragment
+        , IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
         , IPreOrderPurchaseOptionFragment
         , IPurchaseOptionFragment
     {    }
@@ -542,6 +543,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_UpgradeDiscountPurchaseOption
         : IAcquireOptionFragment
         , IDiscountPurchaseOptionFragment
+        , IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
         , IPurchaseOptionFragment
         , IUpgradePurchaseOptionFragment
     {    }

@@ -8,8 +8,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions
-        : IAcquireOptionFragment
-    {    }
+    {
+        string __typename { get; }
+    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_Actions_1
@@ -131,9 +132,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption
+        : IGetShopItem_GetProductById_AcquireOptions
     {
-        string __typename { get; }
-
         IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
 
         IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price Price { get; }
@@ -147,9 +147,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionPurchaseOption
+        : IGetShopItem_GetProductById_AcquireOptions
     {
-        string __typename { get; }
-
         IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
 
         IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price Price { get; }
@@ -161,12 +160,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     public partial interface IGetShopItem_GetProductById_AcquireOptions_CollectionAcquireOption
         : IAcquireOptionFragment
         , ICollectionAcquireOptionFragment
+        , IGetShopItem_GetProductById_AcquireOptions
     {    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_FreeAcquireOption
         : IAcquireOptionFragment
         , IFreeAcquireOptionFragment
+        , IGetShopItem_GetProductById_AcquireOptions
     {    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -174,6 +175,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         : IAcquireOptionFragment
         , IDiscountPurchaseOptionFragment
         , IFullDiscountPurchaseOptionFragment
+        , IGetShopItem_GetProductById_AcquireOptions
         , IPurchaseOptionFragment
     {    }
 
@@ -182,6 +184,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         : IAcquireOptionFragment
         , IDiscountPurchaseOptionFragment
         , IDiscountedSubscriptionPurchaseOptionFragment
+        , IGetShopItem_GetProductById_AcquireOptions
         , IPurchaseOptionFragment
         , ISubscriptionPurchaseOptionFragment
     {    }
@@ -189,6 +192,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_MonthlySubscriptionPurchaseOption
         : IAcquireOptionFragment
+        , IGetShopItem_GetProductById_AcquireOptions
         , IPurchaseOptionFragment
         , ISubscriptionPurchaseOptionFragment
     {    }
@@ -197,6 +201,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     public partial interface IGetShopItem_GetProductById_AcquireOptions_PermanentDiscountPurchaseOption
         : IAcquireOptionFragment
         , IDiscountPurchaseOptionFragment
+        , IGetShopItem_GetProductById_AcquireOptions
         , IPermanentDiscountPurchaseOptionFragment
         , IPurchaseOptionFragment
     {    }
@@ -204,6 +209,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_PerpetualPurchaseOption
         : IAcquireOptionFragment
+        , IGetShopItem_GetProductById_AcquireOptions
         , IPerpetualPurchaseOptionFragment
         , IPurchaseOptionFragment
     {    }

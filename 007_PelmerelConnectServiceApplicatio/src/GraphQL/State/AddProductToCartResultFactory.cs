@@ -82,9 +82,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 case "ShoppingCartPosition":
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData totalPrice = data.TotalPrice ?? throw new global::System.ArgumentNullException();
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData totalDiscountedPrice = data.TotalDiscountedPrice;
-                    global::Pelmerel.Connect.Service.Application.GraphQL.State.MoneyData discount = data.Discount;
+                    string totalPrice = data.TotalPrice ?? throw new global::System.ArgumentNullException();
+                    string totalDiscountedPrice = data.TotalDiscountedPrice;
+                    string discount = data.Discount;
                     global::Pelmerel.Connect.Service.Application.GraphQL.IAddProductToCart_AddProductToShoppingCart_Positions_Product product = MapNonNullableIAddProductToCart_AddProductToShoppingCart_Positions_Product(data.Product ?? throw new global::System.ArgumentNullException());
                     IAddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_ShoppingCartPosition(totalPrice, totalDiscountedPrice, discount, product);
                     retVal = tmp;
@@ -131,7 +131,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 case "Image":
                 {
-                    string uri = data.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = data.Uri ?? throw new global::System.ArgumentNullException();
                     IAddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.AddProductToCart_AddProductToShoppingCart_Positions_Product_Icon_Image(uri);
                     retVal = tmp;
                     break;
@@ -321,17 +321,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 {
                     string __typename = openUriAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = openUriAction.Text;
-                    string uri = openUriAction.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = openUriAction.Uri ?? throw new global::System.ArgumentNullException();
                     IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OpenUriAction(__typename, text, uri);
                     retVal = tmp;
                     break;
                 }
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction:
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
+                    global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
                     string __typename = apiCallAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = apiCallAction.Text;
-                    string uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
                     global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallAction.Payload);
                     global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallAction.OnSuccess);
                     IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_ApiCallAction(__typename, text, uri, method, payload, onSuccess);
@@ -342,7 +342,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 {
                     string __typename = navigateAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = navigateAction.Text;
-                    string uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
                     IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_NavigateAction(__typename, text, uri);
                     retVal = tmp;
                     break;
@@ -402,10 +402,10 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction:
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
+                    global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
                     string __typename = apiCallAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = apiCallAction.Text;
-                    string uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
                     global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_Payload(apiCallAction.Payload);
                     global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess(apiCallAction.OnSuccess);
                     IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction(__typename, text, uri, method, payload, onSuccess);
@@ -416,7 +416,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 {
                     string __typename = navigateAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = navigateAction.Text;
-                    string uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
                     IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_NavigateAction(__typename, text, uri);
                     retVal = tmp;
                     break;
@@ -474,7 +474,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 {
                     string __typename = navigateAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = navigateAction.Text;
-                    string uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = navigateAction.Uri ?? throw new global::System.ArgumentNullException();
                     IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_OnSuccess_NavigateAction(__typename, text, uri);
                     retVal = tmp;
                     break;
@@ -498,10 +498,10 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
             {
                 case global::Pelmerel.Connect.Service.Application.GraphQL.State.ApiCallActionData apiCallAction:
                 {
-                    global::Pelmerel.Connect.Service.Application.GraphQL.ApiMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
+                    global::Pelmerel.Connect.Service.Application.GraphQL.HttpMethod method = apiCallAction.Method ?? throw new global::System.ArgumentNullException();
                     string __typename = apiCallAction.__typename ?? throw new global::System.ArgumentNullException();
                     string text = apiCallAction.Text;
-                    string uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
+                    global::System.Uri uri = apiCallAction.Uri ?? throw new global::System.ArgumentNullException();
                     global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload payload = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload(apiCallAction.Payload);
                     global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess onSuccess = MapIGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess(apiCallAction.OnSuccess);
                     global::Pelmerel.Connect.Service.Application.GraphQL.IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1 tmp = new global::Pelmerel.Connect.Service.Application.GraphQL.GetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_ApiCallAction_1(__typename, text, uri, method, payload, onSuccess);

@@ -1,0 +1,111 @@
+/*
+ * The GetCampaignById query of the gateway client: its GraphQL document (text and hash) and the operation service that formats the variables and hands the request to the executor.
+ */
+#nullable enable
+
+namespace Pelmerel.Connect.Service.Application.GraphQL
+{
+    /// <summary>
+    /// Represents the operation service of the GetCampaignById GraphQL operation
+    /// <code>
+    /// query GetCampaignById { __typename }
+    /// </code>
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
+    public partial class GetCampaignByIdQueryDocument
+        : global::StrawberryShake.IDocument
+    {
+        private GetCampaignByIdQueryDocument()
+        {
+        }
+
+        public static GetCampaignByIdQueryDocument Instance { get; } = new GetCampaignByIdQueryDocument();
+
+        public global::StrawberryShake.OperationKind Kind => global::StrawberryShake.OperationKind.Query;
+
+        public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
+        {
+            113, 117, 101, 114, 121, 32, 71, 101, 116, 67, 97, 109, 112, 97, 105, 103,
+            110, 66, 121, 73, 100, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97,
+            109, 101, 32, 125
+        };
+
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "7c869483b98b9053a004560bfc028b46");
+
+        public override global::System.String ToString()
+        {
+            return global::System.Text.Encoding.UTF8.GetString(Body);
+        }
+    }
+
+    /// <summary>
+    /// Represents the operation service of the GetCampaignById GraphQL operation
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
+    public partial class GetCampaignByIdQuery
+        : global::StrawberryShake.IOperationRequestFactory
+        , IGetCampaignByIdQuery
+    {
+        private readonly global::StrawberryShake.IOperationExecutor<IGetCampaignByIdResult> _operationExecutor;
+        private readonly global::StrawberryShake.Serialization.IInputValueFormatter _iDFormatter;
+
+        public GetCampaignByIdQuery(
+            global::StrawberryShake.IOperationExecutor<IGetCampaignByIdResult> operationExecutor,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            _operationExecutor = operationExecutor ?? throw new global::System.ArgumentNullException(nameof(operationExecutor));
+            _iDFormatter = serializerResolver.GetInputValueFormatter("ID");
+        }
+
+        global::System.Type global::StrawberryShake.IOperationRequestFactory.ResultType => typeof(IGetCampaignByIdResult);
+
+        public async global::System.Threading.Tasks.Task<global::StrawberryShake.IOperationResult<IGetCampaignByIdResult>> ExecuteAsync(
+            global::System.String id,
+            global::System.Threading.CancellationToken cancellationToken = default)
+        {
+            var request = CreateRequest(id);
+            return await _operationExecutor.ExecuteAsync(request, cancellationToken).ConfigureAwait(false);
+        }
+
+        public global::System.IObservable<global::StrawberryShake.IOperationResult<IGetCampaignByIdResult>> Watch(
+            global::System.String id,
+            global::System.Nullable<global::StrawberryShake.ExecutionStrategy> strategy = null)
+        {
+            var request = CreateRequest(id);
+            return _operationExecutor.Watch(request, strategy);
+        }
+
+        private global::StrawberryShake.OperationRequest CreateRequest(
+            global::System.String id)
+        {
+            var variables = new global::System.Collections.Generic.Dictionary<global::System.String, global::System.Object?>();
+            variables.Add("id", FormatId(id));
+            return CreateRequest(variables);
+        }
+
+        private global::StrawberryShake.OperationRequest CreateRequest(global::System.Collections.Generic.IReadOnlyDictionary<global::System.String, global::System.Object?>? variables)
+        {
+            return new global::StrawberryShake.OperationRequest(
+                id: GetCampaignByIdQueryDocument.Instance.Hash.Value,
+                name: "GetCampaignById",
+                document: GetCampaignByIdQueryDocument.Instance,
+                strategy: global::StrawberryShake.RequestStrategy.Default,
+                variables: variables);
+        }
+
+        private global::System.Object? FormatId(global::System.String value)
+        {
+            if (value is null)
+            {
+                throw new global::System.ArgumentNullException(nameof(value));
+            }
+
+            return _iDFormatter.Format(value);
+        }
+
+        global::StrawberryShake.OperationRequest global::StrawberryShake.IOperationRequestFactory.Create(global::System.Collections.Generic.IReadOnlyDictionary<global::System.String, global::System.Object?>? variables)
+        {
+            return CreateRequest(variables!);
+        }
+    }
+}

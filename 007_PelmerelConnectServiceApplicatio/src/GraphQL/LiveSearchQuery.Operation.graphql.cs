@@ -1,0 +1,110 @@
+/*
+ * The LiveSearch query of the gateway client: its GraphQL document (text and hash) and the operation service that formats the variables and hands the request to the executor.
+ */
+#nullable enable
+
+namespace Pelmerel.Connect.Service.Application.GraphQL
+{
+    /// <summary>
+    /// Represents the operation service of the LiveSearch GraphQL operation
+    /// <code>
+    /// query LiveSearch { __typename }
+    /// </code>
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
+    public partial class LiveSearchQueryDocument
+        : global::StrawberryShake.IDocument
+    {
+        private LiveSearchQueryDocument()
+        {
+        }
+
+        public static LiveSearchQueryDocument Instance { get; } = new LiveSearchQueryDocument();
+
+        public global::StrawberryShake.OperationKind Kind => global::StrawberryShake.OperationKind.Query;
+
+        public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
+        {
+            113, 117, 101, 114, 121, 32, 76, 105, 118, 101, 83, 101, 97, 114, 99, 104,
+            32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 125
+        };
+
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "2ffff1e5c0a4e366b8182f4e9c81b960");
+
+        public override global::System.String ToString()
+        {
+            return global::System.Text.Encoding.UTF8.GetString(Body);
+        }
+    }
+
+    /// <summary>
+    /// Represents the operation service of the LiveSearch GraphQL operation
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
+    public partial class LiveSearchQuery
+        : global::StrawberryShake.IOperationRequestFactory
+        , ILiveSearchQuery
+    {
+        private readonly global::StrawberryShake.IOperationExecutor<ILiveSearchResult> _operationExecutor;
+        private readonly global::StrawberryShake.Serialization.IInputValueFormatter _stringFormatter;
+
+        public LiveSearchQuery(
+            global::StrawberryShake.IOperationExecutor<ILiveSearchResult> operationExecutor,
+            global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
+        {
+            _operationExecutor = operationExecutor ?? throw new global::System.ArgumentNullException(nameof(operationExecutor));
+            _stringFormatter = serializerResolver.GetInputValueFormatter("String");
+        }
+
+        global::System.Type global::StrawberryShake.IOperationRequestFactory.ResultType => typeof(ILiveSearchResult);
+
+        public async global::System.Threading.Tasks.Task<global::StrawberryShake.IOperationResult<ILiveSearchResult>> ExecuteAsync(
+            global::System.String searchTerm,
+            global::System.Threading.CancellationToken cancellationToken = default)
+        {
+            var request = CreateRequest(searchTerm);
+            return await _operationExecutor.ExecuteAsync(request, cancellationToken).ConfigureAwait(false);
+        }
+
+        public global::System.IObservable<global::StrawberryShake.IOperationResult<ILiveSearchResult>> Watch(
+            global::System.String searchTerm,
+            global::System.Nullable<global::StrawberryShake.ExecutionStrategy> strategy = null)
+        {
+            var request = CreateRequest(searchTerm);
+            return _operationExecutor.Watch(request, strategy);
+        }
+
+        private global::StrawberryShake.OperationRequest CreateRequest(
+            global::System.String searchTerm)
+        {
+            var variables = new global::System.Collections.Generic.Dictionary<global::System.String, global::System.Object?>();
+            variables.Add("searchTerm", FormatSearchTerm(searchTerm));
+            return CreateRequest(variables);
+        }
+
+        private global::StrawberryShake.OperationRequest CreateRequest(global::System.Collections.Generic.IReadOnlyDictionary<global::System.String, global::System.Object?>? variables)
+        {
+            return new global::StrawberryShake.OperationRequest(
+                id: LiveSearchQueryDocument.Instance.Hash.Value,
+                name: "LiveSearch",
+                document: LiveSearchQueryDocument.Instance,
+                strategy: global::StrawberryShake.RequestStrategy.Default,
+                variables: variables);
+        }
+
+        private global::System.Object? FormatSearchTerm(global::System.String value)
+        {
+            if (value is null)
+            {
+                throw new global::System.ArgumentNullException(nameof(value));
+            }
+
+            return _stringFormatter.Format(value);
+        }
+
+        global::StrawberryShake.OperationRequest global::StrawberryShake.IOperationRequestFactory.Create(global::System.Collections.Generic.IReadOnlyDictionary<global::System.String, global::System.Object?>? variables)
+        {
+            return CreateRequest(variables!);
+        }
+    }
+}
