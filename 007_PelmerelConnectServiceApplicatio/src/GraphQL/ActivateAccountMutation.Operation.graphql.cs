@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the ActivateAccount GraphQL operation
     /// <code>
-    /// mutation ActivateAccount { __typename }
+    /// mutation ActivateAccount($email: EmailAddress!, $activationCode: String!) { activateAccount(input: { email: $email, activationCode: $activationCode }) { __typename accessToken } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,11 +26,20 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             109, 117, 116, 97, 116, 105, 111, 110, 32, 65, 99, 116, 105, 118, 97, 116,
-            101, 65, 99, 99, 111, 117, 110, 116, 32, 123, 32, 95, 95, 116, 121, 112,
-            101, 110, 97, 109, 101, 32, 125
+            101, 65, 99, 99, 111, 117, 110, 116, 40, 36, 101, 109, 97, 105, 108, 58,
+            32, 69, 109, 97, 105, 108, 65, 100, 100, 114, 101, 115, 115, 33, 44, 32,
+            36, 97, 99, 116, 105, 118, 97, 116, 105, 111, 110, 67, 111, 100, 101, 58,
+            32, 83, 116, 114, 105, 110, 103, 33, 41, 32, 123, 32, 97, 99, 116, 105,
+            118, 97, 116, 101, 65, 99, 99, 111, 117, 110, 116, 40, 105, 110, 112, 117,
+            116, 58, 32, 123, 32, 101, 109, 97, 105, 108, 58, 32, 36, 101, 109, 97,
+            105, 108, 44, 32, 97, 99, 116, 105, 118, 97, 116, 105, 111, 110, 67, 111,
+            100, 101, 58, 32, 36, 97, 99, 116, 105, 118, 97, 116, 105, 111, 110, 67,
+            111, 100, 101, 32, 125, 41, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110,
+            97, 109, 101, 32, 97, 99, 99, 101, 115, 115, 84, 111, 107, 101, 110, 32,
+            125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "80ff50b31f0cb2c7f50941f634dbebf6");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "6536d9989f14a97851bb0a702649c7e5");
 
         public override global::System.String ToString()
         {

@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the CheckSignInStatus GraphQL operation
     /// <code>
-    /// query CheckSignInStatus { __typename }
+    /// query CheckSignInStatus($email: EmailAddress!) { checkSignInStatus(input: { email: $email }) { __typename status } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,11 +26,16 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             113, 117, 101, 114, 121, 32, 67, 104, 101, 99, 107, 83, 105, 103, 110, 73,
-            110, 83, 116, 97, 116, 117, 115, 32, 123, 32, 95, 95, 116, 121, 112, 101,
-            110, 97, 109, 101, 32, 125
+            110, 83, 116, 97, 116, 117, 115, 40, 36, 101, 109, 97, 105, 108, 58, 32,
+            69, 109, 97, 105, 108, 65, 100, 100, 114, 101, 115, 115, 33, 41, 32, 123,
+            32, 99, 104, 101, 99, 107, 83, 105, 103, 110, 73, 110, 83, 116, 97, 116,
+            117, 115, 40, 105, 110, 112, 117, 116, 58, 32, 123, 32, 101, 109, 97, 105,
+            108, 58, 32, 36, 101, 109, 97, 105, 108, 32, 125, 41, 32, 123, 32, 95,
+            95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 115, 116, 97, 116, 117, 115,
+            32, 125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "b5a192e868ea52d302f8cadd04b73004");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "31fee4bc6fb85f5c8980df1f31483ec1");
 
         public override global::System.String ToString()
         {

@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the CheckoutCart GraphQL operation
     /// <code>
-    /// mutation CheckoutCart { __typename }
+    /// mutation CheckoutCart { checkoutShoppingCart { __typename checkoutUrl } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,11 +26,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             109, 117, 116, 97, 116, 105, 111, 110, 32, 67, 104, 101, 99, 107, 111, 117,
-            116, 67, 97, 114, 116, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97,
-            109, 101, 32, 125
+            116, 67, 97, 114, 116, 32, 123, 32, 99, 104, 101, 99, 107, 111, 117, 116,
+            83, 104, 111, 112, 112, 105, 110, 103, 67, 97, 114, 116, 32, 123, 32, 95,
+            95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 99, 104, 101, 99, 107, 111,
+            117, 116, 85, 114, 108, 32, 125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "d89ebe7f89249ee9436e5c0d30edf0ce");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "394b6782b1e1a43390b718b2c935b2f1");
 
         public override global::System.String ToString()
         {

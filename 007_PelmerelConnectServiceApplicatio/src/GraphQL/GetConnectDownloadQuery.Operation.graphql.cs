@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the GetConnectDownload GraphQL operation
     /// <code>
-    /// query GetConnectDownload { __typename }
+    /// query GetConnectDownload($os: OperatingSystemFilterInput!) { getProductById(id: "connect") { __typename productDownload(os: $os) { __typename uri version } } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,11 +26,18 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             113, 117, 101, 114, 121, 32, 71, 101, 116, 67, 111, 110, 110, 101, 99, 116,
-            68, 111, 119, 110, 108, 111, 97, 100, 32, 123, 32, 95, 95, 116, 121, 112,
-            101, 110, 97, 109, 101, 32, 125
+            68, 111, 119, 110, 108, 111, 97, 100, 40, 36, 111, 115, 58, 32, 79, 112,
+            101, 114, 97, 116, 105, 110, 103, 83, 121, 115, 116, 101, 109, 70, 105, 108,
+            116, 101, 114, 73, 110, 112, 117, 116, 33, 41, 32, 123, 32, 103, 101, 116,
+            80, 114, 111, 100, 117, 99, 116, 66, 121, 73, 100, 40, 105, 100, 58, 32,
+            34, 99, 111, 110, 110, 101, 99, 116, 34, 41, 32, 123, 32, 95, 95, 116,
+            121, 112, 101, 110, 97, 109, 101, 32, 112, 114, 111, 100, 117, 99, 116, 68,
+            111, 119, 110, 108, 111, 97, 100, 40, 111, 115, 58, 32, 36, 111, 115, 41,
+            32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 117, 114,
+            105, 32, 118, 101, 114, 115, 105, 111, 110, 32, 125, 32, 125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "079ccbee153a2e0b2b47ac760e540e11");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "dba9855617603b221641752b1cd8bfdb");
 
         public override global::System.String ToString()
         {

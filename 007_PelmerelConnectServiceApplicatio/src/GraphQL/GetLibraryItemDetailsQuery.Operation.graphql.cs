@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the GetLibraryItemDetails GraphQL operation
     /// <code>
-    /// query GetLibraryItemDetails { __typename }
+    /// query GetLibraryItemDetails($id: ID!) { getProductById(id: $id) { __typename isPreorder userRating developer { __typename name } publisher { __typename name } } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,11 +26,19 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             113, 117, 101, 114, 121, 32, 71, 101, 116, 76, 105, 98, 114, 97, 114, 121,
-            73, 116, 101, 109, 68, 101, 116, 97, 105, 108, 115, 32, 123, 32, 95, 95,
-            116, 121, 112, 101, 110, 97, 109, 101, 32, 125
+            73, 116, 101, 109, 68, 101, 116, 97, 105, 108, 115, 40, 36, 105, 100, 58,
+            32, 73, 68, 33, 41, 32, 123, 32, 103, 101, 116, 80, 114, 111, 100, 117,
+            99, 116, 66, 121, 73, 100, 40, 105, 100, 58, 32, 36, 105, 100, 41, 32,
+            123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 105, 115, 80,
+            114, 101, 111, 114, 100, 101, 114, 32, 117, 115, 101, 114, 82, 97, 116, 105,
+            110, 103, 32, 100, 101, 118, 101, 108, 111, 112, 101, 114, 32, 123, 32, 95,
+            95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 110, 97, 109, 101, 32, 125,
+            32, 112, 117, 98, 108, 105, 115, 104, 101, 114, 32, 123, 32, 95, 95, 116,
+            121, 112, 101, 110, 97, 109, 101, 32, 110, 97, 109, 101, 32, 125, 32, 125,
+            32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "ea64fa94a37377dfff31b060fb317097");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "4d04b380373bfce32b16e0038073993a");
 
         public override global::System.String ToString()
         {

@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the GetProductPosterById GraphQL operation
     /// <code>
-    /// query GetProductPosterById { __typename }
+    /// query GetProductPosterById($id: ID!) { getProductById(id: $id) { __typename poster { __typename uri } } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,11 +26,15 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             113, 117, 101, 114, 121, 32, 71, 101, 116, 80, 114, 111, 100, 117, 99, 116,
-            80, 111, 115, 116, 101, 114, 66, 121, 73, 100, 32, 123, 32, 95, 95, 116,
-            121, 112, 101, 110, 97, 109, 101, 32, 125
+            80, 111, 115, 116, 101, 114, 66, 121, 73, 100, 40, 36, 105, 100, 58, 32,
+            73, 68, 33, 41, 32, 123, 32, 103, 101, 116, 80, 114, 111, 100, 117, 99,
+            116, 66, 121, 73, 100, 40, 105, 100, 58, 32, 36, 105, 100, 41, 32, 123,
+            32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 112, 111, 115, 116,
+            101, 114, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32,
+            117, 114, 105, 32, 125, 32, 125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "c5edc9f46cf7bba5a9600cb91ae4d29e");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "0469534cad0b421912fc8cf02608c0e3");
 
         public override global::System.String ToString()
         {

@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the GetTags GraphQL operation
     /// <code>
-    /// query GetTags { __typename }
+    /// query GetTags { getTagCategories { __typename id multiple name tags { __typename id name } } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,10 +26,14 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             113, 117, 101, 114, 121, 32, 71, 101, 116, 84, 97, 103, 115, 32, 123, 32,
-            95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 125
+            103, 101, 116, 84, 97, 103, 67, 97, 116, 101, 103, 111, 114, 105, 101, 115,
+            32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 105, 100,
+            32, 109, 117, 108, 116, 105, 112, 108, 101, 32, 110, 97, 109, 101, 32, 116,
+            97, 103, 115, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101,
+            32, 105, 100, 32, 110, 97, 109, 101, 32, 125, 32, 125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "e0783ed54aee47ccc849acad1b6517ae");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "de106bd92367f8d52570f363de30dd23");
 
         public override global::System.String ToString()
         {

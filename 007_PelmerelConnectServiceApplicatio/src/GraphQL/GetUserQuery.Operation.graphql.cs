@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the GetUser GraphQL operation
     /// <code>
-    /// query GetUser { __typename }
+    /// query GetUser { user { __typename id email firstname lastname } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,10 +26,13 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             113, 117, 101, 114, 121, 32, 71, 101, 116, 85, 115, 101, 114, 32, 123, 32,
-            95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 125
+            117, 115, 101, 114, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109,
+            101, 32, 105, 100, 32, 101, 109, 97, 105, 108, 32, 102, 105, 114, 115, 116,
+            110, 97, 109, 101, 32, 108, 97, 115, 116, 110, 97, 109, 101, 32, 125, 32,
+            125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "758e720dff20a99e49884e675993b8f3");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "e1c80c73984beff598be705f5dc02763");
 
         public override global::System.String ToString()
         {

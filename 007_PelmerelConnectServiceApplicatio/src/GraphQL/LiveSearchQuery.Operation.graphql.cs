@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the LiveSearch GraphQL operation
     /// <code>
-    /// query LiveSearch { __typename }
+    /// query LiveSearch($searchTerm: String!) { search(input: { searchTerm: $searchTerm }) { __typename products { __typename id name icon { __typename uri } isOwned publisher { __typename name } } } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,10 +26,21 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             113, 117, 101, 114, 121, 32, 76, 105, 118, 101, 83, 101, 97, 114, 99, 104,
-            32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 125
+            40, 36, 115, 101, 97, 114, 99, 104, 84, 101, 114, 109, 58, 32, 83, 116,
+            114, 105, 110, 103, 33, 41, 32, 123, 32, 115, 101, 97, 114, 99, 104, 40,
+            105, 110, 112, 117, 116, 58, 32, 123, 32, 115, 101, 97, 114, 99, 104, 84,
+            101, 114, 109, 58, 32, 36, 115, 101, 97, 114, 99, 104, 84, 101, 114, 109,
+            32, 125, 41, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101,
+            32, 112, 114, 111, 100, 117, 99, 116, 115, 32, 123, 32, 95, 95, 116, 121,
+            112, 101, 110, 97, 109, 101, 32, 105, 100, 32, 110, 97, 109, 101, 32, 105,
+            99, 111, 110, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101,
+            32, 117, 114, 105, 32, 125, 32, 105, 115, 79, 119, 110, 101, 100, 32, 112,
+            117, 98, 108, 105, 115, 104, 101, 114, 32, 123, 32, 95, 95, 116, 121, 112,
+            101, 110, 97, 109, 101, 32, 110, 97, 109, 101, 32, 125, 32, 125, 32, 125,
+            32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "2ffff1e5c0a4e366b8182f4e9c81b960");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "9b2e2867189d84a73c221cb4e1c99a80");
 
         public override global::System.String ToString()
         {

@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the RefreshToken GraphQL operation
     /// <code>
-    /// mutation RefreshToken { __typename }
+    /// mutation RefreshToken($refreshToken: String!) { refreshToken(input: { refreshToken: $refreshToken }) { __typename refreshToken accessToken } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -26,11 +26,17 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
             109, 117, 116, 97, 116, 105, 111, 110, 32, 82, 101, 102, 114, 101, 115, 104,
-            84, 111, 107, 101, 110, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97,
-            109, 101, 32, 125
+            84, 111, 107, 101, 110, 40, 36, 114, 101, 102, 114, 101, 115, 104, 84, 111,
+            107, 101, 110, 58, 32, 83, 116, 114, 105, 110, 103, 33, 41, 32, 123, 32,
+            114, 101, 102, 114, 101, 115, 104, 84, 111, 107, 101, 110, 40, 105, 110, 112,
+            117, 116, 58, 32, 123, 32, 114, 101, 102, 114, 101, 115, 104, 84, 111, 107,
+            101, 110, 58, 32, 36, 114, 101, 102, 114, 101, 115, 104, 84, 111, 107, 101,
+            110, 32, 125, 41, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109,
+            101, 32, 114, 101, 102, 114, 101, 115, 104, 84, 111, 107, 101, 110, 32, 97,
+            99, 99, 101, 115, 115, 84, 111, 107, 101, 110, 32, 125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "c5cc3c42fe7ff8702759f65d65a125e9");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "9892907832ed00849a72e8bf786f0353");
 
         public override global::System.String ToString()
         {

@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the Search GraphQL operation
     /// <code>
-    /// query Search { __typename }
+    /// query Search($searchTerm: String!) { search(input: { searchTerm: $searchTerm }) { __typename products { __typename id name shopAppearance poster { __typename uri } isOwned } recommendations { __typename id name shopAppearance poster { __typename uri } } } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -25,11 +25,26 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
-            113, 117, 101, 114, 121, 32, 83, 101, 97, 114, 99, 104, 32, 123, 32, 95,
-            95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 125
+            113, 117, 101, 114, 121, 32, 83, 101, 97, 114, 99, 104, 40, 36, 115, 101,
+            97, 114, 99, 104, 84, 101, 114, 109, 58, 32, 83, 116, 114, 105, 110, 103,
+            33, 41, 32, 123, 32, 115, 101, 97, 114, 99, 104, 40, 105, 110, 112, 117,
+            116, 58, 32, 123, 32, 115, 101, 97, 114, 99, 104, 84, 101, 114, 109, 58,
+            32, 36, 115, 101, 97, 114, 99, 104, 84, 101, 114, 109, 32, 125, 41, 32,
+            123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 112, 114, 111,
+            100, 117, 99, 116, 115, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97,
+            109, 101, 32, 105, 100, 32, 110, 97, 109, 101, 32, 115, 104, 111, 112, 65,
+            112, 112, 101, 97, 114, 97, 110, 99, 101, 32, 112, 111, 115, 116, 101, 114,
+            32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 117, 114,
+            105, 32, 125, 32, 105, 115, 79, 119, 110, 101, 100, 32, 125, 32, 114, 101,
+            99, 111, 109, 109, 101, 110, 100, 97, 116, 105, 111, 110, 115, 32, 123, 32,
+            95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 105, 100, 32, 110, 97,
+            109, 101, 32, 115, 104, 111, 112, 65, 112, 112, 101, 97, 114, 97, 110, 99,
+            101, 32, 112, 111, 115, 116, 101, 114, 32, 123, 32, 95, 95, 116, 121, 112,
+            101, 110, 97, 109, 101, 32, 117, 114, 105, 32, 125, 32, 125, 32, 125, 32,
+            125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "97f6a0ff23ba239b1c0d659540ec0b6a");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "dbaa685b94a7d2a734eed80d4e770b3a");
 
         public override global::System.String ToString()
         {

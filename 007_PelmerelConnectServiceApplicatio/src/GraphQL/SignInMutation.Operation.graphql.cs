@@ -8,7 +8,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     /// <summary>
     /// Represents the operation service of the SignIn GraphQL operation
     /// <code>
-    /// mutation SignIn { __typename }
+    /// mutation SignIn($email: EmailAddress!, $password: String!) { signIn(input: { email: $email, password: $password }) { __typename refreshToken accessToken } }
     /// </code>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
@@ -25,11 +25,19 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
         public global::System.ReadOnlySpan<global::System.Byte> Body => new global::System.Byte[]
         {
-            109, 117, 116, 97, 116, 105, 111, 110, 32, 83, 105, 103, 110, 73, 110, 32,
-            123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32, 125
+            109, 117, 116, 97, 116, 105, 111, 110, 32, 83, 105, 103, 110, 73, 110, 40,
+            36, 101, 109, 97, 105, 108, 58, 32, 69, 109, 97, 105, 108, 65, 100, 100,
+            114, 101, 115, 115, 33, 44, 32, 36, 112, 97, 115, 115, 119, 111, 114, 100,
+            58, 32, 83, 116, 114, 105, 110, 103, 33, 41, 32, 123, 32, 115, 105, 103,
+            110, 73, 110, 40, 105, 110, 112, 117, 116, 58, 32, 123, 32, 101, 109, 97,
+            105, 108, 58, 32, 36, 101, 109, 97, 105, 108, 44, 32, 112, 97, 115, 115,
+            119, 111, 114, 100, 58, 32, 36, 112, 97, 115, 115, 119, 111, 114, 100, 32,
+            125, 41, 32, 123, 32, 95, 95, 116, 121, 112, 101, 110, 97, 109, 101, 32,
+            114, 101, 102, 114, 101, 115, 104, 84, 111, 107, 101, 110, 32, 97, 99, 99,
+            101, 115, 115, 84, 111, 107, 101, 110, 32, 125, 32, 125
         };
 
-        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "ab140830174d5670c93084f6ebbc0557");
+        public global::StrawberryShake.DocumentHash Hash { get; } = new global::StrawberryShake.DocumentHash("md5Hash", "c0c31f7cd025e7f49ef8fca5ab6b926b");
 
         public override global::System.String ToString()
         {
