@@ -6,6 +6,7 @@
  */
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Service.Application.Types.Actions;
+using Action = Pelmerel.Connect.Service.Application.Types.Actions.Action;
 
 namespace Pelmerel.Connect.Service.Application.GraphQL.Fragments.Actions;
 
