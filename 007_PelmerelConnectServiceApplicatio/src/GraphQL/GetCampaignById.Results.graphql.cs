@@ -37,6 +37,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     public partial interface IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess_1
         : IAcquireActionFragment
         , IApiCallActionFragment
+        , ISubscribedToNewsletterActionFragmentOnSuccess
     {    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]

@@ -50,13 +50,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
-    {
-        string __typename { get; }
-
-        IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
-
-        IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Price Price { get; }
-    }
+        : IPurchaseOptionFragment
+    {    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_HomeResult
