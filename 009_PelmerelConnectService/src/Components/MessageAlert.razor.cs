@@ -28,7 +28,7 @@ public class MessageAlert : ComponentBase
             MessageType.Error   => Severity.Error,
             MessageType.Warning => Severity.Warning,
             MessageType.Success => Severity.Success,
-            MessageType.Info    => Severity.Info,
+            MessageType.Information => Severity.Info,
             _                   => throw new ArgumentOutOfRangeException(nameof(messageType), messageType, null)
         };
     }

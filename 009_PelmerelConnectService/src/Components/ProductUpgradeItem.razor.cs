@@ -8,6 +8,7 @@ using Pelmerel.Connect.Service.Application.Domain.DTO;
 using Pelmerel.Connect.Service.Application.Features.Analytics;
 using Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToShopItemPage;
 using Pelmerel.Connect.Service.Application.Features.Service;
+using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Service.Application.Types;
 using Pelmerel.Connect.Service.Application.ViewModels.HomePage.Models;
 using MediatR;

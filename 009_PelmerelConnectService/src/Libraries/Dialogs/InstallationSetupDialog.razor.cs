@@ -23,6 +23,7 @@ using MediatR;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using MudBlazor;
+using MudBlazor.Utilities;
 
 namespace Pelmerel.Connect.Service.Libraries.Dialogs;
 

@@ -64,22 +64,23 @@ public sealed class AccountMenu : ComponentBase
             badge.AddComponentParameter(11, "Style", "-webkit-app-region: no-drag");
             badge.AddAttribute(12, "ChildContent", (RenderFragment)(menu =>
             {
-                AddItem(menu, 13, Localizer["Button.Link.Account"].Value, OpenAccount);
-                AddItem(menu, 14, Localizer["Button.Navigation.Settings"].Value, OpenSettings);
-                AddItem(menu, 15, Localizer["Dialog.SignOut.SignOut"].Value, SignOut);
+                menu.OpenComponent<MudMenuItem>(13);
+                menu.AddComponentParameter(14, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, OpenAccount));
+                menu.AddAttribute(15, "ChildContent", (RenderFragment)(item => item.AddContent(16, Localizer["Button.Link.Account"].Value)));
+                menu.CloseComponent();
+
+                menu.OpenComponent<MudMenuItem>(17);
+                menu.AddComponentParameter(18, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, OpenSettings));
+                menu.AddAttribute(19, "ChildContent", (RenderFragment)(item => item.AddContent(20, Localizer["Button.Navigation.Settings"].Value)));
+                menu.CloseComponent();
+
+                menu.OpenComponent<MudMenuItem>(21);
+                menu.AddComponentParameter(22, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, SignOut));
+                menu.AddAttribute(23, "ChildContent", (RenderFragment)(item => item.AddContent(24, Localizer["Dialog.SignOut.SignOut"].Value)));
+                menu.CloseComponent();
             }));
             badge.CloseComponent();
         }));
         builder.CloseComponent();
-    }
-
-    private void AddItem(RenderTreeBuilder menu, int sequence, string label, Func<Task> onClick)
-    {
-        menu.OpenRegion(sequence);
-        menu.OpenComponent<MudMenuItem>(0);
-        menu.AddComponentParameter(1, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, onClick));
-        menu.AddAttribute(2, "ChildContent", (RenderFragment)(item => item.AddContent(3, label)));
-        menu.CloseComponent();
-        menu.CloseRegion();
     }
 }
