@@ -11,6 +11,7 @@ using Pelmerel.Connect.Service.Application.ApiEndPoints;
 using Pelmerel.Connect.Service.Application.Database;
 using Pelmerel.Connect.Service.Application.Service.Settings;
 using Pelmerel.Connect.Service.Features;
+using Pelmerel.Connect.Shared.ExceptionHandling;
 using Microsoft.Extensions.Options;
 
 if (!SingleInstance.IsFirstInstance())
@@ -19,6 +20,9 @@ if (!SingleInstance.IsFirstInstance())
 var builder = WebApplication.CreateBuilder(args);
 
 builder.Services.ConfigureServices();
+
+// One recorder collects the exceptions of every part, and the error dialog shows them.
+builder.Services.AddExceptionRecorder();
 
 // The status pipe exists only on Windows. Elsewhere its background service fails on its own, and
 // the host logs that and keeps serving instead of stopping.

@@ -70,12 +70,13 @@ public static class DependencyInjectionExtension
         try
         {
             // Both JSON files are optional, and later sources win, so development values override
-            // settings.json and command-line arguments override both.
+            // settings.json and command-line arguments override both. The first command-line entry
+            // is the program's own path, not an argument.
             return new ConfigurationBuilder()
                 .SetBasePath(PathHelper.ConnectDataPath)
                 .AddJsonFile("settings.json", true)
                 .AddJsonFile("settings.development.json", true)
-                .AddCommandLine(Environment.GetCommandLineArgs())
+                .AddCommandLine(Environment.GetCommandLineArgs()[1..])
                 .Build();
         }
         catch (Exception exception)
