@@ -15,6 +15,8 @@ namespace Pelmerel.Connect.Service.Features.DeepLink;
 
 public sealed class DeepLinkProvider : ComponentBase, IRecipient<ApplicationDeepLink>, IDisposable
 {
+    private bool _subscribed;
+
     [Inject]
     private DeepLinkRepository DeepLinkRepository { get; init; } = null!;
 
@@ -30,6 +32,7 @@ public sealed class DeepLinkProvider : ComponentBase, IRecipient<ApplicationDeep
             return;
 
         DeepLinkRepository.Subscribe(this);
+        _subscribed = true;
         await RunPendingDeepLink();
     }
 
@@ -50,5 +53,10 @@ public sealed class DeepLinkProvider : ComponentBase, IRecipient<ApplicationDeep
         }
     }
 
-    public void Dispose() => DeepLinkRepository.Unsubscribe();
+    public void Dispose()
+    {
+        // A prerendered instance never subscribed, so it must not remove the live one.
+        if (_subscribed)
+            DeepLinkRepository.Unsubscribe();
+    }
 }
