@@ -19,15 +19,8 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         : IAcquireActionFragment
         , ICheckCodeActionFragment
         , ICheckCode_CheckCode_Actions
-    {
-        Uri Uri { get; }
-
-        HttpMethod ValueType { get; }
-
-        IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? Payload { get; }
-
-        IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_OnSuccess? OnSuccess { get; }
-    }
+        , IApiCallActionFragment
+    {    }
 
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface ICheckCode_CheckCode_Actions_NavigateAction
@@ -529,7 +522,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
             this.__typename = __typename;
             Text = text;
             Uri = uri;
-            ValueType = valueType;
+            Method = valueType;
             Payload = payload;
             OnSuccess = onSuccess;
         }
@@ -540,7 +533,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
 
         public Uri Uri { get; }
 
-        public HttpMethod ValueType { get; }
+        public HttpMethod Method { get; }
 
         public IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions_Payload? Payload { get; }
 
@@ -566,7 +559,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
             return __typename.Equals(other.__typename) &&
                 ((Text is null && other.Text is null) || Text != null && Text.Equals(other.Text)) &&
                 Uri.Equals(other.Uri) &&
-                ValueType == other.ValueType &&
+                Method == other.Method &&
                 ((Payload is null && other.Payload is null) || Payload != null && Payload.Equals(other.Payload)) &&
                 ((OnSuccess is null && other.OnSuccess is null) || OnSuccess != null && OnSuccess.Equals(other.OnSuccess));
         }
@@ -602,7 +595,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
                     hash ^= 397 * Text.GetHashCode();
                 }
                 hash ^= 397 * Uri.GetHashCode();
-                hash ^= 397 * ValueType.GetHashCode();
+                hash ^= 397 * Method.GetHashCode();
                 if (Payload != null)
                 {
                     hash ^= 397 * Payload.GetHashCode();
