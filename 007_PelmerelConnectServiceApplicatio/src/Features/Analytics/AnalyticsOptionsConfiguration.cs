@@ -11,6 +11,7 @@ using Pelmerel.Analytics;
 using Pelmerel.Analytics.Types;
 using Pelmerel.Connect.Service.Application.Device;
 using Pelmerel.Connect.Service.Application.Features.Service;
+using Pelmerel.Connect.Service.Application.GraphQL;
 using Pelmerel.Connect.Service.Application.Services.DeviceId;
 using Microsoft.AspNetCore.Components.Authorization;
 using Microsoft.Extensions.Options;
@@ -55,6 +56,17 @@ internal static class OperatingSystemFamilyMapper
     {
         OperatingSystemFamily.Windows => Platform.Windows,
         OperatingSystemFamily.Linux => Platform.Linux,
+        _ => throw new ArgumentOutOfRangeException(nameof(operatingSystemFamily), operatingSystemFamily, null)
+    };
+
+    /// <summary>
+    /// The platform the gateway lists products and downloads for. The gateway knows no Linux
+    /// platform; the products are Windows programs, so a Linux device asks for the Windows ones.
+    /// </summary>
+    public static OperatingSystemEnum MapTo(this OperatingSystemFamily operatingSystemFamily) => operatingSystemFamily switch
+    {
+        OperatingSystemFamily.Windows => OperatingSystemEnum.Windows,
+        OperatingSystemFamily.Linux => OperatingSystemEnum.Windows,
         _ => throw new ArgumentOutOfRangeException(nameof(operatingSystemFamily), operatingSystemFamily, null)
     };
 

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading;
 using Pelmerel.Connect.Platform;
 using Pelmerel.Connect.Service.Application.Device;
+using Pelmerel.Connect.Service.Application.Features.Analytics;
 using Pelmerel.Connect.Service.Application.GraphQL;
 using Pelmerel.Connect.Service.Application.Http;
 using Pelmerel.Connect.Shared.ExceptionHandling;

@@ -9,6 +9,7 @@
  */
 using Pelmerel.Connect.Platform;
 using Pelmerel.Connect.Service.Application.Device;
+using Pelmerel.Connect.Service.Application.Features.Analytics;
 using Pelmerel.Connect.Service.Application.GraphQL;
 using Pelmerel.Connect.Service.Application.GraphQL.Client;
 using Pelmerel.Connect.Service.Application.GraphQL.Client.DelegatingHandler;
