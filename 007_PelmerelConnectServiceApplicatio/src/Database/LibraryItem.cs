@@ -45,6 +45,8 @@ file sealed class LibraryItemConfiguration : IEntityTypeConfiguration<LibraryIte
         builder.HasKey(t => new { t.UserId, t.ProviderId, t.ItemId });
         builder.Property(p => p.Name).IsRequired().HasMaxLength(2048);
         builder.Property(p => p.IsArchived).HasDefaultValue(false);
+        // Optional, as every migration creates the column.
+        builder.Property(p => p.Properties).IsRequired(false);
         // Declares the relationship to User with no inverse navigation given here. By EF naming
         // convention, the UserId property serves as the foreign key.
         builder.HasOne(item => item.User);
