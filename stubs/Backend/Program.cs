@@ -1,0 +1,123 @@
+/*
+ * Stand-in for the store maker's servers, which can't be had here: one small ASP.NET Core app,
+ * started with `dotnet run --project stubs/Backend -- --urls http://127.0.0.1:5090`. It serves
+ *   POST /graphql                       the GraphQL gateway (Gateway.cs)
+ *   /api/v1/...                         the REST API of the 002 clients (Rest.cs)
+ *   POST /get-recommended-products, POST /get-similar-products   personalisation (Rest.cs)
+ *   POST /analytics/..., GET /analytics/events        analytics: records and lists the events
+ *   POST /submissions/..., GET /submissions/events    user submissions: records and lists them
+ *   /license/... (e.g. POST /license/token)           licence server: always refuses with 403
+ *   GET /downloads/{id}/{file}          a small generated setup file per product
+ *   GET /images/{kind}/{name}.svg       blank placeholder art
+ *   GET /checkout/{id}, GET /shop/{id}/buy            checkout pages: orders stay unpaid
+ *   GET /content/...                    placeholder pages for home-screen content links
+ * State is kept in memory; the catalogue comes from data.json (setting Backend:Data overrides the
+ * path, Backend:AccessTokenMinutes the access-token lifetime, 60 by default).
+ */
+using System.Net;
+using System.Text;
+using System.Text.Json.Nodes;
+using Backend;
+
+var builder = WebApplication.CreateBuilder(args);
+var app = builder.Build();
+
+var dataPath = app.Configuration["Backend:Data"] ?? Path.Combine(AppContext.BaseDirectory, "data.json");
+var store = new Store(dataPath, TimeSpan.FromMinutes(app.Configuration.GetValue("Backend:AccessTokenMinutes", 60.0)), app.Logger);
+
+app.MapPost("/graphql", async (HttpContext context) => await Gateway.Handle(context, store));
+Rest.Map(app, store);
+
+// Analytics and submissions: every POST under the prefix is recorded, one entry per event.
+void MapRecorder(string prefix, List<JsonObject> records)
+{
+    app.MapPost($"/{prefix}/{{**path}}", async (HttpContext context, string? path) =>
+    {
+        var body = await JsonNode.ParseAsync(context.Request.Body) as JsonObject;
+        var events = (body?["events"] as JsonArray)?.Select(e => e?.DeepClone()).ToList() ?? [body?.DeepClone()];
+        lock (store.Gate)
+        {
+            foreach (var e in events)
+                records.Add(new JsonObject
+                {
+                    ["receivedAt"] = DateTimeOffset.UtcNow.ToString("O"),
+                    ["path"] = "/" + path,
+                    ["metaInfo"] = body?["meta_info"]?.DeepClone(),
+                    ["event"] = e,
+                });
+        }
+        app.Logger.LogInformation("{Prefix}: recorded {Count} event(s)", prefix, events.Count);
+        return Results.Text(new JsonObject { ["success"] = true, ["received"] = events.Count }.ToJsonString(), "application/json");
+    });
+    app.MapGet($"/{prefix}/events", () =>
+    {
+        lock (store.Gate)
+            return Results.Text(Shapes.List(records.Select(r => r.DeepClone())).ToJsonString(), "application/json");
+    });
+}
+MapRecorder("analytics", store.AnalyticsEvents);
+MapRecorder("submissions", store.Submissions);
+
+// Licence server: refuses every request, whatever it asks for.
+app.Map("/license/{**path}", (HttpContext context) =>
+{
+    app.Logger.LogWarning("Licence server stand-in refused {Method} {Path}", context.Request.Method, context.Request.Path);
+    return Rest.Problem(403, "This licence server stand-in refuses every request; no licence token is issued.");
+});
+
+// Setup files: a few KB of bytes generated from the product id, so each product's file differs.
+app.MapGet("/downloads/{id}/{file}", (string id, string file) =>
+{
+    JsonObject? product;
+    lock (store.Gate)
+        product = store.Product(id);
+    if (product == null)
+        return Results.NotFound();
+    var bytes = new byte[8192];
+    new Random(id.Aggregate(17, (h, ch) => h * 31 + ch)).NextBytes(bytes);
+    var header = Encoding.ASCII.GetBytes($"Stand-in setup file for {Store.Str(product, "name")} {Store.Str(product, "version")} ({file}); it installs nothing.\n");
+    header.CopyTo(bytes, 0);
+    return Results.File(bytes, "application/octet-stream", file);
+});
+
+// Missing art: a blank placeholder in the proportions of its kind.
+app.MapGet("/images/{kind}/{name}", (string kind) =>
+{
+    var (w, h) = kind switch
+    {
+        "poster" => (600, 900), "hero" => (1920, 1080), "clearart" => (800, 310), "icon" => (256, 256),
+        "thumb" => (320, 180), "campaign" => (1200, 400), _ => (1280, 720),
+    };
+    return Results.Text($"<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"{w}\" height=\"{h}\" viewBox=\"0 0 {w} {h}\">" +
+                        $"<rect width=\"{w}\" height=\"{h}\" fill=\"#e0e0e0\"/></svg>", "image/svg+xml");
+});
+
+// Checkout: an order page that always says the order is unpaid. Nothing is ever added to a library here.
+IResult CheckoutPage(Order order) => Results.Content(
+    $"<!doctype html><html><head><title>Order {order.Id}</title></head><body><h1>Order {order.Id}</h1>" +
+    $"<p>Items: {WebUtility.HtmlEncode(string.Join(", ", order.Items.Select(i => $"{i.Value} x {i.Key}")))}</p>" +
+    $"<p>Total: {WebUtility.HtmlEncode(order.Total)}</p><p><strong>Status: unpaid.</strong> This store stand-in takes no payment; " +
+    "the order stays unpaid and nothing is added to the library.</p></body></html>", "text/html");
+
+app.MapGet("/checkout/{id}", (string id) =>
+{
+    lock (store.Gate)
+        return store.Orders.TryGetValue(id, out var order) ? CheckoutPage(order) : Results.NotFound();
+});
+
+app.MapGet("/shop/{id}/buy", (string id) =>
+{
+    lock (store.Gate)
+    {
+        if (store.Product(id) is not { } product || Shapes.CartPrice(product, subscriptions: true) is not { } price)
+            return Results.NotFound();
+        var order = new Order(Store.NewToken(8), null, new Dictionary<string, int> { [id] = 1 }, Shapes.Money(price.Price));
+        store.Orders[order.Id] = order;
+        return Results.Redirect($"/checkout/{order.Id}");
+    }
+});
+
+app.MapGet("/content/{**path}", (string path) => Results.Content(
+    $"<!doctype html><html><body><h1>{WebUtility.HtmlEncode(path)}</h1><p>Placeholder for home-screen content.</p></body></html>", "text/html"));
+
+app.Run();
