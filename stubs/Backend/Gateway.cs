@@ -318,7 +318,8 @@ public static class Gateway
             var user = User;
             if (user.Cart.Count == 0)
                 throw new GraphQLException("CART_EMPTY", "The cart is empty.");
-            var order = new Order(NewToken(8), user.Email, new Dictionary<string, int>(user.Cart), shapes.Cart(user)["total"]!.ToString());
+            var order = new Order(NewToken(8), user.Email, new Dictionary<string, int>(user.Cart),
+                (shapes.Cart(user)["totalDiscounted"] ?? shapes.Cart(user)["total"])!.ToString());
             store.Orders[order.Id] = order;
             return shapes.Cart(user, $"{shapes.Host}/checkout/{order.Id}");
         }

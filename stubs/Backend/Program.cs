@@ -25,7 +25,7 @@ var app = builder.Build();
 var dataPath = app.Configuration["Backend:Data"] ?? Path.Combine(AppContext.BaseDirectory, "data.json");
 var store = new Store(dataPath, TimeSpan.FromMinutes(app.Configuration.GetValue("Backend:AccessTokenMinutes", 60.0)), app.Logger);
 
-app.MapPost("/graphql", async (HttpContext context) => await Gateway.Handle(context, store));
+app.MapPost("/graphql", (HttpContext context, CancellationToken _) => Gateway.Handle(context, store));
 Rest.Map(app, store);
 
 // Analytics and submissions: every POST under the prefix is recorded, one entry per event.
@@ -40,7 +40,7 @@ void MapRecorder(string prefix, List<JsonObject> records)
             foreach (var e in events)
                 records.Add(new JsonObject
                 {
-                    ["receivedAt"] = DateTimeOffset.UtcNow.ToString("O"),
+                    ["receivedAt"] = Shapes.Date(DateTimeOffset.UtcNow),
                     ["path"] = "/" + path,
                     ["metaInfo"] = body?["meta_info"]?.DeepClone(),
                     ["event"] = e,

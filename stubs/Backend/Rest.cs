@@ -54,8 +54,8 @@ public static class Rest
         var acquire = (p["acquire"] as JsonArray ?? []).OfType<JsonObject>()
             .SelectMany(a => a["options"] is JsonArray inner ? inner.OfType<JsonObject>() : [a]).ToList();
         bool Has(string part) => acquire.Any(a => Str(a, "type")!.Contains(part));
-        var price = Shapes.CartPrice(p);
-        var tags = store.Data["tagCategories"]!.AsArray().SelectMany(c => c!["tags"]!.AsArray()).Select(t => Str(t, "id")).ToList();
+        var price = Shapes.CartPrice(p, subscriptions: true);
+        var tags = store.Data["tagCategories"]!.AsArray().SelectMany(c => c!["tags"]!.AsArray()).ToList();
         var campaign = store.Arr("campaigns").OfType<JsonObject>()
             .FirstOrDefault(c => (c["products"] as JsonArray ?? []).Any(x => Str(x, "id") == id));
         return new JsonObject
@@ -76,8 +76,8 @@ public static class Rest
                 new JsonObject { ["type"] = "ProductBackground", ["url"] = $"{shapes.Host}/images/hero/{id}.svg" }),
             ["prices"] = price == null ? new JsonArray() : new JsonArray(new JsonObject
                 { ["price"] = price.Value.Price, ["context"] = "default", ["currency"] = "EUR" }),
-            ["tags"] = Shapes.List((p["tags"] as JsonArray ?? []).Select(t => new JsonObject
-                { ["id"] = tags.IndexOf(t!.ToString()) + 1, ["localized"] = t.ToString() })),
+            ["tags"] = Shapes.List((p["tags"] as JsonArray ?? []).Select(t => tags.FindIndex(x => Str(x, "id") == t!.ToString()))
+                .Where(i => i >= 0).Select(i => new JsonObject { ["id"] = i + 1, ["localized"] = Str(tags[i], "name") })),
             ["downloads"] = shapes.Download(p, null) is { } d ? new JsonArray(new JsonObject { ["file"] = d["uri"]!.ToString() }) : new JsonArray(),
             ["keys"] = Shapes.List(shapes.User?.Library.GetValueOrDefault(id)?.Key is { } key ? [key] : []),
             ["company"] = new JsonObject { ["id"] = 1, ["name"] = Str(p, "publisher") },

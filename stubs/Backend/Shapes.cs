@@ -30,6 +30,8 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
 
     public static string Money(double value) => "€" + value.ToString("0.00", CultureInfo.InvariantCulture);
 
+    public static string Date(DateTimeOffset value) => value.UtcDateTime.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture);
+
     public static JsonObject Message(string type, string text) => Obj("Message", ("type", type), ("text", text));
 
     public JsonObject Image(string kind, string name) => Obj("Image", ("uri", $"{Host}/images/{kind}/{name}.svg"));
@@ -113,11 +115,11 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
     {
         var o = Obj(l.Type, ("key", l.Key));
         if (l.Type == "PerpetualLicense")
-            o["addedDate"] = l.Start.ToString("O");
+            o["addedDate"] = Date(l.Start);
         else
         {
-            o["startDate"] = l.Start.ToString("O");
-            o["endDate"] = (l.End ?? l.Start).ToString("O");
+            o["startDate"] = Date(l.Start);
+            o["endDate"] = Date(l.End ?? l.Start);
         }
         if (l.Type == "TrialLicense")
             o["actions"] = List([NavigateAction("Buy now", $"/shop/item/{productId}")]);
