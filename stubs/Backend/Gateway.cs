@@ -57,7 +57,7 @@ public static class Gateway
                 };
             }
         }
-        return Results.Text(response.ToJsonString(), "application/json");
+        return Json(response);
     }
 
     private sealed class Call(Store store, Shapes shapes, JsonObject variables, bool expired)

@@ -47,12 +47,12 @@ void MapRecorder(string prefix, List<JsonObject> records)
                 });
         }
         app.Logger.LogInformation("{Prefix}: recorded {Count} event(s)", prefix, events.Count);
-        return Results.Text(new JsonObject { ["success"] = true, ["received"] = events.Count }.ToJsonString(), "application/json");
+        return Shapes.Json(new JsonObject { ["success"] = true, ["received"] = events.Count });
     });
     app.MapGet($"/{prefix}/events", () =>
     {
         lock (store.Gate)
-            return Results.Text(Shapes.List(records.Select(r => r.DeepClone())).ToJsonString(), "application/json");
+            return Shapes.Json(Shapes.List(records.Select(r => r.DeepClone())));
     });
 }
 MapRecorder("analytics", store.AnalyticsEvents);

@@ -26,10 +26,10 @@ public static class Rest
         };
         if (code != null)
             body["code"] = code;
-        return Results.Text(body.ToJsonString(), "application/problem+json", statusCode: status);
+        return Shapes.Json(body, "application/problem+json", status);
     }
 
-    private static IResult Json(JsonNode node) => Results.Text(node.ToJsonString(), "application/json");
+    private static IResult Json(JsonNode node) => Shapes.Json(node);
 
     private static JsonObject Data(JsonNode? data) => new() { ["data"] = data };
 

@@ -26,6 +26,12 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
         return o;
     }
 
+    private static readonly JsonSerializerOptions Output = new() { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
+    /// <summary>A JSON response body, written without escaping the HTML some texts carry.</summary>
+    public static IResult Json(JsonNode node, string contentType = "application/json", int status = 200) =>
+        Results.Text(node.ToJsonString(Output), contentType, statusCode: status);
+
     public static JsonArray List(IEnumerable<JsonNode?> items) => new(items.ToArray());
 
     public static string Money(double value) => "€" + value.ToString("0.00", CultureInfo.InvariantCulture);
