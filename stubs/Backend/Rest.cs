@@ -254,7 +254,10 @@ public static class Rest
         api.MapPost("/customer/add-product", async (HttpContext c) =>
         {
             var form = await c.Request.ReadFormAsync();
-            return Authorized(c, (shapes, user) => AddProduct(shapes, user, store.Product(form["product"]), false));
+            return Locked(c, shapes =>
+                (shapes.User ?? store.Accounts.Values.FirstOrDefault(a => a.ActionGrant == form["grant"])) is { } user
+                    ? AddProduct(shapes, user, store.Product(form["product"]), false)
+                    : Problem(401, "Unauthenticated."));
         });
 
         api.MapPost("/customer/add-campaign-product", async (HttpContext c) =>

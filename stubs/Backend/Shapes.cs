@@ -48,10 +48,11 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
 
     public JsonObject OpenUriAction(string text, string uri) => Obj("OpenUriAction", ("text", text), ("uri", uri));
 
-    /// <summary>Adds the product to the caller's library through the REST stand-in.</summary>
+    /// <summary>Adds the product to the caller's library through the REST stand-in (the grant names the caller).</summary>
     public JsonObject AddToLibraryAction(string text, string productId) =>
         Obj("ApiCallAction", ("text", text), ("uri", $"{Host}/api/v1/customer/add-product"), ("method", "POST"),
-            ("payload", Obj("ApiCallPayload", ("contentType", "application/x-www-form-urlencoded"), ("data", $"product={productId}"))),
+            ("payload", Obj("ApiCallPayload", ("contentType", "application/x-www-form-urlencoded"),
+                ("data", $"product={productId}" + (User == null ? "" : $"&grant={User.ActionGrant}")))),
             ("onSuccess", NavigateAction("Go to library", "/library")));
 
     // ---- products ----

@@ -34,6 +34,12 @@ public sealed class Account
     public Dictionary<string, int> Ratings { get; } = new();
     public Dictionary<string, int> Cart { get; } = new();
     public HashSet<string> RedeemedCodes { get; } = new(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>
+    /// Carried in the add-to-library actions handed to this account: the client sends those actions
+    /// through a plain HttpClient without the bearer token, so the action itself names the account.
+    /// </summary>
+    public string ActionGrant { get; } = Store.NewToken();
 }
 
 public sealed record Session(string Email, DateTimeOffset Expires);
