@@ -175,7 +175,8 @@ public static class Rest
 
         api.MapGet("/customer", (HttpContext c) => Authorized(c, (_, user) => Json(Data(RestUser(user)))));
 
-        // Licence keys: unknown -> 404, held by someone else or already added -> 403.
+        // Licence keys: unknown -> 404, held by someone else or already added -> 403. Like the licence
+        // server, this stand-in redeems no key: adding any known key is refused with 403.
         IResult Key(HttpContext c, string? key, bool add) => Authorized(c, (shapes, user) =>
         {
             var entry = store.Arr("keys").OfType<JsonObject>()
@@ -186,11 +187,7 @@ public static class Rest
                 (owner != user.Email || user.Library.GetValueOrDefault(Str(product, "id")!)?.Key == Str(entry, "key")))
                 return Problem(403, "Key already in use.");
             if (add)
-            {
-                store.KeyOwners[Str(entry, "key")!] = user.Email;
-                user.Library.Remove(Str(product, "id")!);
-                store.Grant(user, Str(product, "id")!, "PerpetualLicense", Str(entry, "key"));
-            }
+                return Problem(403, "This licence stand-in redeems no key.");
             return Json(new JsonObject { ["product"] = RestProduct(store, shapes, product) });
         });
         api.MapGet("/customer/key/check", (HttpContext c, string? key) => Key(c, key, false));
