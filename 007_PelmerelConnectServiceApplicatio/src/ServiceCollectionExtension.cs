@@ -10,6 +10,8 @@ using Pelmerel.Connect.Service.Application.Dialogs;
 using Pelmerel.Connect.Service.Application.Features;
 using Pelmerel.Connect.Service.Application.Libraries.Dialogs;
 using Pelmerel.Connect.Service.Application.Service.Settings;
+using Pelmerel.Connect.Service.Application.Services.DeviceId;
+using Pelmerel.Connect.Service.Application.Services.ShoppingCart;
 using Pelmerel.Connect.Service.Application.Snackbar;
 using Pelmerel.Connect.Service.Application.ViewModels;
 using Pelmerel.Connect.Service.Application.ViewModels.AuthorizedLayout;
@@ -46,7 +48,9 @@ public static class ServiceCollectionExtension
             .AddFeatures()
             .AddPlatformServices()
             .AddServiceSettings()
-            .AddSnackbarProvider();
+            .AddSnackbarProvider()
+            .AddSingleton(DeviceIdProvider.Create)
+            .AddScoped<ICartService, CartService>();
     }
 
     /// <summary>
