@@ -35,8 +35,23 @@ public sealed class ServiceTestCollection : ICollectionFixture<ServiceFixture>;
 public sealed class ServiceFixture : IAsyncLifetime
 {
     [ModuleInitializer]
-    internal static void UseTemporaryHome() =>
-        Environment.SetEnvironmentVariable("HOME", Directory.CreateTempSubdirectory("pelmerel-home-").FullName);
+    internal static void UseTemporaryHome()
+    {
+        var home = Directory.CreateTempSubdirectory("pelmerel-home-").FullName;
+        Environment.SetEnvironmentVariable("HOME", home);
+        AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete(home, true);
+    }
+
+    /// <summary>Empties the data folder, so that the next collection starts as a first run.</summary>
+    public static void CleanDataFolder()
+    {
+        Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
+        foreach (var entry in new DirectoryInfo(PathHelper.ConnectDataPath).EnumerateFileSystemInfos())
+        {
+            if (entry is DirectoryInfo directory) directory.Delete(true);
+            else entry.Delete();
+        }
+    }
 
     private LoopbackServer _gateway = null!;
 
@@ -83,8 +98,7 @@ public sealed class ServiceFixture : IAsyncLifetime
     {
         Host.Dispose();
         await _gateway.DisposeAsync();
-        Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
-        Directory.Delete(Environment.GetEnvironmentVariable("HOME")!, true);
+        CleanDataFolder();
     }
 
     /// <summary>The user's products: licences of each kind, dated relative to now.</summary>

@@ -1,0 +1,40 @@
+/*
+ * The service (009) as its own Program starts it, for the job tests in the "service" collection:
+ * the real ConfigureServices and pipeline, run in memory, with every outgoing HTTP call (gateway,
+ * licence server, analytics, API calls, downloads) sent to the backend stand-in, also in memory.
+ * The data folder is the test run's temporary HOME (see ServiceFixture).
+ */
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Http;
+using Pelmerel.Connect.Tests.Api;
+
+namespace Pelmerel.Connect.Tests.Jobs;
+
+public sealed class ServiceHost : WebApplicationFactory<Pelmerel.Connect.Service.App>
+{
+    public StandIn Backend { get; } = new();
+
+    // As the README's start does off Windows: installed programs come from the platform stand-in.
+    public ServiceHost() =>
+        Environment.SetEnvironmentVariable("ASPNETCORE_HOSTINGSTARTUPASSEMBLIES", "Pelmerel.Stubs.Platform");
+
+    protected override void ConfigureWebHost(IWebHostBuilder builder)
+    {
+        var backend = Backend.Server;
+        builder.UseSetting("Service:Gateway", new Uri(backend.BaseAddress, "graphql").ToString());
+        builder.UseSetting("Service:LicenseServer", new Uri(backend.BaseAddress, "license/").ToString());
+        builder.UseSetting("Service:Analytics", new Uri(backend.BaseAddress, "analytics").ToString());
+        builder.UseSetting("Service:Submissions", new Uri(backend.BaseAddress, "submissions").ToString());
+        builder.ConfigureTestServices(services => services.ConfigureAll<HttpClientFactoryOptions>(options =>
+            options.HttpMessageHandlerBuilderActions.Add(b => b.PrimaryHandler = backend.CreateHandler())));
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        base.Dispose(disposing);
+        if (disposing) Backend.Dispose();
+    }
+}
