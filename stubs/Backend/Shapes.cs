@@ -86,8 +86,8 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
                 .Select(x => store.Product(x!.ToString())).OfType<JsonObject>().Select(x => Product(x, osType, depth + 1)))),
             ("shopAppearance", ShopAppearance(p)),
             ("successor", depth > 0 || successor == null ? null : Product(successor, osType, depth + 1)),
-            ("eula", $"<h2>End user licence agreement: {Str(p, "name")}</h2><p>This product is licensed, not sold. " +
-                     "You may install it on the devices of one household. The full terms are shown before installation.</p>"),
+            ("eula", $"End user licence agreement: {Str(p, "name")}\n\nThis product is licensed, not sold. " +
+                     "You may install it on the devices of one household. The full terms are shown before installation."),
             ("ratings", Obj("Rating", ("amount", amount), ("average", average),
                 ("firstRating", amount == 0 ? null : Str(p, "releaseDate") + "T00:00:00Z"),
                 ("grouped", List(Enumerable.Range(1, 5).Reverse().Select(v => Obj("GroupedRating", ("value", v), ("amount", grouped[v]))))),
@@ -164,7 +164,7 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
                     ("productId", id), ("onSuccess", AddToLibraryAction("Add to library", id))),
             "FreeAcquireOption" or "FullDiscountPurchaseOption" or "CollectionAcquireOption" => AddToLibraryAction("Add to library", id),
             "TrialAcquireOption" => AddToLibraryAction("Start free trial", id),
-            _ => OpenUriAction("Buy now", $"{Host}/shop/{id}/buy"),
+            _ => OpenUriAction(Str(a, "text") is { Length: > 0 } text ? text : "Buy now", $"{Host}/shop/{id}/buy"),
         };
         o["actions"] = List([action]);
         return o;
