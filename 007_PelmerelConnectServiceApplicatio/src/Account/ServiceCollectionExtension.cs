@@ -1,6 +1,7 @@
 /*
- * Registers the account view models (activation and password reset) together with the account
- * commands they send; the registrations themselves live with the account feature.
+ * Registers the account view models (sign-in status, sign-in, sign-up, activation and password
+ * reset) together with the account commands they send; the registrations themselves live with the
+ * account feature.
  */
 using Pelmerel.Connect.Service.Application.Features.Account;
 using Microsoft.Extensions.DependencyInjection;

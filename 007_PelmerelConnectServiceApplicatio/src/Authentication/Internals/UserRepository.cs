@@ -140,14 +140,15 @@ namespace Pelmerel.Connect.Service.Application.Authentication.Internals
         }
 
         /// <summary>
-        /// Looks up the stored row by Id and copies only the listed fields onto it. Guard throws
-        /// when the Id is not in the database.
+        /// Looks up the stored row by Email (the user mapped from the gateway has no local Id) and
+        /// copies only the listed fields onto it, keeping its tokens. Guard throws when the Email is
+        /// not in the database.
         /// </summary>
         public async Task Update(User user, CancellationToken cancellationToken)
         {
             await using ConnectDbContext dbContext = await _dbContextFactory.CreateDbContextAsync(cancellationToken);
 
-            User? existingUser = await dbContext.Users.Where(u => u.Id == user.Id).SingleOrDefaultAsync(cancellationToken);
+            User? existingUser = await dbContext.Users.Where(u => u.Email == user.Email).SingleOrDefaultAsync(cancellationToken);
             Guard.IsNotNull(existingUser, "existingUser");
 
             existingUser.Email = user.Email;
@@ -155,9 +156,6 @@ namespace Pelmerel.Connect.Service.Application.Authentication.Internals
             existingUser.ApiLevel = user.ApiLevel;
             existingUser.MessageLevel = user.MessageLevel;
             existingUser.NotificationLevel = user.NotificationLevel;
-
-            existingUser.AccessToken = user.AccessToken;
-            existingUser.RefreshToken = user.RefreshToken;
 
             await dbContext.SaveChangesAsync(cancellationToken);
         }

@@ -1,5 +1,5 @@
 /*
- * Registers the account feature, command pipelines first, then both account view models as
+ * Registers the account feature, command pipelines first, then the account view models as
  * transient, so each resolution gets a new instance.
  */
 namespace Pelmerel.Connect.Service.Application.Features.Account;
@@ -15,7 +15,10 @@ internal static class DependencyInjectionExtension
 		services.AddAccountCommands();
 
 		return services.AddTransient<ActivateAccountViewModel>()
-		               .AddTransient<PasswordResetViewModel>();
+		               .AddTransient<PasswordResetViewModel>()
+		               .AddTransient<SignInStatusViewModel>()
+		               .AddTransient<SignInViewModel>()
+		               .AddTransient<SignUpViewModel>();
 	}
 
 } // DependencyInjectionExtension
