@@ -19,7 +19,7 @@ internal sealed partial class EmailAddressAttribute : ValidationAttribute
             return ValidationResult.Success;
         }
 
-        return new ValidationResult(validationContext.TryGetLocalizedString("EMailIsNotValid"));
+        return new ValidationResult(validationContext.TryGetLocalizedString("EMailIsNotValid"), [validationContext.MemberName!]);
     }
 
     [GeneratedRegex(@"^[a-zA-Z0-9.!#$%&'*+\/=?^_`{|}~-]+@[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?(?:\.[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?)*$")]

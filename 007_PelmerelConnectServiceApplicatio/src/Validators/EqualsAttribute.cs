@@ -33,7 +33,7 @@ public class EqualsAttribute : ValidationAttribute
         // object.Equals treats two nulls as equal, so both fields left empty pass.
         if (!Equals(value, otherValue))
         {
-            return new ValidationResult(validationContext.TryGetLocalizedString(_localizationId));
+            return new ValidationResult(validationContext.TryGetLocalizedString(_localizationId), [validationContext.MemberName!]);
         }
 
         return ValidationResult.Success;

@@ -42,7 +42,7 @@ internal sealed class MinLengthAttribute : ValidationAttribute
         {
             // For example, with minLength 8 and "abc", 3 < 8, so "{Length}" becomes "8" in the
             // message.
-            return new ValidationResult(validationContext.TryGetLocalizedString(_localizationId).Replace("{Length}", $"{_minLength}"));
+            return new ValidationResult(validationContext.TryGetLocalizedString(_localizationId).Replace("{Length}", $"{_minLength}"), [validationContext.MemberName!]);
         }
 
         return ValidationResult.Success;

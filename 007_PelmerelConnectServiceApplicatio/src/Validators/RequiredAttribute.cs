@@ -19,7 +19,7 @@ internal sealed class RequiredAttribute : ValidationAttribute
     protected override ValidationResult? IsValid(object? value, ValidationContext validationContext)
     {
         // The message is looked up before the switch, even when validation succeeds.
-        var error = new ValidationResult(validationContext.TryGetLocalizedString(_localizationId));
+        var error = new ValidationResult(validationContext.TryGetLocalizedString(_localizationId), [validationContext.MemberName!]);
 
         // Any other type throws ArgumentOutOfRangeException instead of producing a validation
         // result.
