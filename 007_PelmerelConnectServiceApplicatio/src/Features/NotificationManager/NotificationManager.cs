@@ -128,8 +128,9 @@ internal sealed class NotificationManager : INotificationManager, IEventObserver
         _items.RemoveWhere((item)
             => item is LibraryItemNotification notification && notification.LibraryItemId == @event.Id);
 
-        // Single throws if the library manager holds no item, or more than one item, with this id.
-        LibraryItem item = _libraryManager.Items.Single((item) => item.Id == @event.Id);
+        // An item added by a running library load raises this before the manager lists it; it has
+        // no update yet, so it gets no notification.
+        LibraryItem? item = _libraryManager.Items.SingleOrDefault((item) => item.Id == @event.Id);
         // The pattern needs both HasUpdate true and a non-null UpdateAction; UpdateVersion is then
         // asserted non-null without a check.
         if (item is ILibraryItemUpdateFeature
