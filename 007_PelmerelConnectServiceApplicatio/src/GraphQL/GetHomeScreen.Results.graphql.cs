@@ -466,6 +466,11 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionDiscountPurchaseOption
         : IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
+        , IAcquireOptionFragment
+        , IDiscountPurchaseOptionFragment
+        , IDiscountedSubscriptionPurchaseOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration Duration { get; }
 
@@ -477,6 +482,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions_AnnualSubscriptionPurchaseOption
         : IGetHomeScreen_Home_Items_Products_AcquireOptions_PurchaseOptions
+        , IAcquireOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Duration Duration { get; }
     }

@@ -133,6 +133,11 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption
         : IGetShopItem_GetProductById_AcquireOptions
+        , IAcquireOptionFragment
+        , IDiscountPurchaseOptionFragment
+        , IDiscountedSubscriptionPurchaseOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
 
@@ -148,6 +153,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetShopItem_GetProductById_AcquireOptions_AnnualSubscriptionPurchaseOption
         : IGetShopItem_GetProductById_AcquireOptions
+        , IAcquireOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
 
