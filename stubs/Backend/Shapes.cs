@@ -229,7 +229,7 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
                 ("product", Product(p))));
         }
         return Obj("ShoppingCart",
-            ("checkoutUrl", checkoutUrl),
+            ("checkoutUrl", checkoutUrl ?? $"{Host}/checkout"),
             ("discount", discounted < total ? Money(total - discounted) : null),
             ("totalDiscounted", discounted < total ? Money(discounted) : null),
             ("total", Money(total)),

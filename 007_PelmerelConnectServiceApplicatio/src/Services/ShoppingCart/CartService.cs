@@ -1,7 +1,7 @@
 /*
  * Keeps the current user's cart in memory and routes every change through MediatR. Each operation
  * sends a query or command, replaces Cart with the state that comes back, and raises
- * CartChangedEvent with the operation name ("Add", "Remove" or "Checkout"). Every exception is
+ * CartChangedEvent with the operation name ("Refresh", "Add", "Remove" or "Checkout"). Every exception is
  * handed to the exception recorder and swallowed, so callers never see one and Cart keeps its last
  * good value.
  */
@@ -38,6 +38,7 @@ internal sealed class CartService : ICartService
             Cart = await _mediator.Send(
                 new GetCartForCurrentUserQuery()
             );
+            CartChangedEvent?.Invoke("Refresh");
         }
         catch (Exception ex)
         {
