@@ -260,25 +260,23 @@ public static class Gateway
             return shapes.Product(product);
         }
 
+        /// <summary>Checks a code; redeeming it is the action handed back (the REST stand-in's redeem-code).</summary>
         private JsonObject CheckCode()
         {
             var user = User;
             var code = Required("code").Trim();
-            var entry = store.Arr("codes").OfType<JsonObject>()
-                .FirstOrDefault(c => string.Equals(Str(c, "code"), code, StringComparison.OrdinalIgnoreCase));
+            var entry = store.Code(code);
             JsonObject Reply(string type, string text, IEnumerable<JsonObject> products, params JsonObject[] actions) =>
                 Obj("CheckCodeResponse", ("message", Message(type, text)),
                     ("products", List(products.Select(p => shapes.Product(p)))), ("actions", List(actions)));
             if (entry == null)
                 return Reply("ERROR", "This code is not valid.", []);
-            if (!user.RedeemedCodes.Add(code))
+            if (user.RedeemedCodes.Contains(code))
                 return Reply("ERROR", "You have already redeemed this code.", []);
-            var products = (entry["products"] as JsonArray ?? []).Select(x => store.Product(x!.ToString())).OfType<JsonObject>().ToList();
-            foreach (var p in products)
-                store.Grant(user, Str(p, "id")!, "PerpetualLicense", Str(entry, "key"));
-            return Reply("SUCCESS", "<b>Code redeemed.</b> Added to your library: " +
+            var products = store.CodeProducts(entry);
+            return Reply("SUCCESS", "<b>Valid code.</b> It adds to your library: " +
                     string.Join(", ", products.Select(p => Str(p, "name"))), products,
-                shapes.NavigateAction("Open library", "/library"));
+                shapes.RedeemCodeAction("Add to library", code));
         }
 
         // ---- cart ----

@@ -1,7 +1,8 @@
 /*
  * Stand-in for the store maker's REST API (/api/v1) and personalisation service, which can't be had
  * here. Serves the routes of the 002 Refit clients (account, licence keys, products, ratings, sales
- * campaigns, customer) and the recommendation and similar-products calls, from data.json and the
+ * campaigns, customer), the redeem-code call of the gateway's code-check action, and the
+ * recommendation and similar-products calls, from data.json and the
  * shared in-memory state. Error statuses carry RFC 7807 problem details whose title is also given
  * as "message" (and "code" where the server sends one), which is what the 002 problem-details
  * converters read: activate 404/422, login 422, register 422/500, add-product 403, key check and key
@@ -255,6 +256,22 @@ public static class Rest
                 (shapes.User ?? store.Accounts.Values.FirstOrDefault(a => a.ActionGrant == form["grant"])) is { } user
                     ? AddProduct(shapes, user, store.Product(form["product"]), false)
                     : Problem(401, "Unauthenticated."));
+        });
+
+        api.MapPost("/customer/redeem-code", async (HttpContext c) =>
+        {
+            var form = await c.Request.ReadFormAsync();
+            return Locked(c, shapes =>
+            {
+                if ((shapes.User ?? store.Accounts.Values.FirstOrDefault(a => a.ActionGrant == form["grant"])) is not { } user)
+                    return Problem(401, "Unauthenticated.");
+                if (store.Code(form["code"]) is not { } code || !user.RedeemedCodes.Add(Str(code, "code")!))
+                    return Problem(422, "This code is not valid or was already redeemed.");
+                var products = store.CodeProducts(code);
+                foreach (var p in products)
+                    store.Grant(user, Str(p, "id")!, "PerpetualLicense", Str(code, "key"));
+                return Json(Data(Shapes.List(products.Select(p => RestProduct(store, shapes, p)))));
+            });
         });
 
         api.MapPost("/customer/add-campaign-product", async (HttpContext c) =>

@@ -49,10 +49,15 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
     public JsonObject OpenUriAction(string text, string uri) => Obj("OpenUriAction", ("text", text), ("uri", uri));
 
     /// <summary>Adds the product to the caller's library through the REST stand-in (the grant names the caller).</summary>
-    public JsonObject AddToLibraryAction(string text, string productId) =>
-        Obj("ApiCallAction", ("text", text), ("uri", $"{Host}/api/v1/customer/add-product"), ("method", "POST"),
+    public JsonObject AddToLibraryAction(string text, string productId) => LibraryCall(text, "add-product", $"product={productId}");
+
+    /// <summary>Redeems a code for the caller through the REST stand-in (the grant names the caller).</summary>
+    public JsonObject RedeemCodeAction(string text, string code) => LibraryCall(text, "redeem-code", $"code={Uri.EscapeDataString(code)}");
+
+    private JsonObject LibraryCall(string text, string path, string data) =>
+        Obj("ApiCallAction", ("text", text), ("uri", $"{Host}/api/v1/customer/{path}"), ("method", "POST"),
             ("payload", Obj("ApiCallPayload", ("contentType", "application/x-www-form-urlencoded"),
-                ("data", $"product={productId}" + (User == null ? "" : $"&grant={User.ActionGrant}")))),
+                ("data", data + (User == null ? "" : $"&grant={User.ActionGrant}")))),
             ("onSuccess", NavigateAction("Go to library", "/library")));
 
     // ---- products ----
@@ -86,7 +91,7 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
                 .Select(x => store.Product(x!.ToString())).OfType<JsonObject>().Select(x => Product(x, osType, depth + 1)))),
             ("shopAppearance", ShopAppearance(p)),
             ("successor", depth > 0 || successor == null ? null : Product(successor, osType, depth + 1)),
-            ("eula", $"End user licence agreement: {Str(p, "name")}\n\nThis product is licensed, not sold. " +
+            ("eula", $"End user licence agreement: {Str(p, "name")}. This product is licensed, not sold. " +
                      "You may install it on the devices of one household. The full terms are shown before installation."),
             ("ratings", Obj("Rating", ("amount", amount), ("average", average),
                 ("firstRating", amount == 0 ? null : Str(p, "releaseDate") + "T00:00:00Z"),

@@ -113,6 +113,12 @@ public sealed class Store
     public JsonObject? Campaign(string? id) =>
         Arr("campaigns").OfType<JsonObject>().FirstOrDefault(c => Str(c, "id") == id || Str(c, "number") == id);
 
+    public JsonObject? Code(string? code) => Arr("codes").OfType<JsonObject>()
+        .FirstOrDefault(c => string.Equals(Str(c, "code"), code?.Trim(), StringComparison.OrdinalIgnoreCase));
+
+    public List<JsonObject> CodeProducts(JsonObject code) =>
+        (code["products"] as JsonArray ?? []).Select(x => Product(x!.ToString())).OfType<JsonObject>().ToList();
+
     public static string NewToken(int bytes = 24) => Convert.ToHexString(RandomNumberGenerator.GetBytes(bytes)).ToLowerInvariant();
 
     /// <summary>Issues a new access/refresh token pair for the account.</summary>
