@@ -1,0 +1,176 @@
+/*
+ * The shop jobs through the running service and the backend stand-in: the shop page's filters and
+ * sort orders, the shop item page's content and priced options, acquiring a free or trial product,
+ * rating a product from its library dialog, and a free product for newsletter readers, whose opt-in
+ * dialog the test answers as the user would.
+ */
+using System.Text.Json.Nodes;
+using Microsoft.Extensions.DependencyInjection;
+using MudBlazor;
+using Pelmerel.Connect.Service.Application.Libraries;
+using Pelmerel.Connect.Service.Application.Libraries.Dialogs.LibraryItemDialog;
+using Pelmerel.Connect.Service.Application.Libraries.Items;
+using Pelmerel.Connect.Service.Application.Pages.Shop.AcquireOptions;
+using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
+using Pelmerel.Connect.Service.Application.Types;
+using Pelmerel.Connect.Service.Application.Types.Actions;
+using Pelmerel.Connect.Service.Application.ViewModels.ShopPage;
+
+namespace Pelmerel.Connect.Tests.Jobs;
+
+[Collection("program")]
+public class ShopTests(ProgramFixture fixture)
+{
+    internal static async Task<ShopItemViewModel> ItemAsync(IServiceScope scope, string id)
+    {
+        var item = scope.ServiceProvider.GetRequiredService<ShopItemViewModel>();
+        item.ShopItemId = ShopItemId.Parse(id);
+        await item.UpdateCommand.Execute();
+        return item;
+    }
+
+    private static async Task AcquireAsync(IServiceScope scope, string id)
+    {
+        var item = await ItemAsync(scope, id);
+        var option = item.AcquireOptions.First(o => o is FreeAcquireOption or TrialAcquireOption);
+        await item.ActionCommand.Execute(Assert.Single(option.Actions));
+    }
+
+    private IEnumerable<string> Library() =>
+        fixture.Service.Services.GetRequiredService<ILibraryManager>().Items.Select(i => i.Id.Value).Order();
+
+    [Fact]
+    public async Task The_shop_lists_what_the_stand_in_computes_for_each_filter_and_sort_order()
+    {
+        using var scope = fixture.Service.Services.CreateScope();
+        var shop = scope.ServiceProvider.GetRequiredService<ShopPageViewModel>();
+        await shop.InitializeCommand.Execute();
+        Assert.Equal(["productivity", "graphics", "audio", "utilities"], shop.Tags.Select(t => t.Id));
+        Assert.Equal(["windows", "macos", "android"], shop.OperatingSystems.Select(o => o.Id));
+
+        foreach (var (sorting, tags, oss, by, direction) in new[]
+                 {
+                     ("AlphabeticalAscending", "", "", "NAME", "ASC"), ("AlphabeticalDescending", "", "", "NAME", "DESC"),
+                     ("RatingDescending", "audio,utilities", "", "RATING", "DESC"), ("RatingAscending", "", "macos", "RATING", "ASC"),
+                     ("", "audio", "macos", "RELEASE_DATE", "DESC"), ("", "", "", "RELEASE_DATE", "DESC"),
+                 })
+        {
+            await shop.UpdateCommand.Execute(new ShopPageQuery(sorting, tags, oss));
+            string[] selected = [.. tags.Split(',', StringSplitOptions.RemoveEmptyEntries), .. oss.Split(',', StringSplitOptions.RemoveEmptyEntries)];
+            var answer = await Shopper.GatewayAsync(fixture, "GetShop", new()
+                { ["tags"] = new JsonArray([.. selected.Select(s => JsonValue.Create(s))]), ["by"] = by, ["direction"] = direction });
+            Assert.Equal(answer["getProducts"]!.AsArray().Select(p => (string)p!["name"]!), shop.Items.Select(i => i.Name));
+            Assert.Equal(selected, shop.SelectedTags.Select(t => t.Id).Concat(shop.SelectedOperatingSystems.Select(o => o.Id)));
+        }
+
+        Assert.Equal(8, shop.Items.Count);
+        var cutter = shop.Items.Single(i => i.Name == "Video Cutter");
+        Assert.Equal(("€19.99", "€39.99", "-50%"), (cutter.Price, cutter.OriginalPrice, cutter.DiscountInPercent));
+        Assert.Equal(DiscountType.Free, shop.Items.Single(i => i.Name == "Pixel Notes").DiscountType);
+    }
+
+    [Fact]
+    public async Task The_item_page_shows_texts_media_ratings_similar_products_and_the_priced_options()
+    {
+        using var scope = fixture.Service.Services.CreateScope();
+        var item = await ItemAsync(scope, "1006");
+
+        Assert.Equal(("Video Cutter", "Pelmerel", "Half price in the spring sale."), (item.ProductName, item.CompanyName, item.Claim));
+        Assert.Contains("licensed, not sold", item.Eula);
+        Assert.Equal(["About", "Screenshots", "Similar products"], item.Information.Select(i => i.Title));
+        Assert.Contains("without re-encoding", Assert.IsType<TextInformation>(item.Information[0]).Text);
+        Assert.Equal(3, Assert.IsType<MediaInformation>(item.Information[1]).Items.Count);
+        Assert.Equal(4, Assert.IsType<SimilarProductsInformation>(item.Information[2]).SimilarProducts.Count);
+        Assert.Equal([5, 4, 3, 2, 1], item.Rating.Grouped.Select(g => g.Value));
+        Assert.Equal(item.Rating.Total, item.Rating.Grouped.Sum(g => g.Amount));
+        Assert.IsType<TrialAcquireOption>(item.AcquireOptions.First());
+        var buy = Assert.IsType<DiscountedPurchaseOption>(item.AcquireOptions.Last());
+        Assert.Equal(("€19.99", "€39.99", "-50%"), (buy.Price, buy.OriginalPrice, buy.DiscountPercentage));
+
+        var select = Assert.IsAssignableFrom<ISelectPurchaseOption>(Assert.Single((await ItemAsync(scope, "1005")).AcquireOptions));
+        Assert.Equal("€3.99", select.SelectedPurchaseOption.Price);
+        var yearly = Assert.IsType<DiscountedSubscriptionPurchaseOption>(select.PurchaseOptions[1]);
+        Assert.Equal(("€35.99", "€47.88", "-25%"), (yearly.Price, yearly.OriginalPrice, yearly.DiscountPercentage));
+    }
+
+    [Fact]
+    public async Task A_free_or_a_trial_option_adds_the_product_to_the_library()
+    {
+        await using var scope = await Shopper.SignInNewAsync(fixture);
+        try
+        {
+            Assert.Empty(Library());
+            await AcquireAsync(scope, "1001");
+            await AcquireAsync(scope, "1006");
+            Assert.Equal(["1001", "1006"], Library());
+        }
+        finally
+        {
+            await Shopper.SignOutAsync(fixture);
+        }
+    }
+
+    [Fact]
+    public async Task A_rating_shows_as_the_users_rating_and_is_not_offered_for_a_trial()
+    {
+        await using var scope = await Shopper.SignInNewAsync(fixture);
+        try
+        {
+            await AcquireAsync(scope, "1001");
+            await AcquireAsync(scope, "1006");
+            var ratings = (await ItemAsync(scope, "1001")).Rating.Total;
+            async Task<LibraryItemDialogViewModel> DialogAsync(string id)
+            {
+                // As ShowLibraryItemDialogCommand opens it: the item reloaded first.
+                await fixture.Service.Services.GetRequiredService<ILibraryManager>().Reload(LibraryItemId.Parse(id));
+                var dialog = scope.ServiceProvider.GetRequiredService<LibraryItemDialogViewModel>();
+                dialog.Id = LibraryItemId.Parse(id);
+                await dialog.InitializeCommand.Execute();
+                return dialog;
+            }
+
+            var owned = await DialogAsync("1001");
+            Assert.Single(owned.Items.OfType<LibraryItemDialogRatingItem>());
+            await owned.RateProductCommand.Execute(4);
+            Assert.Equal(4, owned.Rating);
+            Assert.Equal(4, (await DialogAsync("1001")).Rating);
+            Assert.Equal(ratings + 1, (await ItemAsync(scope, "1001")).Rating.Total);
+            Assert.Empty((await DialogAsync("1006")).Items.OfType<LibraryItemDialogRatingItem>());
+        }
+        finally
+        {
+            await Shopper.SignOutAsync(fixture);
+        }
+    }
+
+    [Fact]
+    public async Task A_free_product_for_newsletter_readers_is_added_once_the_user_opts_in()
+    {
+        await using var scope = await Shopper.SignInNewAsync(fixture);
+        try
+        {
+            string? optIn = null;
+            var shown = 0;
+            scope.ServiceProvider.GetRequiredService<IDialogService>().DialogInstanceAddedAsync += dialog =>
+            {
+                shown++;
+                dialog.Dismiss(optIn is null ? DialogResult.Cancel() : DialogResult.Ok(optIn));
+                return Task.CompletedTask;
+            };
+            var item = await ItemAsync(scope, "1002");
+            var action = Assert.IsType<SubscribedToNewsletterAction>(Assert.Single(Assert.IsType<FreeAcquireOption>(Assert.Single(item.AcquireOptions)).Actions));
+
+            await item.ActionCommand.Execute(action);
+            Assert.Empty(Library());
+
+            optIn = "Yes, send me the newsletter.";
+            await item.ActionCommand.Execute(action);
+            Assert.Equal(["1002"], Library());
+            Assert.Equal(2, shown);
+        }
+        finally
+        {
+            await Shopper.SignOutAsync(fixture);
+        }
+    }
+}
