@@ -4,8 +4,9 @@
  * operationName (the query text is not parsed), computing the result from data.json, the request's
  * variables and the in-memory state. "Authorization: Bearer <token>" identifies the user; a missing,
  * unknown or expired token on an operation that needs a user gives a GraphQL error with code
- * AUTH_NOT_AUTHENTICATED. Sign-in is a plain stand-in: it accepts the accounts it holds and the ones
- * signed up here. Checkout never reports paid and adds nothing to the library.
+ * AUTH_NOT_AUTHENTICATED, with HTTP status 401 when the request carried a token (the token was
+ * refused, so the client refreshes it). Sign-in is a plain stand-in: it accepts the accounts it
+ * holds and the ones signed up here. Checkout never reports paid and adds nothing to the library.
  */
 using System.Text.Json.Nodes;
 using static Backend.Shapes;
@@ -34,6 +35,7 @@ public static class Gateway
         var operation = Str(body, "operationName") ?? "";
         var variables = body?["variables"] as JsonObject ?? new JsonObject();
         JsonObject response;
+        var status = 200;
         lock (store.Gate)
         {
             var user = store.UserOf(context.Request.Headers.Authorization.FirstOrDefault(), out var expired);
@@ -45,6 +47,8 @@ public static class Gateway
             catch (GraphQLException e)
             {
                 store.Log("GraphQL {Operation}: {Code} {Message}", operation, e.Code, e.Message);
+                if (e.Code == "AUTH_NOT_AUTHENTICATED" && context.Request.Headers.Authorization.Count > 0)
+                    status = 401;
                 response = new JsonObject
                 {
                     ["errors"] = new JsonArray(new JsonObject
@@ -57,7 +61,7 @@ public static class Gateway
                 };
             }
         }
-        return Json(response);
+        return Json(response, status: status);
     }
 
     private sealed class Call(Store store, Shapes shapes, JsonObject variables, bool expired)

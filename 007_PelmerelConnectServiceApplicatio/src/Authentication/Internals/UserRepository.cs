@@ -174,10 +174,11 @@ namespace Pelmerel.Connect.Service.Application.Authentication.Internals
             IsRefreshingAccessToken = false;
             _currentToken = null;
 
-            // Both statements update every row in Users, not only the current user's. The flag and
-            // the cache are reset before these writes run.
-            int result = await dbContext.Users.ExecuteUpdateAsync(user => user.SetProperty(u => u.AccessToken, accessTokenResponse.AccessToken), cancellationToken);
-            result += await dbContext.Users.ExecuteUpdateAsync(user => user.SetProperty(u => u.RefreshToken, accessTokenResponse.RefreshToken), cancellationToken);
+            // Both statements update only the current user's row (the one holding a token), so other
+            // accounts stored here stay signed out. The flag and the cache are reset before these
+            // writes run.
+            int result = await dbContext.Users.HasAccessToken().ExecuteUpdateAsync(user => user.SetProperty(u => u.AccessToken, accessTokenResponse.AccessToken), cancellationToken);
+            result += await dbContext.Users.HasAccessToken().ExecuteUpdateAsync(user => user.SetProperty(u => u.RefreshToken, accessTokenResponse.RefreshToken), cancellationToken);
 
         }
 
