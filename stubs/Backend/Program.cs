@@ -7,7 +7,7 @@
  *   POST /analytics/..., GET /analytics/events        analytics: records and lists the events
  *   POST /submissions/..., GET /submissions/events    user submissions: records and lists them
  *   /license/... (e.g. POST /license/token)           licence server: always refuses with 403
- *   GET /downloads/{id}/{file}          a small generated setup file per product
+ *   GET /downloads/{id}/{file}          a generated setup file per product (1 MiB, sent slowly)
  *   GET /images/{kind}/{name}.svg       blank placeholder art
  *   GET /checkout/{id}, GET /shop/{id}/buy            checkout pages: orders stay unpaid
  *   GET /content/...                    placeholder pages for home-screen content links
@@ -65,19 +65,33 @@ app.Map("/license/{**path}", (HttpContext context) =>
     return Rest.Problem(403, "This licence server stand-in refuses every request; no licence token is issued.");
 });
 
-// Setup files: a few KB of bytes generated from the product id, so each product's file differs.
-app.MapGet("/downloads/{id}/{file}", (string id, string file) =>
+// Setup files: 1 MiB of bytes generated from the product id, so each product's file differs, sent in
+// 64 KiB chunks with a pause between them (Backend:DownloadChunkDelayMs, 150 by default) so that a
+// client's progress can be watched.
+app.MapGet("/downloads/{id}/{file}", async (HttpContext context, string id, string file) =>
 {
     JsonObject? product;
     lock (store.Gate)
         product = store.Product(id);
     if (product == null)
-        return Results.NotFound();
-    var bytes = new byte[8192];
+    {
+        context.Response.StatusCode = 404;
+        return;
+    }
+    var bytes = new byte[1 << 20];
     new Random(id.Aggregate(17, (h, ch) => h * 31 + ch)).NextBytes(bytes);
     var header = Encoding.ASCII.GetBytes($"Stand-in setup file for {Store.Str(product, "name")} {Store.Str(product, "version")} ({file}); it installs nothing.\n");
     header.CopyTo(bytes, 0);
-    return Results.File(bytes, "application/octet-stream", file);
+    var delay = app.Configuration.GetValue("Backend:DownloadChunkDelayMs", 150);
+    context.Response.ContentType = "application/octet-stream";
+    context.Response.ContentLength = bytes.Length;
+    context.Response.Headers.ContentDisposition = $"attachment; filename={file}";
+    for (var offset = 0; offset < bytes.Length; offset += 1 << 16)
+    {
+        await context.Response.Body.WriteAsync(bytes.AsMemory(offset, 1 << 16), context.RequestAborted);
+        await context.Response.Body.FlushAsync(context.RequestAborted);
+        await Task.Delay(delay, context.RequestAborted);
+    }
 });
 
 // Missing art: a blank placeholder in the proportions of its kind.

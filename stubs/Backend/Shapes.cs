@@ -86,8 +86,8 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
                 .Select(x => store.Product(x!.ToString())).OfType<JsonObject>().Select(x => Product(x, osType, depth + 1)))),
             ("shopAppearance", ShopAppearance(p)),
             ("successor", depth > 0 || successor == null ? null : Product(successor, osType, depth + 1)),
-            ("eula", $"<h2>End user licence agreement: {Str(p, "name")}</h2><p>This product is licensed, not sold. " +
-                     "You may install it on the devices of one household. The full terms are shown before installation.</p>"),
+            ("eula", $"End user licence agreement: {Str(p, "name")}. This product is licensed, not sold. " +
+                     "You may install it on the devices of one household. The full terms are shown before installation."),
             ("ratings", Obj("Rating", ("amount", amount), ("average", average),
                 ("firstRating", amount == 0 ? null : Str(p, "releaseDate") + "T00:00:00Z"),
                 ("grouped", List(Enumerable.Range(1, 5).Reverse().Select(v => Obj("GroupedRating", ("value", v), ("amount", grouped[v]))))),
@@ -114,6 +114,9 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
             UninstallId = $"{{pelmerel-{id}}}_is1",
             InternalProductId = id,
             ProductExecutables = new[] { new { Name = name, Path = name.Replace(" ", "") + ".exe" } },
+            // Inno-style setup switches; {Path} is replaced by the client with the chosen folder.
+            Install = new { Directory = "/DIR=\"{Path}\"", Flags = new[] { "/VERYSILENT", "/SUPPRESSMSGBOXES" } },
+            Update = new { Flags = new[] { "/VERYSILENT", "/SUPPRESSMSGBOXES" } },
         };
         return Obj("ProductInstallInformation", ("stringData", JsonSerializer.Serialize(data)));
     }

@@ -96,6 +96,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         : IExpiringLicenseFragment
         , IGetLibraryItems_User_Products_Licenses
         , ILicenseFragment
+        , ISubscriptionLicenseFragment
     {
         IReadOnlyList<IGetLibraryItems_User_Products_Licenses_Actions> Actions { get; }
     }
@@ -105,6 +106,7 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
         : IExpiringLicenseFragment
         , IGetLibraryItems_User_Products_Licenses
         , ILicenseFragment
+        , ISubscriptionLicenseFragment
     {
         IReadOnlyList<IGetLibraryItems_User_Products_Licenses_Actions> Actions { get; }
     }

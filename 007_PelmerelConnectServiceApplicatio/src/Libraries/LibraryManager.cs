@@ -3,8 +3,9 @@
  * single list. Load asks each provider to load with the default options; the full Reload asks each
  * one again with caching turned off. Reloading one item goes to the provider that lists it, and
  * reloading one provider loads only that provider afresh. Loads run one at a time, so two callers
- * never fill a provider's list at once. Items is rebuilt after every load, so readers get a stable
- * snapshot. The extensions resolve the manager from a service provider and look an item up by id.
+ * never fill a provider's list at once. Items is copied from the providers' lists on every read, so
+ * an item is found as soon as its provider holds it (the provider announces its actions while it is
+ * still loading). The extensions resolve the manager from a service provider and look an item up by id.
  */
 using System.Diagnostics.CodeAnalysis;
 using Pelmerel.Connect.Service.Application.Libraries.Items;
@@ -19,14 +20,13 @@ internal sealed class LibraryManager : ILibraryManager
 
     private readonly IReadOnlyCollection<ILibraryProvider> _providers;
     private readonly SemaphoreSlim _loadLock = new(1, 1);
-    private IReadOnlyCollection<LibraryItem> _items = [];
 
     public LibraryManager(IEnumerable<ILibraryProvider> providers)
     {
         _providers = providers.ToList();
     }
 
-    public IReadOnlyCollection<LibraryItem> Items => _items;
+    public IReadOnlyCollection<LibraryItem> Items => _providers.SelectMany(provider => provider.Items).ToList().AsReadOnly();
 
     public Task Load(CancellationToken cancellationToken = default)
         => LoadProviders(_providers, LoadOptions.Default, cancellationToken);
@@ -42,7 +42,6 @@ internal sealed class LibraryManager : ILibraryManager
         try
         {
             await provider.Reload(id, cancellationToken).BackendAwait();
-            UpdateItems();
         }
         finally
         {
@@ -64,18 +63,11 @@ internal sealed class LibraryManager : ILibraryManager
             {
                 await provider.Load(loadOptions, cancellationToken).BackendAwait();
             }
-
-            UpdateItems();
         }
         finally
         {
             _loadLock.Release();
         }
-    }
-
-    private void UpdateItems()
-    {
-        _items = _providers.SelectMany(provider => provider.Items).ToList().AsReadOnly();
     }
 }
 

@@ -13,7 +13,7 @@ using Pelmerel.Connect.Service.Application.Features.Analytics.Commands;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.ConnectLibrary.Actions;
 
-internal sealed class DownloadingLibraryItemDownloadProgressAction : LibraryItemQueueableAction, ILibraryItemDownloadProgressAction
+internal sealed class DownloadingLibraryItemDownloadProgressAction : LibraryItemQueueableAction, ILibraryItemDownloadProgressAction, ILibraryItemCancellableAction
 {
     private readonly CancellationTokenSource _cancellationTokenSource = new();
 
