@@ -54,9 +54,18 @@ internal sealed class StartLibraryItemAction : LibraryItemExecuteAction, ILibrar
 
     public override async Task Execute(IServiceProvider serviceProvider)
     {
-        // Runs first, so if token processing throws, IsRunning stays false and no process is
-        // created.
-        await _item.ServiceProvider.GetRequiredService<LicenseTokenRepository>().ProcessLicenseToken(Id);
+        // Runs first: when the licence server gives no token, IsRunning stays false, no process is
+        // created and the refusal goes to the exception recorder (the error dialog), as start
+        // failures do in OnError.
+        try
+        {
+            await _item.ServiceProvider.GetRequiredService<LicenseTokenRepository>().ProcessLicenseToken(Id);
+        }
+        catch (LicenseTokenException exception)
+        {
+            AppContext.ExceptionRecorder.Add(exception);
+            return;
+        }
         
         IsRunning = true;
         
