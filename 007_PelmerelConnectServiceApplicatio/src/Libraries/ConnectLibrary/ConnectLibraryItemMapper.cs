@@ -1,7 +1,7 @@
 /*
  * Turns store query results and cached database rows into library items, and copies refreshed
  * values onto items the provider already holds. Store results get download information, licences
- * and install information parsed from JSON. Cached rows get only id, name, images, install
+ * and install information parsed from JSON, and the favourite mark from the user's local rows. Cached rows get only id, name, images, install
  * information and the archive flag. New items set their archive flag silently, while AssignTo
  * publishes the change so listeners of existing items hear of it.
  */
@@ -27,6 +27,11 @@ internal static class ConnectLibraryItemMapper
         // Null entries in the query result are dropped instead of failing the whole list.
         return products.Where(product => product != null)
             .Select(product => product!.MapTo(serviceProvider, localizer))
+            .Select(item =>
+            {
+                item.IsFavorite = localItems.Any(local => local.LibraryItemId == item.Id && local.IsFavorite);
+                return item;
+            })
             .ToList();
     }
 
@@ -79,6 +84,7 @@ internal static class ConnectLibraryItemMapper
         to.DownloadInformation = from.DownloadInformation;
         to.UserRating = from.UserRating;
         to.Licenses = from.Licenses;
+        to.IsFavorite = from.IsFavorite;
         // Published here because the target is already known to listeners, unlike freshly built
         // items.
         to.SetIsArchived(from.IsArchived, PublishEventOption.Publish);

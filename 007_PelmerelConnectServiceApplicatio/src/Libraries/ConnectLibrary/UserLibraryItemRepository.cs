@@ -1,6 +1,7 @@
 /*
  * Returns the installation id stored for the current user and a library item, and creates and
- * saves one when the row or its id is missing. Each call opens its own DbContext from the factory
+ * saves one when the row or its id is missing; SetFavorite keeps the user's favourite mark of an
+ * item in the same row, adding the row when there is none. Each call opens its own DbContext from the factory
  * and disposes it on return, so no tracked state carries over between calls.
  */
 using System.Linq;
@@ -65,5 +66,27 @@ internal sealed class UserLibraryItemRepository
         await dbContext.SaveChangesAsync(cancellationToken);
 
         return dbItem.InstallationId.Value;
+    }
+
+    public async Task SetFavorite(LibraryItemId id, bool isFavorite, CancellationToken cancellationToken = default)
+    {
+        var currentUser = await _userRepository.TryGetCurrentUser(cancellationToken);
+        Guard.IsNotNull(currentUser);
+
+        await using var dbContext = await _dbContextFactory.CreateDbContextAsync(cancellationToken);
+
+        var dbItem = await dbContext.UserLibraryItems
+            .SingleOrDefaultAsync(item => item.UserId == currentUser.Id && item.LibraryItemId == id, cancellationToken);
+
+        if (dbItem is null)
+        {
+            dbContext.UserLibraryItems.Add(new UserLibraryItem { UserId = currentUser.Id, LibraryItemId = id, IsFavorite = isFavorite });
+        }
+        else
+        {
+            dbItem.IsFavorite = isFavorite;
+        }
+
+        await dbContext.SaveChangesAsync(cancellationToken);
     }
 }

@@ -37,6 +37,11 @@ public abstract class LibraryItem
     public virtual bool IsArchived => false;
 
     /// <summary>
+    /// Gets whether the user marked the library item as a favourite (kept in the local database).
+    /// </summary>
+    public bool IsFavorite { get; internal set; }
+
+    /// <summary>
     /// Gets the images associated with this library item.
     /// </summary>
     public required LibraryItemImages Images { get; init; }

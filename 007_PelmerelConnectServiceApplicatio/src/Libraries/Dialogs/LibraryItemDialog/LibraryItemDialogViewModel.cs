@@ -4,7 +4,7 @@
  * feature interfaces the item implements. After that, the view model listens on the library item
  * event hub and rebuilds the action list when events arrive. Dispose detaches the handler and
  * disposes the commands. RateProductCommand sends the chosen rating through MediatR and keeps the
- * returned value.
+ * returned value; SetFavorite marks or unmarks the item as a favourite.
  */
 using System;
 using System.Collections.Generic;
@@ -14,6 +14,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Pelmerel.Connect.Service.Application.Events;
 using Pelmerel.Connect.Service.Application.Features.Service;
+using Pelmerel.Connect.Service.Application.Libraries.Commands;
 using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Events;
@@ -100,6 +101,10 @@ public sealed class LibraryItemDialogViewModel :
 	/// value returned after rating.
 	/// </summary>
 	public int Rating { get; set; }
+
+	public bool IsFavorite => _libraryItem?.IsFavorite ?? false;
+
+	public Task SetFavorite(bool isFavorite) => _sender.Send(new SetLibraryItemFavoriteCommand(Id, isFavorite));
 
 	private void UpdateActions()
 	{
