@@ -12,6 +12,7 @@ using Microsoft.Extensions.Options;
 using Pelmerel.Connect.Platform;
 using Pelmerel.Connect.Service.Application.Authentication;
 using Pelmerel.Connect.Service.Application.Authentication.Types;
+using Pelmerel.Connect.Service.Application.Events;
 using Pelmerel.Connect.Service.Application.Features.Account.Commands.SignIn;
 using Pelmerel.Connect.Service.Application.Features.Service;
 using Pelmerel.Connect.Service.Application.Libraries;
@@ -22,6 +23,7 @@ using Pelmerel.Connect.Service.Application.Libraries.Dialogs.LibraryItemDialog;
 using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions.LibraryItemInstallationSetup;
+using Pelmerel.Connect.Service.Application.Libraries.Items.Events;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Queue;
 using Pelmerel.Connect.Service.Application.Libraries.Licenses;
 using Pelmerel.Connect.Service.Application.LicenseToken;
@@ -154,11 +156,19 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
         await dialog.NextCommand.Execute();
         Assert.True(finished);
 
+        // Accepting queues the download; it is cancelled once its first bytes have arrived.
+        var received = new TaskCompletionSource();
+        IEventHub<LibraryItemEvent>.OnEventHandler onEvent = e =>
+        {
+            if (e is LibraryItemDownloadProgressChangedEvent { ReceivedSize.Value: > 0 }) received.TrySetResult();
+        };
+        var hub = Services.GetRequiredService<IEventHub<LibraryItemEvent>>();
+        hub.OnEvent += onEvent;
         await Action<InstallationSetupLibraryItemAction>("Photo Forge").Execute(Services, _ => Task.FromResult(true));
         Assert.Contains(Item("Photo Forge").Id, Services.GetRequiredService<ILibraryItemQueue>().Ids);
-        var download = Action<DownloadingLibraryItemDownloadProgressAction>("Photo Forge");
-        await Until(() => !download.IsQueued);
-        download.Cancel();
+        await received.Task.WaitAsync(TimeSpan.FromSeconds(30));
+        hub.OnEvent -= onEvent;
+        Action<DownloadingLibraryItemDownloadProgressAction>("Photo Forge").Cancel();
         await Settled("Photo Forge");
     }
 
