@@ -183,7 +183,7 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
         var navigation = ViewModel<DownloadNavigationViewModel>();
         await navigation.InitializeCommand.Execute();
 
-        await Until(() => page.Items.Any(item => item.Name == "Photo Forge" && item.ReceivedSize.Value > 0));
+        await Until(() => page.Items.Any(item => item.Name == "Photo Forge" && item.Progress > 0));
         Assert.True(navigation.HasDownload(out var current) && current.Name == "Photo Forge");
         var queued = page.Items.Single(item => item.Name == "Pixel Notes");
         Assert.True(queued.IsQueued);

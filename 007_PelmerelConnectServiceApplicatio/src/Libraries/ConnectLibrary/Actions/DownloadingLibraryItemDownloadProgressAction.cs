@@ -111,6 +111,8 @@ internal sealed class DownloadingLibraryItemDownloadProgressAction : LibraryItem
 
     private void OnProgress(Bytes totalBytes, Bytes bytesReceived, TimeSpan elapsedTime)
     {
+        TotalSize = totalBytes;
+        ReceivedSize = bytesReceived;
         var progress = CalculateProgress(totalBytes.Value, bytesReceived.Value);
         var delta = Math.Abs(Progress - progress);
 
