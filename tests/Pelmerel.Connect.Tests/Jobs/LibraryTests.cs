@@ -136,6 +136,7 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
     [Fact]
     public async Task Installation_setup_asks_for_the_folder_and_the_eula_and_accepting_queues_the_download()
     {
+        var started = DateTime.UtcNow;
         IReadOnlyList<LibraryItemInstallationSetupPage> pages = [];
         await Action<InstallationSetupLibraryItemAction>("Photo Forge").Execute(Services, shown =>
         {
@@ -170,6 +171,10 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
         hub.OnEvent -= onEvent;
         Action<DownloadingLibraryItemDownloadProgressAction>("Photo Forge").Cancel();
         await Settled("Photo Forge");
+        // The cancelled download leaves its part in the temp folder.
+        foreach (var part in new DirectoryInfo(Path.GetTempPath()).EnumerateFiles().Where(file => file.LastWriteTimeUtc > started && file.Length < 1 << 20))
+            if (File.ReadAllBytes(part.FullName).AsSpan().StartsWith("Stand-in setup file for Photo Forge"u8))
+                part.Delete();
     }
 
     [Fact]
