@@ -80,7 +80,7 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
             ("licenses", licence == null ? [] : List([Licence(id, licence)])),
             ("claim", Str(p, "claim")),
             ("acquireOptions", List((p["acquire"] as JsonArray ?? []).OfType<JsonObject>().Select(a => AcquireOption(a, p)))),
-            ("isOwned", licence != null),
+            ("isOwned", licence != null && licence.Type != "TrialLicense"),
             ("version", Str(p, "version")),
             ("predecessors", depth > 0 ? [] : List((p["predecessors"] as JsonArray ?? [])
                 .Select(x => store.Product(x!.ToString())).OfType<JsonObject>().Select(x => Product(x, osType, depth + 1)))),
