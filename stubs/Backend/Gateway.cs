@@ -147,7 +147,9 @@ public static class Gateway
                     .Concat(store.TagsOf(p)).Any(s => s?.Contains(term, StringComparison.OrdinalIgnoreCase) == true))
                 .OrderBy(p => Str(p, "name")).Take(limit).ToList();
             var hitIds = hits.Select(p => Str(p, "id")!).ToList();
-            var recommendations = store.Similar(hits.SelectMany(store.TagsOf).ToHashSet(), hitIds).Take(4);
+            // Recommended for the user: products neither found nor in the user's library.
+            var recommendations = store.Similar(hits.SelectMany(store.TagsOf).ToHashSet(),
+                hitIds.Concat(shapes.User?.Library.Keys.AsEnumerable() ?? []).ToList()).Take(4);
             return Obj("SearchResult",
                 ("products", List(hits.Select(p => shapes.Product(p)))),
                 ("recommendations", List(recommendations.Select(p => shapes.Product(p)))));

@@ -1,6 +1,7 @@
 /*
- * The tour's JavaScript module (imported by JsRuntimeExtension.LoadTourScript): measures an element
- * for the popup and highlight placement, and scrolls the page to the top or an element into view.
+ * The tour's browser side (imported by Tour/JsRuntimeExtension.cs): the page rectangle of a tour
+ * element or popup, measured for the highlight and the popup position, and the scrolling a tour
+ * step asks for. A missing element measures as an empty rectangle.
  */
 export function getTargetRect(element) {
     if (!element || !element.getBoundingClientRect) {
@@ -10,7 +11,7 @@ export function getTargetRect(element) {
 }
 
 export function scrollToTopSmooth() {
-    window.scrollTo({ top: 0, behavior: "smooth" });
+    window.scrollTo({ top: 0, left: 0, behavior: "smooth" });
 }
 
 export function scrollElementIntoView(element) {

@@ -81,7 +81,7 @@ namespace Pelmerel.Connect.Service.Pages.Authorized.Shop.Item.Components.Informa
         protected override void BuildRenderTree (RenderTreeBuilder builder)
         {
             builder.OpenComponent<Carousel<MediaInformationItem>>(0);
-            builder.AddComponentParameter(1, "VisibleItems", 6);
+            builder.AddComponentParameter(1, "ItemsPerSlide", 6);
             builder.AddComponentParameter(2, "Items", Information.Items);
             builder.AddComponentParameter(3, "ItemTemplate", (RenderFragment<MediaInformationItem>)(item => itemBuilder =>
             {
