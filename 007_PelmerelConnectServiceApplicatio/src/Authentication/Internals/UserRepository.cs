@@ -140,14 +140,15 @@ namespace Pelmerel.Connect.Service.Application.Authentication.Internals
         }
 
         /// <summary>
-        /// Looks up the stored row by Id and copies only the listed fields onto it. Guard throws
-        /// when the Id is not in the database.
+        /// Looks up the stored row by Email (the user mapped from the gateway has no local Id) and
+        /// copies only the listed fields onto it, keeping its tokens. Guard throws when the Email is
+        /// not in the database.
         /// </summary>
         public async Task Update(User user, CancellationToken cancellationToken)
         {
             await using ConnectDbContext dbContext = await _dbContextFactory.CreateDbContextAsync(cancellationToken);
 
-            User? existingUser = await dbContext.Users.Where(u => u.Id == user.Id).SingleOrDefaultAsync(cancellationToken);
+            User? existingUser = await dbContext.Users.Where(u => u.Email == user.Email).SingleOrDefaultAsync(cancellationToken);
             Guard.IsNotNull(existingUser, "existingUser");
 
             existingUser.Email = user.Email;
@@ -155,9 +156,6 @@ namespace Pelmerel.Connect.Service.Application.Authentication.Internals
             existingUser.ApiLevel = user.ApiLevel;
             existingUser.MessageLevel = user.MessageLevel;
             existingUser.NotificationLevel = user.NotificationLevel;
-
-            existingUser.AccessToken = user.AccessToken;
-            existingUser.RefreshToken = user.RefreshToken;
 
             await dbContext.SaveChangesAsync(cancellationToken);
         }
@@ -176,10 +174,11 @@ namespace Pelmerel.Connect.Service.Application.Authentication.Internals
             IsRefreshingAccessToken = false;
             _currentToken = null;
 
-            // Both statements update every row in Users, not only the current user's. The flag and
-            // the cache are reset before these writes run.
-            int result = await dbContext.Users.ExecuteUpdateAsync(user => user.SetProperty(u => u.AccessToken, accessTokenResponse.AccessToken), cancellationToken);
-            result += await dbContext.Users.ExecuteUpdateAsync(user => user.SetProperty(u => u.RefreshToken, accessTokenResponse.RefreshToken), cancellationToken);
+            // Both statements update only the current user's row (the one holding a token), so other
+            // accounts stored here stay signed out. The flag and the cache are reset before these
+            // writes run.
+            int result = await dbContext.Users.HasAccessToken().ExecuteUpdateAsync(user => user.SetProperty(u => u.AccessToken, accessTokenResponse.AccessToken), cancellationToken);
+            result += await dbContext.Users.HasAccessToken().ExecuteUpdateAsync(user => user.SetProperty(u => u.RefreshToken, accessTokenResponse.RefreshToken), cancellationToken);
 
         }
 
