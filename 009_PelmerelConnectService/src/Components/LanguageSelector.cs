@@ -17,7 +17,7 @@ public sealed class LanguageSelector : ComponentBase
 {
     private const string TranslateIcon = "<path d=\"M12.87,15.07L10.33,12.56L10.36,12.53C12.1,10.59 13.34,8.36 14.07,6H17V4H10V2H8V4H1V6H12.17C11.5,7.92 10.44,9.75 9,11.35C8.07,10.32 7.3,9.19 6.69,8H4.69C5.42,9.63 6.42,11.17 7.67,12.56L2.58,17.58L4,19L9,14L12.11,17.11L12.87,15.07M18.5,10H16.5L12,22H14L15.12,19H19.87L21,22H23L18.5,10M15.88,17L17.5,12.67L19.12,17H15.88Z\" />";
 
-    private static readonly CultureInfo[] Languages = [new("en-US"), new("de-DE")];
+    internal static readonly CultureInfo[] Languages = [new("en-US"), new("de-DE")];
 
     [Inject]
     private ISender Sender { get; init; } = null!;
