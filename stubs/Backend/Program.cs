@@ -11,6 +11,7 @@
  *   GET /images/{kind}/{name}.svg       blank placeholder art
  *   GET /checkout/{id}, GET /shop/{id}/buy            checkout pages: orders stay unpaid
  *   GET /content/...                    placeholder pages for home-screen content links
+ *   GET /usercentrics/loader.js         the consent platform's page script (stubs/UserCentrics)
  * State is kept in memory; the catalogue comes from data.json (setting Backend:Data overrides the
  * path, Backend:AccessTokenMinutes the access-token lifetime, 60 by default).
  */
@@ -119,5 +120,8 @@ app.MapGet("/shop/{id}/buy", (string id) =>
 
 app.MapGet("/content/{**path}", (string path) => Results.Content(
     $"<!doctype html><html><body><h1>{WebUtility.HtmlEncode(path)}</h1><p>Placeholder for home-screen content.</p></body></html>", "text/html"));
+
+app.MapGet("/usercentrics/loader.js", () =>
+    Results.File(Path.Combine(AppContext.BaseDirectory, "UserCentrics", "loader.js"), "text/javascript"));
 
 app.Run();

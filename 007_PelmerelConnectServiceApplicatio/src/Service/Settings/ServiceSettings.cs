@@ -19,4 +19,9 @@ public sealed record ServiceSettings
     public Uri Analytics { get; set; } = new("https://analytics.example/");
 
     public Uri Submissions { get; set; } = new("https://submit.example/");
+
+    /// <summary>
+    /// The consent platform's page script (window.UC_UI), loaded by the page only when set.
+    /// </summary>
+    public Uri? ConsentScript { get; set; }
 }
