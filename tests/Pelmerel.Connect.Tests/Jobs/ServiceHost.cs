@@ -35,8 +35,12 @@ public sealed class ServiceHost : WebApplicationFactory<Pelmerel.Connect.Service
             services.ConfigureAll<HttpClientFactoryOptions>(options =>
                 options.HttpMessageHandlerBuilderActions.Add(b => b.PrimaryHandler = backend.CreateHandler()));
             var page = services.Last(d => d.ServiceType == typeof(IJSRuntime));
-            services.AddScoped<IJSRuntime>(sp => new TestBrowser((IJSRuntime)(page.ImplementationFactory?.Invoke(sp)
-                ?? ActivatorUtilities.CreateInstance(sp, page.ImplementationType!))));
+            services.AddScoped<IJSRuntime>(sp =>
+            {
+                var runtime = (IJSRuntime)(page.ImplementationFactory?.Invoke(sp) ?? ActivatorUtilities.CreateInstance(sp, page.ImplementationType!));
+                // A page rendered for an HTTP request keeps its own runtime, which its components recognise.
+                return sp.GetService<Microsoft.AspNetCore.Http.IHttpContextAccessor>()?.HttpContext is null ? new TestBrowser(runtime) : runtime;
+            });
         });
     }
 
