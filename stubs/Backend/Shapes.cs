@@ -85,7 +85,7 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
             ("licenses", licence == null ? [] : List([Licence(id, licence)])),
             ("claim", Str(p, "claim")),
             ("acquireOptions", List((p["acquire"] as JsonArray ?? []).OfType<JsonObject>().Select(a => AcquireOption(a, p)))),
-            ("isOwned", licence != null),
+            ("isOwned", licence != null && licence.Type != "TrialLicense"),
             ("version", Str(p, "version")),
             ("predecessors", depth > 0 ? [] : List((p["predecessors"] as JsonArray ?? [])
                 .Select(x => store.Product(x!.ToString())).OfType<JsonObject>().Select(x => Product(x, osType, depth + 1)))),
@@ -119,6 +119,9 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
             UninstallId = $"{{pelmerel-{id}}}_is1",
             InternalProductId = id,
             ProductExecutables = new[] { new { Name = name, Path = name.Replace(" ", "") + ".exe" } },
+            // Inno-style setup switches; {Path} is replaced by the client with the chosen folder.
+            Install = new { Directory = "/DIR=\"{Path}\"", Flags = new[] { "/VERYSILENT", "/SUPPRESSMSGBOXES" } },
+            Update = new { Flags = new[] { "/VERYSILENT", "/SUPPRESSMSGBOXES" } },
         };
         return Obj("ProductInstallInformation", ("stringData", JsonSerializer.Serialize(data)));
     }
