@@ -7,7 +7,7 @@
  * Like the platform, it finishes initializing asynchronously (the platform loads its settings over
  * the network): when first asked, it becomes ready a moment later, then raises UC_UI_INITIALIZED
  * and a consent event with the stored decision (onSessionRestored) or, before any decision, the
- * defaults (onInitialPageLoad). The first layer is a plain overlay with one switch per service and
+ * defaults (onInitialPageLoad) and then shows the first layer, asking for one. The first layer is a plain overlay with one switch per service and
  * the buttons Accept all, Deny all and Save; a decision is kept in localStorage under keys starting
  * with "uc" (uc_settings: the services' states, uc_user_interaction: "true"), then announced as an
  * explicit consent event. Only the README's start loads it (setting Service:ConsentScript; the
@@ -31,7 +31,9 @@
         setTimeout(() => {
             initialized = true;
             window.dispatchEvent(new CustomEvent('UC_UI_INITIALIZED', { detail: { language } }));
-            announce(stored() ? 'onSessionRestored' : 'onInitialPageLoad', 'implicit', states());
+            const decided = stored() !== null;
+            announce(decided ? 'onSessionRestored' : 'onInitialPageLoad', 'implicit', states());
+            if (!decided) showFirstLayer();
         }, 500);
     }
 

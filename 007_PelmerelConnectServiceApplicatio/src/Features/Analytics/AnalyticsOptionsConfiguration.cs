@@ -70,11 +70,11 @@ internal static class OperatingSystemFamilyMapper
         _ => throw new ArgumentOutOfRangeException(nameof(operatingSystemFamily), operatingSystemFamily, null)
     };
 
-    public static string GetUserId(this ClaimsPrincipal principal)
+    public static string? GetUserId(this ClaimsPrincipal principal)
     {
-        // Single throws when the principal has no name-identifier claim or has more than one, so
-        // an unauthenticated user with no claims makes the UserId delegate fail.
-        var nameIdentifier = principal.Claims.Single(c => c.Type.Equals(ClaimTypes.NameIdentifier));
-        return nameIdentifier.Value;
+        // A signed-out user has no name-identifier claim and no user id; more than one claim
+        // throws.
+        var nameIdentifier = principal.Claims.SingleOrDefault(c => c.Type.Equals(ClaimTypes.NameIdentifier));
+        return nameIdentifier?.Value;
     }
 }

@@ -24,4 +24,9 @@ public sealed record ServiceSettings
     /// The consent platform's page script (window.UC_UI), loaded by the page only when set.
     /// </summary>
     public Uri? ConsentScript { get; set; }
+
+    /// <summary>
+    /// The error reports' Sentry DSN, when not the built-in one.
+    /// </summary>
+    public string? Sentry { get; set; }
 }

@@ -24,10 +24,12 @@ public static class DependencyInjectionExtension
 internal sealed class ConfigureSentryOptions : IConfigureOptions<SentryOptions>
 {
     private readonly IHostEnvironment _hostEnvironment;
+    private readonly IOptions<Service.Settings.ServiceSettings> _serviceSettings;
 
-    public ConfigureSentryOptions(IHostEnvironment hostEnvironment)
+    public ConfigureSentryOptions(IHostEnvironment hostEnvironment, IOptions<Service.Settings.ServiceSettings> serviceSettings)
     {
         _hostEnvironment = hostEnvironment;
+        _serviceSettings = serviceSettings;
     }
 
     public void Configure(SentryOptions options)
@@ -35,7 +37,7 @@ internal sealed class ConfigureSentryOptions : IConfigureOptions<SentryOptions>
         // SDK debug output is on only when the host runs in the Development environment.
         options.Debug = _hostEnvironment.IsDevelopment();
         // The property is named Dns here, but SentrySdkFactory copies it into the SDK's Dsn
-        // setting.
-        options.Dns = "https://public-key-placeholder@o0.ingest.de.sentry.io/0";
+        // setting. The setting Service:Sentry replaces the built-in one.
+        options.Dns = _serviceSettings.Value.Sentry ?? "https://public-key-placeholder@o0.ingest.de.sentry.io/0";
     }
 }
