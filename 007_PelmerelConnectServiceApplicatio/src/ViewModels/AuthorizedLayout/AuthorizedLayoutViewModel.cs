@@ -110,7 +110,9 @@ public sealed class AuthorizedLayoutViewModel : BlazorViewModel, IDisposable
 
     private void ConnectionStatusOnConnectionStatusChanged(ConnectionStatus status)
     {
-        // Every status other than Online shows the error color, not only an offline one.
+        // Every status other than Online shows the error color, not only an offline one. The
+        // update scope re-renders the layout with it.
+        using var _ = CreateUpdateScope();
         OnlineIndicatorColor = status == ConnectionStatus.Online ? Color.Success : Color.Error;
     }
 

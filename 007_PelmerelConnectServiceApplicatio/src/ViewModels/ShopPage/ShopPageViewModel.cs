@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.Localization;
 using StrawberryShake;
 using Pelmerel.Connect.Service.Application.GraphQL;
+using Pelmerel.Connect.Service.Application.GraphQL.Client;
 using Pelmerel.Connect.Service.Application.Exceptions;
 using Pelmerel.Connect.Service.Application.Features;
 using Pelmerel.Connect.Service.Application.GraphQL.Fragments.AcquireOptions;
@@ -222,8 +223,9 @@ public sealed class ShopPageViewModel : BlazorViewModel, IDisposable
             return;
         }
 
-        // Throws when the response has no product data; the catch in Update then records or
-        // ignores the error.
+        // Throws when the response has errors (an unreachable gateway as OfflineException) or no
+        // product data; the catch in Update then records or ignores the error.
+        response.ThrowIfHasErrors();
         Guard.IsNotNull(response.Data?.GetProducts);
 
         Items = response.Data.GetProducts.MapToShopItemModel().ToList();
@@ -238,6 +240,7 @@ public sealed class ShopPageViewModel : BlazorViewModel, IDisposable
             return;
         }
 
+        response.ThrowIfHasErrors();
         Guard.IsNotNull(response.Data?.GetTagCategories);
 
         // Only the categories with id tags and id system are used, and SelectMany merges several
