@@ -2,7 +2,8 @@
  * The service (009) as its own Program starts it, for the job tests in the "service" collection:
  * the real ConfigureServices and pipeline, run in memory, with every outgoing HTTP call (gateway,
  * licence server, analytics, API calls, downloads) sent to the backend stand-in, also in memory.
- * The data folder is the test run's temporary HOME (see ServiceFixture). No browser is connected,
+ * The data folder is the test run's temporary HOME (see ServiceFixture). BackendStopped makes the
+ * stand-in unreachable; the Sentry DSN points at a loopback port. No browser is connected,
  * so a scope's page script gets TestBrowser's window.localStorage, the only part the jobs read.
  */
 using Microsoft.AspNetCore.Hosting;
@@ -11,6 +12,7 @@ using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Http;
 using Microsoft.JSInterop;
+using Pelmerel.Connect.Service.Application.Service.Settings;
 using Pelmerel.Connect.Tests.Api;
 
 namespace Pelmerel.Connect.Tests.Jobs;
@@ -18,6 +20,19 @@ namespace Pelmerel.Connect.Tests.Jobs;
 public sealed class ServiceHost : WebApplicationFactory<Pelmerel.Connect.Service.App>
 {
     public StandIn Backend { get; } = new();
+
+    /// <summary>While true, every call to the stand-in fails as if it were stopped (no connection).</summary>
+    public bool BackendStopped { get; set; }
+
+    /// <summary>A free loopback port the Sentry DSN (Service:Sentry) points at, so error reports stay on this machine.</summary>
+    public int SentryPort { get; } = FreePort();
+
+    private static int FreePort()
+    {
+        using var socket = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        socket.Start();
+        return ((System.Net.IPEndPoint)socket.LocalEndpoint).Port;
+    }
 
     // As the README's start does off Windows: installed programs come from the platform stand-in.
     public ServiceHost() =>
@@ -33,11 +48,25 @@ public sealed class ServiceHost : WebApplicationFactory<Pelmerel.Connect.Service
         builder.ConfigureTestServices(services =>
         {
             services.ConfigureAll<HttpClientFactoryOptions>(options =>
-                options.HttpMessageHandlerBuilderActions.Add(b => b.PrimaryHandler = backend.CreateHandler()));
+                options.HttpMessageHandlerBuilderActions.Add(b => b.PrimaryHandler = new Stoppable(this, backend.CreateHandler())));
+            // The service binds its settings from settings.json and the command line, not from the
+            // host's settings above; the analytics, submissions and Sentry addresses are set here.
+            services.PostConfigure<ServiceSettings>(settings =>
+            {
+                settings.Analytics = new Uri(backend.BaseAddress, "analytics");
+                settings.Submissions = new Uri(backend.BaseAddress, "submissions");
+                settings.Sentry = $"http://public@127.0.0.1:{SentryPort}/1";
+            });
             var page = services.Last(d => d.ServiceType == typeof(IJSRuntime));
             services.AddScoped<IJSRuntime>(sp => new TestBrowser((IJSRuntime)(page.ImplementationFactory?.Invoke(sp)
                 ?? ActivatorUtilities.CreateInstance(sp, page.ImplementationType!))));
         });
+    }
+
+    private sealed class Stoppable(ServiceHost host, HttpMessageHandler backend) : DelegatingHandler(backend)
+    {
+        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken) =>
+            host.BackendStopped ? throw new HttpRequestException("The backend stand-in is stopped.") : base.SendAsync(request, cancellationToken);
     }
 
     protected override void Dispose(bool disposing)

@@ -42,33 +42,9 @@ public class SettingsPageTests(ProgramFixture fixture)
 {
     private static string SettingsFile => PathHelper.ConnectSettingsFileName;
 
-    private const string NavigateWithoutThrowing = "Microsoft.AspNetCore.Components.Endpoints.NavigationManager.DisableThrowNavigationException";
+    private AsyncServiceScope Page() => fixture.Service.Page();
 
-    /// <summary>A page at the given path; the addresses it navigates to are added to the list.</summary>
-    private AsyncServiceScope Page(List<string>? navigations = null, string path = "settings")
-    {
-        var scope = fixture.Service.Services.CreateAsyncScope();
-        ((IHostEnvironmentNavigationManager)scope.ServiceProvider.GetRequiredService<NavigationManager>())
-            .Initialize("http://localhost/", "http://localhost/" + path, uri => { navigations?.Add(uri); return Task.CompletedTask; });
-        return scope;
-    }
-
-    /// <summary>Sends the request from the settings page; returns the last address it navigated to.</summary>
-    private async Task<string?> Send(IRequest request)
-    {
-        List<string> navigations = [];
-        await using var page = Page(navigations);
-        AppContext.SetSwitch(NavigateWithoutThrowing, true);
-        try
-        {
-            await page.ServiceProvider.GetRequiredService<ISender>().Send(request);
-        }
-        finally
-        {
-            AppContext.SetSwitch(NavigateWithoutThrowing, false);
-        }
-        return navigations.LastOrDefault();
-    }
+    private Task<string?> Send(IRequest request) => fixture.Service.Send(request);
 
     private async Task SignIn() => await fixture.Service.Services.GetRequiredService<IApplicationAuthenticationSignInHandler>()
         .SignIn(new Email(StandIn.Email), new Password(StandIn.Password));
@@ -197,5 +173,37 @@ public class SettingsPageTests(ProgramFixture fixture)
             Environment.SetEnvironmentVariable("PATH", path);
             Directory.Delete(bin, true);
         }
+    }
+}
+
+/// <summary>Pages of the running service for the job tests.</summary>
+internal static class JobPages
+{
+    private const string NavigateWithoutThrowing = "Microsoft.AspNetCore.Components.Endpoints.NavigationManager.DisableThrowNavigationException";
+
+    /// <summary>A page at the given path; the addresses it navigates to are added to the list.</summary>
+    public static AsyncServiceScope Page(this ServiceHost service, List<string>? navigations = null, string path = "settings")
+    {
+        var scope = service.Services.CreateAsyncScope();
+        ((IHostEnvironmentNavigationManager)scope.ServiceProvider.GetRequiredService<NavigationManager>())
+            .Initialize("http://localhost/", "http://localhost/" + path, uri => { navigations?.Add(uri); return Task.CompletedTask; });
+        return scope;
+    }
+
+    /// <summary>Sends the request from the settings page; returns the last address it navigated to.</summary>
+    public static async Task<string?> Send(this ServiceHost service, IRequest request)
+    {
+        List<string> navigations = [];
+        await using var page = service.Page(navigations);
+        AppContext.SetSwitch(NavigateWithoutThrowing, true);
+        try
+        {
+            await page.ServiceProvider.GetRequiredService<ISender>().Send(request);
+        }
+        finally
+        {
+            AppContext.SetSwitch(NavigateWithoutThrowing, false);
+        }
+        return navigations.LastOrDefault();
     }
 }
