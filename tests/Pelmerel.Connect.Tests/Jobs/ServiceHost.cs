@@ -58,8 +58,12 @@ public sealed class ServiceHost : WebApplicationFactory<Pelmerel.Connect.Service
                 settings.Sentry = $"http://public@127.0.0.1:{SentryPort}/1";
             });
             var page = services.Last(d => d.ServiceType == typeof(IJSRuntime));
-            services.AddScoped<IJSRuntime>(sp => new TestBrowser((IJSRuntime)(page.ImplementationFactory?.Invoke(sp)
-                ?? ActivatorUtilities.CreateInstance(sp, page.ImplementationType!))));
+            services.AddScoped<IJSRuntime>(sp =>
+            {
+                var runtime = (IJSRuntime)(page.ImplementationFactory?.Invoke(sp) ?? ActivatorUtilities.CreateInstance(sp, page.ImplementationType!));
+                // A page rendered for an HTTP request keeps its own runtime, which its components recognise.
+                return sp.GetService<Microsoft.AspNetCore.Http.IHttpContextAccessor>()?.HttpContext is null ? new TestBrowser(runtime) : runtime;
+            });
         });
     }
 

@@ -13,7 +13,7 @@ using Pelmerel.Connect.Service.Application.Features.Analytics.Commands;
 
 namespace Pelmerel.Connect.Service.Application.Libraries.ConnectLibrary.Actions;
 
-internal sealed class DownloadingLibraryItemDownloadProgressAction : LibraryItemQueueableAction, ILibraryItemDownloadProgressAction
+internal sealed class DownloadingLibraryItemDownloadProgressAction : LibraryItemQueueableAction, ILibraryItemDownloadProgressAction, ILibraryItemCancellableAction
 {
     private readonly CancellationTokenSource _cancellationTokenSource = new();
 
@@ -111,6 +111,8 @@ internal sealed class DownloadingLibraryItemDownloadProgressAction : LibraryItem
 
     private void OnProgress(Bytes totalBytes, Bytes bytesReceived, TimeSpan elapsedTime)
     {
+        TotalSize = totalBytes;
+        ReceivedSize = bytesReceived;
         var progress = CalculateProgress(totalBytes.Value, bytesReceived.Value);
         var delta = Math.Abs(Progress - progress);
 
