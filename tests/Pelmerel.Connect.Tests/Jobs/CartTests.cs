@@ -62,12 +62,15 @@ public class CartTests(ProgramFixture fixture)
     [Fact]
     public async Task A_checkout_is_never_paid_so_the_cart_stays_and_the_library_gets_nothing()
     {
+        using var opener = new RecordingShellOpener();
         await using var scope = await Shopper.SignInNewAsync(fixture);
         try
         {
             var cart = Cart(scope);
             await cart.AddProduct(ShopItemId.Parse("1004"));
             await cart.Checkout();
+
+            Assert.Contains("/checkout/", await opener.Next());
 
             Assert.Equal([("Photo Forge", "€49.99")], Positions(cart));
             await fixture.Service.Services.GetRequiredService<ILibraryManager>().Reload();

@@ -220,13 +220,7 @@ public class DesktopTests(ProgramFixture fixture)
     [Fact]
     public async Task The_toolbox_shows_the_library_with_its_actions_or_when_signed_out_the_open_app_link()
     {
-        // The desktop's opener (xdg-open, which Process.Start uses off Windows) records the link it gets.
-        var bin = Directory.CreateTempSubdirectory("opener-").FullName;
-        var opened = Path.Combine(bin, "opened.txt");
-        File.WriteAllText(Path.Combine(bin, "xdg-open"), $"#!/bin/sh\necho \"$1\" >> {opened}\n");
-        File.SetUnixFileMode(Path.Combine(bin, "xdg-open"), UnixFileMode.UserRead | UnixFileMode.UserExecute);
-        var path = Environment.GetEnvironmentVariable("PATH");
-        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        using var opener = new RecordingShellOpener();
         try
         {
             await using (var signedOut = Services.CreateAsyncScope())
@@ -234,8 +228,7 @@ public class DesktopTests(ProgramFixture fixture)
                 var state = await signedOut.ServiceProvider.GetRequiredService<AuthenticationStateProvider>().GetAuthenticationStateAsync();
                 Assert.False(state.User.Identity?.IsAuthenticated);
                 await signedOut.ServiceProvider.GetRequiredService<ToolboxUnauthorizedPageViewModel>().OpenPelmerelAppCommand.Execute();
-                await Until(() => File.Exists(opened));
-                Assert.Equal("com.pelmerel://show/", File.ReadAllText(opened).Trim());
+                Assert.Equal("com.pelmerel://show/", await opener.Next());
             }
 
             await SignIn();
@@ -247,8 +240,6 @@ public class DesktopTests(ProgramFixture fixture)
         }
         finally
         {
-            Environment.SetEnvironmentVariable("PATH", path);
-            Directory.Delete(bin, true);
             await SignOut();
         }
     }

@@ -268,38 +268,4 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
     {
         public async ValueTask DisposeAsync() => await action();
     }
-
-    /// <summary>An xdg-open first on PATH that writes down the file it is asked to open and fails, as a missing installer would.</summary>
-    private sealed class RecordingShellOpener : IDisposable
-    {
-        private readonly string? _path = Environment.GetEnvironmentVariable("PATH");
-
-        public string Folder { get; } = Directory.CreateTempSubdirectory("lib12-shell-").FullName;
-
-        private string Log => Path.Combine(Folder, "calls");
-
-        public RecordingShellOpener()
-        {
-            var opener = Path.Combine(Folder, "xdg-open");
-            File.WriteAllText(opener, $"#!/bin/sh\nprintf '%s\\n' \"$1\" >> '{Log}'\nexit 1\n");
-            File.SetUnixFileMode(opener, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-            Environment.SetEnvironmentVariable("PATH", $"{Folder}:{_path}");
-        }
-
-        public string[] Calls => File.Exists(Log) ? File.ReadAllLines(Log) : [];
-
-        private int _read;
-
-        public async Task<string> Next()
-        {
-            await Until(() => Calls.Length > _read);
-            return Calls[_read++];
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("PATH", _path);
-            Directory.Delete(Folder, true);
-        }
-    }
 }

@@ -147,32 +147,16 @@ public class SettingsPageTests(ProgramFixture fixture)
     [Fact]
     public async Task The_links_are_handed_to_the_desktop()
     {
-        // The desktop's opener (xdg-open, which Process.Start uses off Windows) records what it gets.
-        var bin = Directory.CreateTempSubdirectory("opener-").FullName;
-        var opened = Path.Combine(bin, "opened.txt");
-        File.WriteAllText(Path.Combine(bin, "xdg-open"), $"#!/bin/sh\necho \"$1\" >> {opened}\n");
-        File.SetUnixFileMode(Path.Combine(bin, "xdg-open"), UnixFileMode.UserRead | UnixFileMode.UserExecute);
-        var path = Environment.GetEnvironmentVariable("PATH");
-        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-        try
-        {
-            await using var page = Page();
-            var mediator = page.ServiceProvider.GetRequiredService<IMediator>();
-            await mediator.Send(new OpenPrivacyPolicyCommand());
-            await mediator.Publish(new OpenTermsOfUseCommand());
-            await mediator.Send(new NavigateToMyPelmerelCommand());
+        using var opener = new RecordingShellOpener();
+        await using var page = Page();
+        var mediator = page.ServiceProvider.GetRequiredService<IMediator>();
+        await mediator.Send(new OpenPrivacyPolicyCommand());
+        await mediator.Publish(new OpenTermsOfUseCommand());
+        await mediator.Send(new NavigateToMyPelmerelCommand());
 
-            for (var i = 0; i < 50 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 3); i++)
-                await Task.Delay(100);
-            var lines = File.ReadAllLines(opened);
-            Assert.All(["https://www.vendor.example/loc/privacypolicy", "https://www.vendor.example/loc/termsofuse?product=0401",
-                "https://www.vendor.example/loc/mypelmerel?product=0401"], link => Assert.Contains(lines, line => line.StartsWith(link)));
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("PATH", path);
-            Directory.Delete(bin, true);
-        }
+        string[] lines = [await opener.Next(), await opener.Next(), await opener.Next()];
+        Assert.All(["https://www.vendor.example/loc/privacypolicy", "https://www.vendor.example/loc/termsofuse?product=0401",
+            "https://www.vendor.example/loc/mypelmerel?product=0401"], link => Assert.Contains(lines, line => line.StartsWith(link)));
     }
 }
 

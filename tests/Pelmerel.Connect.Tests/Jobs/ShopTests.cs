@@ -12,6 +12,8 @@ using Pelmerel.Connect.Service.Application.Libraries.Dialogs.LibraryItemDialog;
 using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Pages.Shop.AcquireOptions;
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
+using Pelmerel.Connect.Service.Application.Shop.Commands;
+using MediatR;
 using Pelmerel.Connect.Service.Application.Types;
 using Pelmerel.Connect.Service.Application.Types.Actions;
 using Pelmerel.Connect.Service.Application.ViewModels.ShopPage;
@@ -172,5 +174,19 @@ public class ShopTests(ProgramFixture fixture)
         {
             await Shopper.SignOutAsync(fixture);
         }
+    }
+
+    [Fact]
+    public async Task The_item_links_are_built_for_the_product_and_handed_to_the_desktop()
+    {
+        using var opener = new RecordingShellOpener();
+        await using var scope = fixture.Service.Services.CreateAsyncScope();
+        var sender = scope.ServiceProvider.GetRequiredService<ISender>();
+
+        await sender.Send(new OpenShopItemLinkCommand(ShopItemId.Parse("1003"), ShopItemLinkType.Support));
+        await sender.Send(new OpenShopItemLinkCommand(ShopItemId.Parse("1003"), ShopItemLinkType.Manual));
+
+        Assert.StartsWith("https://www.vendor.example/loc/support?product=1003", await opener.Next());
+        Assert.StartsWith("https://www.vendor.example/loc/tutorials?product=1003", await opener.Next());
     }
 }
