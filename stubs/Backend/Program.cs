@@ -6,6 +6,8 @@
  *   POST /get-recommended-products, POST /get-similar-products   personalisation (Rest.cs)
  *   POST /analytics/..., GET /analytics/events        analytics: records and lists the events
  *   POST /submissions/..., GET /submissions/events    user submissions: records and lists them
+ *   POST /api/{project}/envelope/, GET /api/{project}/envelope/   Sentry error reports: records and
+ *                                       lists each item (event, feedback, ...) of the envelopes sent
  *   /license/... (e.g. POST /license/token)           licence server: always refuses with 403
  *   GET /downloads/{id}/{file}          a generated setup file per product (1 MiB, sent slowly)
  *   GET /images/{kind}/{name}.svg       blank placeholder art
@@ -15,6 +17,7 @@
  * State is kept in memory; the catalogue comes from data.json (setting Backend:Data overrides the
  * path, Backend:AccessTokenMinutes the access-token lifetime, 60 by default).
  */
+using System.IO.Compression;
 using System.Net;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -58,6 +61,53 @@ void MapRecorder(string prefix, List<JsonObject> records)
 }
 MapRecorder("analytics", store.AnalyticsEvents);
 MapRecorder("submissions", store.Submissions);
+
+// Sentry's envelope endpoint (the DSN names the project): an envelope, gzip-compressed or plain, is a
+// header line, then per item a header line and its payload (the header's length bytes, else one line).
+// Every item is recorded with its header and payload; the GET lists the project's items.
+app.MapPost("/api/{project}/envelope/", async (HttpContext context, string project) =>
+{
+    var body = context.Request.Headers.ContentEncoding == "gzip"
+        ? new GZipStream(context.Request.Body, CompressionMode.Decompress) : context.Request.Body;
+    using var buffer = new MemoryStream();
+    await body.CopyToAsync(buffer);
+    var bytes = buffer.ToArray();
+    var position = 0;
+    string Read(int length)
+    {
+        length = Math.Min(length, bytes.Length - position);
+        var text = Encoding.UTF8.GetString(bytes, position, length);
+        position += length + 1;
+        return text;
+    }
+    string Line() => Read((Array.IndexOf(bytes, (byte)'\n', position) is var end and >= 0 ? end : bytes.Length) - position);
+    JsonNode? Parse(string text) { try { return JsonNode.Parse(text); } catch (System.Text.Json.JsonException) { return text; } }
+
+    var header = Parse(Line());
+    var items = new List<JsonObject>();
+    while (position < bytes.Length)
+    {
+        if (Parse(Line()) is not JsonObject item) continue;
+        var payload = item["length"] is { } length ? Read((int)length) : Line();
+        items.Add(new JsonObject
+        {
+            ["receivedAt"] = Shapes.Date(DateTimeOffset.UtcNow),
+            ["project"] = project,
+            ["envelope"] = header?.DeepClone(),
+            ["item"] = item,
+            ["payload"] = Parse(payload),
+        });
+    }
+    lock (store.Gate)
+        store.SentryItems.AddRange(items);
+    app.Logger.LogInformation("Sentry: recorded {Items} for project {Project}", string.Join(", ", items.Select(i => i["item"]?["type"])), project);
+    return Shapes.Json(new JsonObject { ["id"] = header?["event_id"]?.DeepClone() });
+});
+app.MapGet("/api/{project}/envelope/", (string project) =>
+{
+    lock (store.Gate)
+        return Shapes.Json(Shapes.List(store.SentryItems.Where(i => i["project"]?.ToString() == project).Select(i => i.DeepClone())));
+});
 
 // Licence server: refuses every request, whatever it asks for.
 app.Map("/license/{**path}", (HttpContext context) =>

@@ -59,6 +59,7 @@ public sealed class Store
     public Dictionary<string, Order> Orders { get; } = new();
     public List<JsonObject> AnalyticsEvents { get; } = new();
     public List<JsonObject> Submissions { get; } = new();
+    public List<JsonObject> SentryItems { get; } = new();
     public TimeSpan AccessTokenLifetime { get; }
     private readonly ILogger _logger;
 
