@@ -42,7 +42,7 @@ public sealed class ServiceHost : WebApplicationFactory<Pelmerel.Connect.Service
     {
         var backend = Backend.Server;
         builder.UseSetting("Service:Gateway", new Uri(backend.BaseAddress, "graphql").ToString());
-        builder.UseSetting("Service:LicenseServer", new Uri(backend.BaseAddress, "license/").ToString());
+        builder.UseSetting("Service:LicenseServer", backend.BaseAddress.ToString());
         builder.UseSetting("Service:Analytics", new Uri(backend.BaseAddress, "analytics").ToString());
         builder.UseSetting("Service:Submissions", new Uri(backend.BaseAddress, "submissions").ToString());
         builder.ConfigureTestServices(services =>
