@@ -1,9 +1,9 @@
 /*
  * The account jobs through the running service and the backend stand-in: sign up and activate, sign
  * in (and a restart keeps the user signed in), the form's errors, password reset, sign out, and the
- * refresh of a refused access token. Commands and view models come from a scope of the service whose
- * navigation manager has a page but no browser, so a navigation ends in a NavigationException that
- * names its target. Each test signs out at its end.
+ * refresh of a refused access token (also when two calls meet it together). Commands and view
+ * models come from a scope of the service whose navigation manager has a page but no browser, so a
+ * navigation ends in a NavigationException that names its target. Each test signs out at its end.
  */
 using System.Net.Http.Headers;
 using System.Text.Json.Nodes;
@@ -144,6 +144,25 @@ public class AccountTests(ProgramFixture fixture)
         var refreshed = (await StoredUser(StandIn.Email))!;
         Assert.NotEqual("expired", refreshed.AccessToken);
         Assert.NotEqual(stored.RefreshToken, refreshed.RefreshToken);
+        await SignOut();
+    }
+
+    [Fact]
+    public async Task Two_calls_that_meet_a_refused_access_token_together_are_both_answered_and_the_user_stays_signed_in()
+    {
+        await SignIn();
+        var stored = (await StoredUser(StandIn.Email))!;
+        await Services.GetRequiredService<UserRepository>().AddOrUpdate(new Email(StandIn.Email),
+            new AccessTokenResponse { AccessToken = "expired", RefreshToken = stored.RefreshToken, ExpiresIn = 0 }, default);
+        var gateway = Services.GetRequiredService<IGatewayClient>();
+
+        // As the layout and the home page do: both calls go out with the refused token at once.
+        var home = gateway.GetHomeScreen.ExecuteAsync();
+        var cart = gateway.GetCurrentUserCart.ExecuteAsync();
+
+        Assert.Empty((await home).Errors);
+        Assert.Empty((await cart).Errors);
+        Assert.NotEmpty((await StoredUser(StandIn.Email))!.AccessToken);
         await SignOut();
     }
 

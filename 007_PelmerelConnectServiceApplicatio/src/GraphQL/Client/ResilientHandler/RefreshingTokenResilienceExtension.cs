@@ -1,7 +1,9 @@
 /*
  * Resilience step of the gateway client: when a request is rejected as unauthenticated, the stored
  * refresh token is exchanged for a new access token with the RefreshToken mutation and the request
- * is sent once more. A rejected refresh removes the stored tokens, which signs the user out.
+ * is sent once more. One refresh runs at a time: a call whose refused token has meanwhile been
+ * replaced is sent again with the stored one. A rejected refresh removes the stored tokens, which
+ * signs the user out.
  */
 using Pelmerel.Connect.Service.Application.Authentication.Internals;
 using Pelmerel.Connect.Service.Application.GraphQL.Client.Exceptions;
@@ -21,6 +23,7 @@ public static class RefreshingTokenResilienceExtension
         ResilienceHandlerContext context)
     {
         var serviceProvider = context.ServiceProvider;
+        var refreshLock = new SemaphoreSlim(1, 1);
 
         return pipelineBuilder.AddRetry(new HttpRetryStrategyOptions
         {
@@ -31,20 +34,24 @@ public static class RefreshingTokenResilienceExtension
                 && arguments.Outcome.Exception is GatewayException gatewayException
                 && gatewayException.IsAuthenticationException()),
             OnRetry = async arguments =>
-                await RefreshToken(serviceProvider, arguments.Context.CancellationToken)
+                await RefreshToken(serviceProvider, refreshLock,
+                    arguments.Context.GetRequestMessage()?.Headers.Authorization?.Parameter, arguments.Context.CancellationToken)
         });
     }
 
-    private static async Task RefreshToken(IServiceProvider serviceProvider, CancellationToken cancellationToken)
+    private static async Task RefreshToken(IServiceProvider serviceProvider, SemaphoreSlim refreshLock,
+        string? refusedAccessToken, CancellationToken cancellationToken)
     {
         var userRepository = serviceProvider.GetRequiredService<UserRepository>();
-        var token = await userRepository.TryGetAccessToken(cancellationToken);
-        if (string.IsNullOrEmpty(token?.RefreshToken))
-            return;
-
+        await refreshLock.WaitAsync(cancellationToken);
         Refreshing.Value = true;
         try
         {
+            // Another call may have refreshed while this one waited: then the retry sends the stored token.
+            var token = await userRepository.TryGetAccessToken(cancellationToken);
+            if (string.IsNullOrEmpty(token?.RefreshToken) || token.AccessToken != refusedAccessToken)
+                return;
+
             userRepository.BeginRefreshingAccessToken();
             var result = await serviceProvider.GetRequiredService<IGatewayClient>()
                 .RefreshToken.ExecuteAsync(token.RefreshToken, cancellationToken);
@@ -60,6 +67,7 @@ public static class RefreshingTokenResilienceExtension
         finally
         {
             Refreshing.Value = false;
+            refreshLock.Release();
         }
     }
 }
