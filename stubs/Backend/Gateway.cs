@@ -217,6 +217,7 @@ public static class Gateway
             var token = Required("refreshToken");
             if (!store.RefreshTokens.Remove(token, out var email) || !store.Accounts.TryGetValue(email, out var account))
                 throw new GraphQLException("AUTH_NOT_AUTHENTICATED", "The refresh token is not valid.");
+            store.Log("RefreshToken: new token pair issued for {Email}", email);
             var (access, refresh) = store.IssueTokens(account);
             return Obj("AccessToken", ("accessToken", access), ("refreshToken", refresh));
         }
