@@ -13,6 +13,7 @@ using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Options;
 using Pelmerel.Analytics;
 using Pelmerel.Connect.Platform;
@@ -83,6 +84,26 @@ public class SettingsPageTests(ProgramFixture fixture)
         Assert.Equal("de-DE", CultureInfo.DefaultThreadCurrentUICulture?.Name);
         Assert.Equal("de-DE", JsonDocument.Parse(File.ReadAllText(SettingsFile)).RootElement.GetProperty("Language").GetString());
 
+        await Send(new SetCultureInfoCommand(previous));
+    }
+
+    [Fact]
+    public async Task German_texts_follow_the_language_switch_in_every_part()
+    {
+        var previous = fixture.Service.Services.GetRequiredService<IOptions<Settings>>().Value.Language;
+        // The launcher (net10.0-windows, its attributes need WPF) can't be loaded here: its built German satellite is read.
+        var launcher = System.Reflection.Assembly.LoadFrom(Path.Combine(AppContext.BaseDirectory.Replace(Path.Combine("tests", "Pelmerel.Connect.Tests"),
+            Path.Combine("001_PelmerelConnectWpf", "src")).Replace("net10.0", "net10.0-windows"), "de", "Pelmerel.Connect.Wpf.resources.dll"));
+        using var launcherTexts = new System.Resources.ResourceSet(launcher.GetManifestResourceStream("Pelmerel.Connect.Wpf.Localization.App.de.resources")!);
+
+        await Send(new SetCultureInfoCommand(new CultureInfo("de-DE")));
+
+        await using (var page = Page())
+        {
+            Assert.Equal("Einstellungen", page.ServiceProvider.GetRequiredService<IStringLocalizer<Pelmerel.Connect.Service.App>>()["Button.Navigation.Settings"]);
+            Assert.Equal("Sprache", page.ServiceProvider.GetRequiredService<IStringLocalizer<Pelmerel.Connect.Service.Application.App>>()["Page.Settings.Language"]);
+        }
+        Assert.Equal("Beenden", launcherTexts.GetString("Button.Exit"));
         await Send(new SetCultureInfoCommand(previous));
     }
 
