@@ -98,7 +98,7 @@ public static class Gateway
             "GetHomeScreen" => new JsonObject
             {
                 ["user"] = UserObject(User),
-                ["home"] = Obj("HomeResult", ("items", List(store.Arr("home").OfType<JsonObject>().Select(shapes.HomeItem)))),
+                ["home"] = Obj("HomeResult", ("items", List(store.Arr("home").OfType<JsonObject>().Select(shapes.HomeItem).OfType<JsonObject>()))),
             },
             "CheckSignInStatus" => new JsonObject
             {

@@ -255,12 +255,18 @@ public sealed class Shapes(Store store, HttpRequest request, Account? user)
         return o;
     }
 
-    /// <summary>A home screen item from data.json with its product and campaign ids expanded and its paths made absolute.</summary>
-    public JsonObject HomeItem(JsonObject item)
+    /// <summary>A home screen item from data.json with its product and campaign ids expanded and its paths made absolute;
+    /// an upgrade slide keeps only the products the user owns a predecessor of (not as a trial), and is left out (null) with none.</summary>
+    public JsonObject? HomeItem(JsonObject item)
     {
         var o = item.DeepClone().AsObject();
+        var upgrade = Str(item, "__typename") == "HomeProductUpgradeSlide";
         if (item["products"] is JsonArray ids)
-            o["products"] = List(ids.Select(x => store.Product(x!.ToString())).OfType<JsonObject>().Select(p => Product(p)));
+            o["products"] = List(ids.Select(x => store.Product(x!.ToString())).OfType<JsonObject>()
+                .Where(p => !upgrade || (p["predecessors"] as JsonArray ?? []).Any(x => User?.Library.GetValueOrDefault(x!.ToString()) is { Type: not "TrialLicense" }))
+                .Select(p => Product(p)));
+        if (upgrade && o["products"] is JsonArray { Count: 0 })
+            return null;
         if (item["campaigns"] is JsonArray campaigns)
             o["campaigns"] = List(campaigns.Select(x => store.Campaign(x!.ToString())).OfType<JsonObject>().Select(c => Campaign(c, false)));
         foreach (var content in (o["items"] as JsonArray ?? []).OfType<JsonObject>())

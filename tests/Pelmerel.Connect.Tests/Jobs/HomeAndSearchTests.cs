@@ -1,6 +1,6 @@
 /*
  * The jobs of the home page, the campaign page and search, through the running service and the
- * backend stand-in, signed in as the stand-in's seeded user: pages as the service renders them,
+ * backend stand-in, signed in as the stand-in's seeded user (or a new account): pages as the service renders them,
  * view models from a scope of the service. Each test puts back the settings it changed.
  */
 using MediatR;
@@ -60,6 +60,28 @@ public class HomeAndSearchTests(ProgramFixture fixture)
         {
             Settings.TourState = tourState;
             await SignOut();
+        }
+    }
+
+    [Fact]
+    public async Task Home_page_of_a_new_account_shows_every_section_and_no_upgrade_offer()
+    {
+        var recorder = Services.GetRequiredService<IExceptionRecorder>();
+        await using var scope = await Shopper.SignInNewAsync(fixture);
+        try
+        {
+            recorder.Clear();
+            var html = await fixture.Service.CreateClient().GetStringAsync("/home");
+
+            Assert.Null(recorder.FirstException);
+            Assert.DoesNotContain("Upgrade to Photo Forge 2", html);
+            foreach (var text in new[] { "Subscriptions", "Ten tips for sharper photos", "get the mobile app" })
+                Assert.Contains(text, html);
+        }
+        finally
+        {
+            recorder.Clear();
+            await Shopper.SignOutAsync(fixture);
         }
     }
 
