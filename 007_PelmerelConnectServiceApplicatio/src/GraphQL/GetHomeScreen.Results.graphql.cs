@@ -189,6 +189,11 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption
         : IGetHomeScreen_Home_Items_Products_AcquireOptions
+        , IAcquireOptionFragment
+        , IDiscountPurchaseOptionFragment
+        , IDiscountedSubscriptionPurchaseOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
 
@@ -209,6 +214,11 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionDiscountPurchaseOption_2
         : IGetHomeScreen_Home_Items_Products_AcquireOptions_2
+        , IAcquireOptionFragment
+        , IDiscountPurchaseOptionFragment
+        , IDiscountedSubscriptionPurchaseOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         string __typename { get; }
 
@@ -231,6 +241,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption
         : IGetHomeScreen_Home_Items_Products_AcquireOptions
+        , IAcquireOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         IReadOnlyList<IGetCampaignById_CampaignById_CampaignProducts_Product_AcquireOptions_Actions> Actions { get; }
 
@@ -247,6 +260,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.0.0.0")]
     public partial interface IGetHomeScreen_Home_Items_Products_AcquireOptions_AnnualSubscriptionPurchaseOption_2
         : IGetHomeScreen_Home_Items_Products_AcquireOptions_2
+        , IAcquireOptionFragment
+        , IPurchaseOptionFragment
+        , ISubscriptionPurchaseOptionFragment
     {
         string __typename { get; }
 
