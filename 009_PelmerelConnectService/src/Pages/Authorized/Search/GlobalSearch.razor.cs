@@ -59,7 +59,7 @@ public partial class GlobalSearch(LiveSearchResultViewModel viewModel, ISender s
         await ResetPopover();
     }
 
-    private void OnKeyDown(KeyboardEventArgs e)
+    private void OnKeyUp(KeyboardEventArgs e)
     {
         if (e.Code is not ("Enter" or "NumpadEnter")) return;
         // SearchChanged runs through InvokeAsync and is not awaited, so the products are cleared
