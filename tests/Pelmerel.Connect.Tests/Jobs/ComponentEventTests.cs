@@ -1,7 +1,8 @@
 /*
  * Two components of the service as the browser's events reach them, rendered with bUnit: the top
  * bar's search box (its view model from a scope of the running service, its commands through the
- * service's MediatR registration, bUnit's navigation manager in place of the browser's).
+ * service's MediatR registration, bUnit's navigation manager in place of the browser's) and the
+ * star rating of the library item dialog.
  */
 using Bunit;
 using Microsoft.AspNetCore.Components;
@@ -9,6 +10,7 @@ using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Extensions.DependencyInjection;
 using MudBlazor.Services;
 using Pelmerel.Connect.Service.Application;
+using Pelmerel.Connect.Service.Libraries.Dialogs;
 using Pelmerel.Connect.Service.Pages.Authorized.Search;
 
 namespace Pelmerel.Connect.Tests.Jobs;
@@ -38,4 +40,20 @@ public class ComponentEventTests(ProgramFixture fixture)
         Assert.Equal("", search.Find("input").GetAttribute("value"));
     }
 
+    [Fact]
+    public void A_click_on_the_chosen_star_keeps_the_rating_shown_when_it_cannot_be_taken_back()
+    {
+        using var context = new BunitContext();
+        context.JSInterop.Mode = JSRuntimeMode.Loose;
+        context.Services.AddMudServices();
+        var rated = new List<int>();
+        var rating = context.Render<Rating>(parameters => parameters
+            .Add(p => p.AllowUnselect, false).Add(p => p.SelectedValue, 3)
+            .Add(p => p.SelectedValueChanged, value => rated.Add(value)));
+
+        rating.FindAll(".mud-rating-item")[2].Click();
+
+        Assert.Empty(rated);
+        Assert.Equal("3", rating.Find("input[checked]").GetAttribute("value"));
+    }
 }

@@ -24,11 +24,14 @@ public sealed class Rating : ComponentBase
     [Parameter]
     public EventCallback<int> SelectedValueChanged { get; set; }
 
+    private int _key;
+
     private Task OnSelectedValueChanged(int value)
     {
         if (value == 0 && !AllowUnselect)
         {
-            // Rendering again puts the stars back to the current value.
+            // MudRating keeps the value it cleared, so a new one (new key) puts the stars back.
+            _key++;
             StateHasChanged();
             return Task.CompletedTask;
         }
@@ -39,6 +42,7 @@ public sealed class Rating : ComponentBase
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         builder.OpenComponent<MudRating>(0);
+        builder.SetKey(_key);
         builder.AddComponentParameter(1, "MaxValue", MaxValue);
         builder.AddComponentParameter(2, "SelectedValue", SelectedValue);
         builder.AddComponentParameter(3, "SelectedValueChanged", EventCallback.Factory.Create<int>(this, OnSelectedValueChanged));
