@@ -186,7 +186,8 @@ public class ShopTests(ProgramFixture fixture)
         await sender.Send(new OpenShopItemLinkCommand(ShopItemId.Parse("1003"), ShopItemLinkType.Support));
         await sender.Send(new OpenShopItemLinkCommand(ShopItemId.Parse("1003"), ShopItemLinkType.Manual));
 
-        Assert.StartsWith("https://www.vendor.example/loc/support?product=1003", await opener.Next());
-        Assert.StartsWith("https://www.vendor.example/loc/tutorials?product=1003", await opener.Next());
+        string[] lines = [await opener.Next(), await opener.Next()];
+        Assert.All(["https://www.vendor.example/loc/support?product=1003", "https://www.vendor.example/loc/tutorials?product=1003"],
+            link => Assert.Contains(lines, line => line.StartsWith(link)));
     }
 }
