@@ -13,7 +13,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Logging;
 using MudBlazor;
 using Pelmerel.Connect.Service.Application.Authentication;
 using Pelmerel.Connect.Service.Application.Authentication.Internals;
@@ -38,8 +37,7 @@ public class AccountTests(ProgramFixture fixture)
     [Fact]
     public async Task Signing_up_opens_the_activation_page_and_the_issued_code_signs_the_user_in()
     {
-        var codes = new ActivationCodes();
-        fixture.Service.Backend.Services.GetRequiredService<ILoggerFactory>().AddProvider(codes);
+        Shopper.ReadActivationCodes(fixture);
         var email = $"new-{Guid.NewGuid():N}@example.com";
         using var scope = Scope();
 
@@ -48,7 +46,7 @@ public class AccountTests(ProgramFixture fixture)
         Assert.EndsWith($"account/activate?email={Uri.EscapeDataString(email)}", target);
         var activate = scope.ServiceProvider.GetRequiredService<ActivateAccountViewModel>();
         activate.Email = email;
-        activate.ActivationCode = codes.Of(email);
+        activate.ActivationCode = Shopper.ActivationCodes[email];
         await activate.ActivateCommand.Execute();
         Assert.True(activate.IsActivated);
         var token = (await StoredUser(email))!.AccessToken;
@@ -180,24 +178,5 @@ public class AccountTests(ProgramFixture fixture)
         var handler = Services.GetRequiredService<IApplicationAuthenticationSignOutHandler>();
         if (await handler.Authenticate() != null)
             await handler.SignOut();
-    }
-
-    /// <summary>Reads the activation codes the stand-in writes to its log.</summary>
-    private sealed class ActivationCodes : ILoggerProvider, ILogger
-    {
-        private readonly Dictionary<string, string> _codes = new(StringComparer.OrdinalIgnoreCase);
-
-        public string Of(string email) => _codes[email];
-
-        public void Log<TState>(LogLevel level, EventId id, TState state, Exception? exception, Func<TState, Exception?, string> formatter)
-        {
-            if (state is IReadOnlyList<KeyValuePair<string, object?>> values && values.Any(v => v.Key == "Code"))
-                _codes[values.First(v => v.Key == "Email").Value!.ToString()!] = values.First(v => v.Key == "Code").Value!.ToString()!;
-        }
-
-        public ILogger CreateLogger(string categoryName) => this;
-        public bool IsEnabled(LogLevel level) => true;
-        public IDisposable? BeginScope<TState>(TState state) where TState : notnull => null;
-        public void Dispose() { }
     }
 }

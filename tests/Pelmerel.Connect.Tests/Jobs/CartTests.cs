@@ -29,9 +29,6 @@ public class CartTests(ProgramFixture fixture)
     private static IEnumerable<(string, string)> Positions(ICartService cart) =>
         cart.Cart!.Positions.Select(p => (p.Product.Name, p.TotalDiscountedPrice is "" ? p.TotalPrice : p.TotalDiscountedPrice));
 
-    private IEnumerable<string> Library() =>
-        fixture.Service.Services.GetRequiredService<ILibraryManager>().Items.Select(i => i.Id.Value).Order();
-
     [Fact]
     public async Task Products_added_to_the_cart_come_back_after_a_restart_and_leave_it_when_removed()
     {
@@ -74,7 +71,7 @@ public class CartTests(ProgramFixture fixture)
 
             Assert.Equal([("Photo Forge", "€49.99")], Positions(cart));
             await fixture.Service.Services.GetRequiredService<ILibraryManager>().Reload();
-            Assert.Empty(Library());
+            Assert.Empty(Shopper.Library(fixture));
         }
         finally
         {
@@ -100,9 +97,9 @@ public class CartTests(ProgramFixture fixture)
             await redeem.VerifyCodeCommand.Execute();
             Assert.Equal(MessageType.Success, redeem.Message.Type);
             Assert.Equal(["Pixel Notes", "Tidy Disk"], redeem.Products.Select(p => p.ProductName));
-            Assert.Empty(Library());
+            Assert.Empty(Shopper.Library(fixture));
             await redeem.ActionCommand.Execute();
-            Assert.Equal(["1001", "1002"], Library());
+            Assert.Equal(["1001", "1002"], Shopper.Library(fixture));
         }
         finally
         {

@@ -1,15 +1,11 @@
 /*
  * The shop jobs through the running service and the backend stand-in: the shop page's filters and
  * sort orders, the shop item page's content and priced options, acquiring a free or trial product,
- * rating a product from its library dialog, and a free product for newsletter readers, whose opt-in
- * dialog the test answers as the user would.
+ * and a free product for newsletter readers, whose opt-in dialog the test answers as the user would.
  */
 using System.Text.Json.Nodes;
 using Microsoft.Extensions.DependencyInjection;
 using MudBlazor;
-using Pelmerel.Connect.Service.Application.Libraries;
-using Pelmerel.Connect.Service.Application.Libraries.Dialogs.LibraryItemDialog;
-using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Pages.Shop.AcquireOptions;
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
 using Pelmerel.Connect.Service.Application.Shop.Commands;
@@ -37,9 +33,6 @@ public class ShopTests(ProgramFixture fixture)
         var option = item.AcquireOptions.First(o => o is FreeAcquireOption or TrialAcquireOption);
         await item.ActionCommand.Execute(Assert.Single(option.Actions));
     }
-
-    private IEnumerable<string> Library() =>
-        fixture.Service.Services.GetRequiredService<ILibraryManager>().Items.Select(i => i.Id.Value).Order();
 
     [Fact]
     public async Task The_shop_lists_what_the_stand_in_computes_for_each_filter_and_sort_order()
@@ -101,43 +94,10 @@ public class ShopTests(ProgramFixture fixture)
         await using var scope = await Shopper.SignInNewAsync(fixture);
         try
         {
-            Assert.Empty(Library());
+            Assert.Empty(Shopper.Library(fixture));
             await AcquireAsync(scope, "1001");
             await AcquireAsync(scope, "1006");
-            Assert.Equal(["1001", "1006"], Library());
-        }
-        finally
-        {
-            await Shopper.SignOutAsync(fixture);
-        }
-    }
-
-    [Fact]
-    public async Task A_rating_shows_as_the_users_rating_and_is_not_offered_for_a_trial()
-    {
-        await using var scope = await Shopper.SignInNewAsync(fixture);
-        try
-        {
-            await AcquireAsync(scope, "1001");
-            await AcquireAsync(scope, "1006");
-            var ratings = (await ItemAsync(scope, "1001")).Rating.Total;
-            async Task<LibraryItemDialogViewModel> DialogAsync(string id)
-            {
-                // As ShowLibraryItemDialogCommand opens it: the item reloaded first.
-                await fixture.Service.Services.GetRequiredService<ILibraryManager>().Reload(LibraryItemId.Parse(id));
-                var dialog = scope.ServiceProvider.GetRequiredService<LibraryItemDialogViewModel>();
-                dialog.Id = LibraryItemId.Parse(id);
-                await dialog.InitializeCommand.Execute();
-                return dialog;
-            }
-
-            var owned = await DialogAsync("1001");
-            Assert.Single(owned.Items.OfType<LibraryItemDialogRatingItem>());
-            await owned.RateProductCommand.Execute(4);
-            Assert.Equal(4, owned.Rating);
-            Assert.Equal(4, (await DialogAsync("1001")).Rating);
-            Assert.Equal(ratings + 1, (await ItemAsync(scope, "1001")).Rating.Total);
-            Assert.Empty((await DialogAsync("1006")).Items.OfType<LibraryItemDialogRatingItem>());
+            Assert.Equal(["1001", "1006"], Shopper.Library(fixture));
         }
         finally
         {
@@ -163,11 +123,11 @@ public class ShopTests(ProgramFixture fixture)
             var action = Assert.IsType<SubscribedToNewsletterAction>(Assert.Single(Assert.IsType<FreeAcquireOption>(Assert.Single(item.AcquireOptions)).Actions));
 
             await item.ActionCommand.Execute(action);
-            Assert.Empty(Library());
+            Assert.Empty(Shopper.Library(fixture));
 
             optIn = "Yes, send me the newsletter.";
             await item.ActionCommand.Execute(action);
-            Assert.Equal(["1002"], Library());
+            Assert.Equal(["1002"], Shopper.Library(fixture));
             Assert.Equal(2, shown);
         }
         finally

@@ -18,14 +18,14 @@ namespace Pelmerel.Connect.Tests.Jobs;
 
 internal static class Shopper
 {
-    private static readonly ConcurrentDictionary<string, string> ActivationCodes = new();
+    /// <summary>The activation codes the stand-in printed for sign-ups since ReadActivationCodes, by email.</summary>
+    public static readonly ConcurrentDictionary<string, string> ActivationCodes = new();
 
     /// <summary>Signs a new account in and gives a scope for the pages' view models (sign out with SignOutAsync).</summary>
     public static async Task<AsyncServiceScope> SignInNewAsync(ProgramFixture fixture)
     {
         var email = $"{Guid.NewGuid():N}@example.com";
-        if (ActivationCodes.TryAdd("", ""))
-            fixture.Service.Backend.Services.GetRequiredService<ILoggerFactory>().AddProvider(CodeLog.Instance);
+        ReadActivationCodes(fixture);
         await GatewayAsync(fixture, "SignUp", new() { ["email"] = email, ["password"] = "Passw0rd!" });
         var authentication = fixture.Service.Services.GetRequiredService<IApplicationAuthenticationSignUpHandler>();
         await authentication.Activate(new Email(email), ActivationCodes[email]);
@@ -33,6 +33,17 @@ internal static class Shopper
         await fixture.Service.Services.GetRequiredService<ILibraryManager>().Reload();
         return fixture.Service.Services.CreateAsyncScope();
     }
+
+    /// <summary>Reads the activation codes the stand-in writes to its log (once per run) into ActivationCodes.</summary>
+    public static void ReadActivationCodes(ProgramFixture fixture)
+    {
+        if (ActivationCodes.TryAdd("", ""))
+            fixture.Service.Backend.Services.GetRequiredService<ILoggerFactory>().AddProvider(CodeLog.Instance);
+    }
+
+    /// <summary>The ids of the signed-in user's library items, in order.</summary>
+    public static IEnumerable<string> Library(ProgramFixture fixture) =>
+        fixture.Service.Services.GetRequiredService<ILibraryManager>().Items.Select(i => i.Id.Value).Order();
 
     public static async Task SignOutAsync(ProgramFixture fixture) =>
         await fixture.Service.Services.GetRequiredService<IApplicationAuthenticationSignUpHandler>().SignOut();
