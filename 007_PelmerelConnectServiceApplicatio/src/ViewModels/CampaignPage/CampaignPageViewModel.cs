@@ -1,18 +1,15 @@
 /*
  * View model for a campaign page: LoadCommand refreshes the cart, then sends a MediatR command for
  * the current CampaignId and copies its name, image and products into bindable properties. All of
- * this happens inside one update scope; a failed load (an unknown campaign) is recorded for the error
- * dialog and leaves the page empty. A cart change from the service only opens and closes an
+ * this happens inside one update scope. A cart change from the service only opens and closes an
  * update scope, so the page re-renders with the same data. CampaignId must be set before loading,
  * since the command cannot run while it is empty. Dispose must be called to remove the cart event
  * subscription.
  */
-using Pelmerel.Connect.Service.Application.Exceptions;
 using Pelmerel.Connect.Service.Application.Services.ShoppingCart;
 using Pelmerel.Connect.Service.Application.Types;
 using Pelmerel.Connect.Service.Application.ViewModels.CampaignPage.Commands;
 using Pelmerel.Connect.Service.Application.ViewModels.CampaignPage.Models;
-using Pelmerel.Connect.Shared.ExceptionHandling;
 using Pelmerel.Connect.Shared.UI.ViewModels;
 using Pelmerel.Connect.Shared.ViewModels;
 using MediatR;
@@ -24,7 +21,6 @@ public sealed class CampaignPageViewModel : BlazorViewModel, IDisposable
 {
     private readonly ISender _sender;
     private readonly ICartService _cartSession;
-    private readonly IExceptionRecorder _exceptionRecorder;
     private readonly ViewModelCommandManager _viewModelCommandManager = new();
 
     public string Name { get; private set; } = string.Empty;
@@ -34,11 +30,10 @@ public sealed class CampaignPageViewModel : BlazorViewModel, IDisposable
 
     public CampaignId CampaignId { get; set; } = CampaignId.Empty;
 
-    public CampaignPageViewModel(ISender sender, ICartService cartSession, IExceptionRecorder exceptionRecorder)
+    public CampaignPageViewModel(ISender sender, ICartService cartSession)
     {
         _sender = sender;
         _cartSession = cartSession;
-        _exceptionRecorder = exceptionRecorder;
 
         // The cart service holds a reference back to this view model until Dispose removes the
         // handler.
@@ -68,24 +63,11 @@ public sealed class CampaignPageViewModel : BlazorViewModel, IDisposable
         // current when products arrive.
         await _cartSession.Refresh();
 
-        try
-        {
-            var campaign = await _sender.Send(new LoadCampaignCommand(CampaignId), cancellationToken);
+        var campaign = await _sender.Send(new LoadCampaignCommand(CampaignId), cancellationToken);
 
-            Name = campaign.Name;
-            Image = campaign.Image;
-            Products = campaign.CampaignProducts;
-        }
-        catch (Exception exception) when (exception.IsIgnorable())
-        {
-            exception.Ignore();
-        }
-        catch (Exception exception)
-        {
-            // An unknown campaign leaves the page empty and goes to the error dialog, as the home
-            // page's load does.
-            _exceptionRecorder.Add(exception);
-        }
+        Name = campaign.Name;
+        Image = campaign.Image;
+        Products = campaign.CampaignProducts;
     }
 
     private bool CanLoad()

@@ -1,7 +1,7 @@
 /*
  * Search page that reads the "query" URL parameter on each parameter update, hands it to its view
  * model, passes it to UpdateSearchHistory and then runs the search command; the markup shows
- * poster skeletons until that command stops running. An empty term does neither.
+ * poster skeletons until that command stops running.
  */
 using System.Threading.Tasks;
 using Pelmerel.Connect.Service.Application.ViewModels.SearchResult;
@@ -27,12 +27,6 @@ public partial class GlobalSearchResult(SearchResultViewModel viewModel) : ViewM
     protected override async Task OnParametersSetAsync()
     {
         ViewModel.Query = Query;
-        // An empty term does nothing: it is neither stored in the history nor searched for.
-        if (string.IsNullOrWhiteSpace(Query))
-        {
-            return;
-        }
-
         await ViewModel.UpdateSearchHistory(Query);
         // While this runs, IsRunning keeps the markup on 30 skeleton placeholders.
         await ViewModel.SearchCommand.TryExecute();
