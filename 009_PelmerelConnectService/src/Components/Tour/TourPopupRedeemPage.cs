@@ -22,6 +22,7 @@ public class TourPopupRedeemPage : ComponentBase, ITourOverlay
         __builder.AddComponentParameter(2, "Description", (string)Localizer["Tour.Description.Redeem"]);
         // Only Placement is set here, so Direction keeps its default, unlike the account-page
         // step, which sets Direction instead.
+        // PopupPlacement has no Right (Top, Bottom, Center); the default Direction, Right, places it to the right.
         __builder.AddComponentParameter(3, "Placement", PopupPlacement.Bottom);
         __builder.CloseComponent();
     }
