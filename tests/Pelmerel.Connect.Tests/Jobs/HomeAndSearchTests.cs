@@ -13,6 +13,7 @@ using Pelmerel.Connect.Service.Application.Types;
 using Pelmerel.Connect.Service.Application.ViewModels.CampaignPage;
 using Pelmerel.Connect.Service.Application.ViewModels.SearchResult;
 using Pelmerel.Connect.Shared.UI.Tour.Models;
+using Pelmerel.Connect.Shared.ExceptionHandling;
 using Settings = Pelmerel.Connect.Service.Application.Features.Service.Settings;
 
 namespace Pelmerel.Connect.Tests.Jobs;
