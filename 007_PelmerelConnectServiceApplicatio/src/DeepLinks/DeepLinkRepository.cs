@@ -45,8 +45,9 @@ public sealed class DeepLinkRepository
         _recipient = recipient;
     }
 
-    public void Unsubscribe()
+    public void Unsubscribe(IRecipient<DeepLink> recipient)
     {
-        _recipient = null;
+        // Only the current recipient is removed; one that a newer page replaced stays.
+        Interlocked.CompareExchange(ref _recipient, null, recipient);
     }
 }

@@ -167,7 +167,7 @@ public class DesktopTests(ProgramFixture fixture)
         }
         finally
         {
-            repository.Unsubscribe();
+            repository.Unsubscribe(received);
         }
     }
 
@@ -211,7 +211,7 @@ public class DesktopTests(ProgramFixture fixture)
             await sender.InvokeAsync("ReceiveDeepLink", "com.pelmerel://show");
             await sender.StopAsync();
         }
-        repository.Unsubscribe();
+        repository.Unsubscribe(received);
 
         Assert.IsType<ShowDeepLink>(received.Last, false);
         await Until(() => calls.Contains("OnWindowShow"));

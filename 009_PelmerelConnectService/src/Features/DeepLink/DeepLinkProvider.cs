@@ -57,6 +57,6 @@ public sealed class DeepLinkProvider : ComponentBase, IRecipient<ApplicationDeep
     {
         // A prerendered instance never subscribed, so it must not remove the live one.
         if (_subscribed)
-            DeepLinkRepository.Unsubscribe();
+            DeepLinkRepository.Unsubscribe(this);
     }
 }
