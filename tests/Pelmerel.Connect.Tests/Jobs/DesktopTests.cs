@@ -4,7 +4,8 @@
  * guided tour and the notifications drawer. SignalR clients connect as the launcher does (001
  * ClientServiceBridge and DeepLinkSenderService: WebSockets, same hub paths, method names and
  * argument types). A test's page scope stands for one open page; its navigations are handed to
- * the test instead of thrown.
+ * the test instead of thrown. A Page renders a component in such a scope as the page's circuit
+ * does, and disposing it closes the page.
  */
 using System.Globalization;
 using System.Net;
@@ -12,9 +13,11 @@ using CommunityToolkit.Mvvm.Messaging;
 using MediatR;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Authorization;
+using Microsoft.AspNetCore.Components.RenderTree;
 using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Abstractions;
 using Microsoft.Extensions.Options;
 using MudBlazor;
 using Pelmerel.Connect.Platform;
@@ -30,6 +33,7 @@ using Pelmerel.Connect.Service.Application.Libraries;
 using Pelmerel.Connect.Service.Application.ViewModels.AuthorizedLayout;
 using Pelmerel.Connect.Service.Application.ViewModels.ToolboxPage;
 using Pelmerel.Connect.Service.Components.Tour;
+using Pelmerel.Connect.Service.Features.DeepLink;
 using Pelmerel.Connect.Shared.UI.Tour.Components;
 using Pelmerel.Connect.Shared.UI.Tour.Interfaces;
 using Pelmerel.Connect.Shared.UI.Tour.Models;
@@ -218,6 +222,36 @@ public class DesktopTests(ProgramFixture fixture)
     }
 
     [Fact]
+    public async Task A_deep_link_still_reaches_the_newer_page_after_the_older_page_closes()
+    {
+        List<string> calls = [];
+        await using var bridge = Bridge(calls, new SelectFolderAnswer { Canceled = true });
+        await bridge.StartAsync();
+        List<string> navigations = [];
+        await using var older = Services.CreateAsyncScope();
+        await using var newer = Services.CreateAsyncScope();
+        ((IHostEnvironmentNavigationManager)newer.ServiceProvider.GetRequiredService<NavigationManager>())
+            .Initialize("http://localhost/", "http://localhost/home", uri => { lock (navigations) navigations.Add(uri); return Task.CompletedTask; });
+        var olderPage = await Page.Open<DeepLinkProvider>(older.ServiceProvider);
+        using var newerPage = await Page.Open<DeepLinkProvider>(newer.ServiceProvider);
+        olderPage.Dispose();
+
+        AppContext.SetSwitch(NavigateWithoutThrowing, true);
+        try
+        {
+            await using var sender = Launcher("deep-links");
+            await sender.StartAsync();
+            await sender.InvokeAsync("ReceiveDeepLink", "com.pelmerel://navigate/product/1002");
+            await Until(() => { lock (navigations) return navigations.Contains("http://localhost/shop/item/1002"); });
+        }
+        finally
+        {
+            AppContext.SetSwitch(NavigateWithoutThrowing, false);
+        }
+        await Until(() => { lock (calls) return calls.Contains("OnWindowShow"); });
+    }
+
+    [Fact]
     public async Task The_toolbox_shows_the_library_with_its_actions_or_when_signed_out_the_open_app_link()
     {
         using var opener = new RecordingShellOpener();
@@ -323,6 +357,23 @@ public class DesktopTests(ProgramFixture fixture)
         public int Count { get; private set; }
 
         public void Receive(ApplicationDeepLink message) => (Last, Count) = (message, Count + 1);
+    }
+
+    /// <summary>One open page (a circuit's renderer): renders a component in the page's scope, runs its after-render step; disposing it closes the page.</summary>
+    private sealed class Page(IServiceProvider services) : Renderer(services, NullLoggerFactory.Instance)
+    {
+        public override Dispatcher Dispatcher { get; } = Dispatcher.CreateDefault();
+
+        public static async Task<Page> Open<T>(IServiceProvider services) where T : IComponent
+        {
+            var page = new Page(services);
+            await page.Dispatcher.InvokeAsync(() => page.RenderRootComponentAsync(page.AssignRootComponentId(page.InstantiateComponent(typeof(T)))));
+            return page;
+        }
+
+        protected override void HandleException(Exception exception) => throw exception;
+
+        protected override Task UpdateDisplayAsync(in RenderBatch renderBatch) => Task.CompletedTask;
     }
 
     /// <summary>The launcher's answer to the folder picker (001 Services/SelectFolderResult).</summary>
