@@ -21,6 +21,7 @@ using Pelmerel.Connect.Service.Application.ViewModels.NavigationMenu;
 using Pelmerel.Connect.Service.Application.ViewModels.Settings;
 using Pelmerel.Connect.Service.Application.ViewModels.ShopPage;
 using Pelmerel.Connect.Service.Application.ViewModels.ToolboxPage;
+using MediatR.Pipeline;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Pelmerel.Connect.Service.Application;
@@ -54,14 +55,21 @@ public static class ServiceCollectionExtension
     }
 
     /// <summary>
-    /// Registers MediatR with the handlers and pre- and post-processors of this assembly and of the
-    /// given one (the service's). Pipeline behaviors are not scanned; the features add them per
-    /// request. This lives here rather than in an ...Application.MediatR namespace, which would hide
-    /// the MediatR namespace from the usings placed inside this layer's namespaces.
+    /// Registers MediatR with the handlers of this assembly and of the given one (the service's) and
+    /// their request pre- and post-processors, together with MediatR's two behaviors that run those
+    /// processors around every request (MediatR 12 registers neither unless asked). Other pipeline
+    /// behaviors are not scanned; the features add them per request. This lives here rather than in
+    /// an ...Application.MediatR namespace, which would hide the MediatR namespace from the usings
+    /// placed inside this layer's namespaces.
     /// </summary>
     public static IServiceCollection AddMediator(this IServiceCollection services, Assembly assembly)
     {
         return services.AddMediatR(configuration =>
-            configuration.RegisterServicesFromAssemblies(typeof(ServiceCollectionExtension).Assembly, assembly));
+        {
+            configuration.AutoRegisterRequestProcessors = true;
+            configuration.RegisterServicesFromAssemblies(typeof(ServiceCollectionExtension).Assembly, assembly)
+                .AddOpenBehavior(typeof(RequestPreProcessorBehavior<,>))
+                .AddOpenBehavior(typeof(RequestPostProcessorBehavior<,>));
+        });
     }
 }
