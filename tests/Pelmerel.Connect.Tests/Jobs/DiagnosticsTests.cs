@@ -1,8 +1,9 @@
 /*
  * Issue 15's jobs through the running service and the backend stand-in: analytics sent in batches
- * while consent allows (and not after a denial), the installation rating reaching the submissions
- * endpoint once in 14 days, the error dialog handing the user's feedback to Sentry (whose DSN points
- * at a loopback listener here), and the offline state while the stand-in is stopped.
+ * while consent allows (and not after a denial), an addition to the cart sent as a buy intent, the
+ * installation rating reaching the submissions endpoint once in 14 days, the error dialog handing
+ * the user's feedback to Sentry (whose DSN points at a loopback listener here), and the offline
+ * state while the stand-in is stopped.
  */
 using System.Globalization;
 using System.IO.Compression;
@@ -32,6 +33,7 @@ using Pelmerel.Connect.Service.Application.GraphQL.Client;
 using Pelmerel.Connect.Service.Application.Http;
 using Pelmerel.Connect.Service.Application.Libraries.Items;
 using Pelmerel.Connect.Service.Application.Pages.Shop.Item;
+using Pelmerel.Connect.Service.Application.Services.ShoppingCart;
 using Pelmerel.Connect.Service.Application.Snackbar;
 using Pelmerel.Connect.Service.Application.ViewModels.Settings;
 using Pelmerel.Connect.Shared.ExceptionHandling;
@@ -100,6 +102,30 @@ public class DiagnosticsTests(ProgramFixture fixture)
         finally
         {
             fixture.Service.Services.GetRequiredService<IAnalytics>().Mode = AnalyticsMode.Disabled;
+            await fixture.Service.Send(new SetCultureInfoCommand(previous));
+        }
+    }
+
+    [Fact]
+    public async Task An_addition_to_the_cart_reaches_the_analytics_as_a_buy_intent()
+    {
+        var previous = fixture.Service.Services.GetRequiredService<IOptions<Settings>>().Value.Language;
+        await fixture.Service.Send(new SetCultureInfoCommand(new CultureInfo("en-US")));
+        await using var _ = await Shopper.SignInNewAsync(fixture);
+        await using var page = fixture.Service.Page(path: "shop/item/1006");
+        try
+        {
+            await Decide(page, "onAcceptAllServices", analytics: true);
+            await page.ServiceProvider.GetRequiredService<ICartService>().AddProduct(ShopItemId.Parse("1006"));
+
+            var intent = await WaitFor("analytics", e => e["event"]?["name"]?.ToString() == "product.buyIntent"
+                && e["event"]?["params"]?["productId"]?.ToString() == "1006");
+            Assert.Equal("cart", intent?["event"]?["params"]?["type"]?.ToString());
+        }
+        finally
+        {
+            fixture.Service.Services.GetRequiredService<IAnalytics>().Mode = AnalyticsMode.Disabled;
+            await Shopper.SignOutAsync(fixture);
             await fixture.Service.Send(new SetCultureInfoCommand(previous));
         }
     }

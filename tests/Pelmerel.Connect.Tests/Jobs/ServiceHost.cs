@@ -4,7 +4,8 @@
  * licence server, analytics, API calls, downloads) sent to the backend stand-in, also in memory.
  * The data folder is the test run's temporary HOME (see ServiceFixture). BackendStopped makes the
  * stand-in unreachable; the Sentry DSN points at a loopback port. No browser is connected,
- * so a scope's page script gets TestBrowser's window.localStorage, the only part the jobs read.
+ * so a scope's page script gets TestBrowser's window.localStorage and its consent layer (window.UC_UI),
+ * whose calls it records.
  */
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
@@ -80,10 +81,13 @@ public sealed class ServiceHost : WebApplicationFactory<Pelmerel.Connect.Service
     }
 }
 
-/// <summary>A scope's browser: window.localStorage (key, getItem, setItem); any other call goes to the page's runtime.</summary>
+/// <summary>A scope's browser: window.localStorage (key, getItem, setItem) and window.UC_UI; any other call goes to the page's runtime.</summary>
 public sealed class TestBrowser(IJSRuntime page) : IJSRuntime
 {
     public Dictionary<string, string> LocalStorage { get; } = [];
+
+    /// <summary>The calls to the consent layer in order, as "name(arguments)".</summary>
+    public List<string> ConsentCalls { get; } = [];
 
     public ValueTask<TValue> InvokeAsync<TValue>(string identifier, object?[]? args) => InvokeAsync<TValue>(identifier, default, args);
 
@@ -96,7 +100,8 @@ public sealed class TestBrowser(IJSRuntime page) : IJSRuntime
             "localStorage.setItem" => LocalStorage[(string)args![0]!] = (string)args[1]!,
             _ => null,
         };
-        if (!identifier.Contains("localStorage.")) return page.InvokeAsync<TValue>(identifier, cancellationToken, args);
+        if (identifier.StartsWith("window.UC_UI.")) ConsentCalls.Add($"{identifier[13..]}({string.Join(",", args ?? [])})");
+        if (!identifier.Contains("localStorage.") && !identifier.StartsWith("window.UC_UI.")) return page.InvokeAsync<TValue>(identifier, cancellationToken, args);
         return ValueTask.FromResult(result is TValue value ? value : default!);
     }
 }

@@ -1,9 +1,10 @@
 /*
  * The settings page's jobs (issue 13) through the running service and the backend stand-in: theme,
  * language (to the launcher's /events connection), start page and the first flight, the consent
- * decision, the app update check and download, and the links opened by the desktop. A test's
- * scope stands for one page at /settings; with no browser connected, its navigations are handed to
- * the test (as static rendering hands them on) instead of thrown.
+ * decision, the privacy settings opened in the settings' language, the app update check and
+ * download, and the links opened by the desktop. A test's scope stands for one page at /settings;
+ * with no browser connected, its navigations are handed to the test (as static rendering hands them
+ * on) instead of thrown.
  */
 using System.Globalization;
 using System.Text.Json;
@@ -119,6 +120,27 @@ public class SettingsPageTests(ProgramFixture fixture)
 
         analytics.Mode = AnalyticsMode.Disabled;
         File.Delete(file);
+    }
+
+    [Fact]
+    public async Task The_privacy_settings_open_in_the_settings_language()
+    {
+        var previous = fixture.Service.Services.GetRequiredService<IOptions<Settings>>().Value.Language;
+        await Send(new SetCultureInfoCommand(new CultureInfo("de-DE")));
+        await using var page = Page();
+        // The settings page's Privacy settings button sends this command (internal to the service).
+        var show = (IRequest)Activator.CreateInstance(typeof(Pelmerel.Connect.Service.App).Assembly
+            .GetType("Pelmerel.Connect.Service.Pages.Authorized.Settings.PrivacySettings.ShowPrivacySettingsCommand")!, true)!;
+        try
+        {
+            await page.ServiceProvider.GetRequiredService<ISender>().Send(show);
+            var browser = (TestBrowser)page.ServiceProvider.GetRequiredService<Microsoft.JSInterop.IJSRuntime>();
+            Assert.Equal(["updateLanguage(de)", "showFirstLayer()"], browser.ConsentCalls);
+        }
+        finally
+        {
+            await Send(new SetCultureInfoCommand(previous));
+        }
     }
 
     [Fact]
