@@ -106,10 +106,12 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
     [Fact]
     public async Task Library_item_dialog_shows_details_and_licences_and_rates_the_product()
     {
+        List<LibraryItemDialogViewModel> dialogs = [];
         async Task<LibraryItemDialogViewModel> Dialog(string name)
         {
             await Library.Reload(Item(name).Id);
             var dialog = ViewModel<LibraryItemDialogViewModel>();
+            dialogs.Add(dialog);
             dialog.Id = Item(name).Id;
             await dialog.InitializeCommand.Execute();
             return dialog;
@@ -131,6 +133,9 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
         await pixelNotes.RateProductCommand.Execute(4);
         Assert.Equal(4, (await Dialog("Pixel Notes")).Rating);
         await pixelNotes.RateProductCommand.Execute(5);
+        // Closes the dialogs: an open one keeps reading its item's actions on the library event hub's
+        // loop while later tests' downloads change them, and a throw there stops that hub for good.
+        dialogs.ForEach(dialog => dialog.Dispose());
     }
 
     [Fact]
