@@ -168,6 +168,7 @@ public class SettingsPageTests(ProgramFixture fixture)
     public async Task A_newer_app_sends_the_first_flight_to_the_update_page_whose_setup_downloads()
     {
         var installed = Path.Combine(Environment.GetEnvironmentVariable("HOME")!, ".pelmerel", "installed-programs.json");
+        Directory.CreateDirectory(Path.GetDirectoryName(installed)!);
         File.WriteAllText(installed, """[{"id":"{0a11ea01-b15f-9302-5f72-7806a500577a}_is1","displayName":"Pelmerel Connect","displayVersion":"0.9.0"}]""");
         var update = fixture.Service.Services.GetRequiredService<ConnectUpdate>();
         try
