@@ -228,10 +228,8 @@ public class DesktopTests(ProgramFixture fixture)
         await using var bridge = Bridge(calls, new SelectFolderAnswer { Canceled = true });
         await bridge.StartAsync();
         List<string> navigations = [];
-        await using var older = Services.CreateAsyncScope();
-        await using var newer = Services.CreateAsyncScope();
-        ((IHostEnvironmentNavigationManager)newer.ServiceProvider.GetRequiredService<NavigationManager>())
-            .Initialize("http://localhost/", "http://localhost/home", uri => { lock (navigations) navigations.Add(uri); return Task.CompletedTask; });
+        await using var older = fixture.Service.Page(path: "home");
+        await using var newer = fixture.Service.Page(navigations, "home");
         var olderPage = await Page.Open<DeepLinkProvider>(older.ServiceProvider);
         using var newerPage = await Page.Open<DeepLinkProvider>(newer.ServiceProvider);
         olderPage.Dispose();
@@ -242,7 +240,7 @@ public class DesktopTests(ProgramFixture fixture)
             await using var sender = Launcher("deep-links");
             await sender.StartAsync();
             await sender.InvokeAsync("ReceiveDeepLink", "com.pelmerel://navigate/product/1002");
-            await Until(() => { lock (navigations) return navigations.Contains("http://localhost/shop/item/1002"); });
+            await Until(() => navigations.Contains("http://localhost/shop/item/1002"));
         }
         finally
         {
