@@ -47,6 +47,7 @@ internal partial class MainWindow
     private readonly IStringLocalizer<App> _localizer;
     private readonly NotifyIcon _notifyIcon;
     private readonly ToolboxWindow _toolboxWindow;
+    private Task? _webViewInitialization;
 
     /// <summary>
     /// Hide by default, so the window's close button sends the app to the tray instead of ending
@@ -129,7 +130,7 @@ internal partial class MainWindow
         e.Handled = true;
     }
 
-    private void MainWindow_OnLoaded(object? sender, RoutedEventArgs e)
+    private async void MainWindow_OnLoaded(object? sender, RoutedEventArgs e)
     {
         if (_serviceStatus.Port == 0)
         {
@@ -138,6 +139,9 @@ internal partial class MainWindow
             Environment.Exit(0);
             return;
         }
+
+        if (_webViewInitialization != null)
+            await _webViewInitialization;
 
         // Same loopback address and port that ConnectToServiceHub hands to the bridge.
         WebView2.Source = new Uri($"http://127.0.0.1:{_serviceStatus.Port}");
@@ -160,7 +164,8 @@ internal partial class MainWindow
     {
         // Initialized is raised before Loaded, so environment creation starts before Loaded sets
         // Source.
-        await InitializeWebView();
+        _webViewInitialization = InitializeWebView();
+        await _webViewInitialization;
         
         // This is required in order to ensure the title bar is consistent with the rest of the app.
         WindowModificationService.UseWindowImmersiveDarkMode(this);
