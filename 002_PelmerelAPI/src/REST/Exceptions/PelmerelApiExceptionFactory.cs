@@ -45,9 +45,17 @@ public sealed class PelmerelApiExceptionFactory(ILogger<PelmerelApiExceptionFact
     private Exception CreateRestResponseException(HttpResponseMessage responseMessage, string message)
     {
         // Deserializes case-insensitively, so code, message and errors match whatever casing the
-        // service uses. A body that is not JSON makes this throw a JsonException instead of
-        // returning an exception.
-        RestError? restError = JsonSerializer.Deserialize<RestError>(message, new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        // service uses. A body that is not JSON yields an exception carrying the raw text as its
+        // message.
+        RestError? restError;
+        try
+        {
+            restError = JsonSerializer.Deserialize<RestError>(message, new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+        }
+        catch (JsonException)
+        {
+            return new RestResponseException(message);
+        }
 
         // Only a literal JSON null body reaches this branch, and the raw text then becomes the
         // message.
@@ -99,6 +107,6 @@ internal sealed record RestError
         // Takes the first error list that has entries and the first non-blank entry in it, so
         // errors {email: ["Taken"]} gives Taken. An absent or all-blank list falls back to
         // Message.
-        return Errors.Values.FirstOrDefault(x => x.Count > 0)?.Find(x => !string.IsNullOrWhiteSpace(x)) ?? Message;
+        return Errors?.Values.FirstOrDefault(x => x.Count > 0)?.Find(x => !string.IsNullOrWhiteSpace(x)) ?? Message;
     }
 }
