@@ -36,11 +36,11 @@ internal sealed class ProblemDetailsLoginReturns422Converter : IProblemDetailsCo
 	}
 
 	/// <summary>
-	/// Message is required, so System.Text.Json throws on a body without it; a JSON null body still
+	/// Message defaults to empty, so a body without it returns false; a JSON null body still
 	/// yields null and returns false.
 	/// </summary>
 	private sealed class ProblemDetailsLoginMessageResponse
 	{
-		public required string Message { get; init; }
+		public string Message { get; init; } = string.Empty;
 	}
 }
