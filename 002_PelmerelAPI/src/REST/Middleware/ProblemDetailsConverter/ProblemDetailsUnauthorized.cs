@@ -21,7 +21,15 @@ internal sealed class ProblemDetailsUnauthorized : IProblemDetailsConverter
 			return false;
 
 		var responseString = await response.Content.ReadAsStringAsync(cancellationToken);
-		var messageResponse = JsonSerializer.Deserialize<ProblemDetailsUnauthorizedMessageResponse>(responseString, JsonSerializerOptions);
+		ProblemDetailsUnauthorizedMessageResponse? messageResponse;
+		try
+		{
+			messageResponse = JsonSerializer.Deserialize<ProblemDetailsUnauthorizedMessageResponse>(responseString, JsonSerializerOptions);
+		}
+		catch (JsonException)
+		{
+			messageResponse = null;
+		}
 
 		// Only null triggers the fallback; an empty message string yields an empty title.
 		response.ContentToProblemDetails(messageResponse?.Message ?? "Unauthorized");
