@@ -39,6 +39,6 @@ internal sealed class ProblemDetailsRegisterReturns422Converter : IProblemDetail
 
 	private sealed class ProblemDetailsRegisterMessageResponse
 	{
-		public required string Message { get; init; }
+		public string Message { get; init; } = string.Empty;
 	}
 }
