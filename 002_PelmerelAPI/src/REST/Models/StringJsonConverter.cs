@@ -25,6 +25,7 @@ internal sealed class StringJsonConverter : JsonConverter<string?>
         else
         {
             // A number or boolean here, for example, gives null rather than a conversion error.
+            reader.Skip();
             return null; // Coerce any else to null.
         }
     }
