@@ -15,9 +15,13 @@ internal static class DependencyInjectionExtension
 {
     internal static IServiceCollection AddProductClient(this IServiceCollection services, bool useHeaderPropagation = true)
     {
-        services.AddRefitClient<IProductClient>(Defaults.Settings)
+        var builder = services.AddRefitClient<IProductClient>(Defaults.Settings)
                 .ConfigureHttpClient(httpClient => httpClient.BaseAddress = Defaults.BaseAddress)
                 .AddHttpMessageHandler<ProblemDetailsDelegatingHandler>();
+        if (useHeaderPropagation)
+        {
+            builder.AddHeaderPropagation();
+        }
         return services;
     }
 }
