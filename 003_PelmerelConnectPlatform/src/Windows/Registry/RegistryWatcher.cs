@@ -3,8 +3,8 @@
  * anywhere beneath it. Start opens the key with notify rights on a pool thread and arms
  * RegNotifyChangeKeyValue with an event. It then loops, waiting on either that event or the stop
  * token's wait handle. Each notification raises the event and re-arms the watch for the next
- * change. Stop and Dispose cancel the token and close the key, and these two fields are shared
- * with the background loop.
+ * change. Stop and Dispose cancel the token, and the background loop closes the key when it ends;
+ * these two fields are shared with the background loop.
  */
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -24,8 +24,8 @@ public sealed class RegistryWatcher : IDisposable
 	private readonly RegistryView _registryView;
 	private readonly string _subKey;
 	/// <summary>
-	/// This field and _registryKey are set by the background task and cleared by InternalStop;
-	/// while they are null, Stop has nothing to cancel or close.
+	/// This field is set by Start and cleared by InternalStop or the background task, and
+	/// _registryKey is set and cleared by the background task; while null, Stop has nothing to cancel.
 	/// </summary>
 	private CancellationTokenSource? _stopCancellationTokenSource;
 
@@ -56,22 +56,23 @@ public sealed class RegistryWatcher : IDisposable
 	/// </summary>
 	public void Start()
 	{
+		var stopCancellationTokenSource = new CancellationTokenSource();
+		_stopCancellationTokenSource = stopCancellationTokenSource;
+		var cancellationToken = stopCancellationTokenSource.Token;
+
 		Task.Run(() =>
 		{
+			RegistryKey? registryKey = null;
 			try
 			{
-				if (!TryOpenRegistryKey(out var registryKey))
+				if (!TryOpenRegistryKey(out registryKey) || cancellationToken.IsCancellationRequested)
 				{
 					return;
 				}
 
 				_registryKey = registryKey;
 
-				_stopCancellationTokenSource = new CancellationTokenSource();
-
-				var cancellationToken = _stopCancellationTokenSource.Token;
-
-				var eventNotify = new AutoResetEvent(false);
+				using var eventNotify = new AutoResetEvent(false);
 				// WaitAny returns the lowest signaled index, so when a change and a stop arrive
 				// together, the change is raised first and the stop is seen on the next pass.
 				var waitHandles = new WaitHandle[]
@@ -129,9 +130,16 @@ public sealed class RegistryWatcher : IDisposable
 			}
 			finally
 			{
-				// InternalStop may already have disposed and cleared the source; the null check
-				// covers the cleared case.
-				_stopCancellationTokenSource?.Dispose();
+				// The key is owned by this loop; the source is disposed here only if InternalStop
+				// has not already taken and disposed it.
+				Interlocked.CompareExchange(ref _registryKey, null, registryKey);
+				registryKey?.Dispose();
+
+				if (Interlocked.CompareExchange(ref _stopCancellationTokenSource, null, stopCancellationTokenSource) ==
+				    stopCancellationTokenSource)
+				{
+					stopCancellationTokenSource.Dispose();
+				}
 
 				_logger.LogDebug("Watching registry key stopped: '{RegistryHive}\\{SubKey}'", _registryHive, _subKey);
 			}
@@ -149,26 +157,17 @@ public sealed class RegistryWatcher : IDisposable
 	}
 
 	/// <summary>
-	/// Cancelling first wakes the loop before the key is closed, and both fields are nulled, so a
-	/// second call does nothing.
+	/// Cancelling wakes the loop, which closes the key when it ends, and the source field is
+	/// nulled, so a second call does nothing.
 	/// </summary>
 	private void InternalStop()
 	{
-		if (_stopCancellationTokenSource is not null)
+		var stopCancellationTokenSource = Interlocked.Exchange(ref _stopCancellationTokenSource, null);
+		if (stopCancellationTokenSource is not null)
 		{
-			_stopCancellationTokenSource.Cancel();
-			_stopCancellationTokenSource.Dispose();
-			_stopCancellationTokenSource = null;
+			stopCancellationTokenSource.Cancel();
+			stopCancellationTokenSource.Dispose();
 		}
-
-		if (_registryKey is null)
-		{
-			return;
-		}
-
-		_registryKey.Close();
-		_registryKey.Dispose();
-		_registryKey = null;
 	}
 
 	private void OnRegistryChanged(RegistryChangedEventArgs eventArgs)
