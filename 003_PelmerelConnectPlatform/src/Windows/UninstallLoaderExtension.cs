@@ -32,7 +32,8 @@ internal static class UninstallLoaderExtension
 			return installLocation;
 		}
 
-		var fallbackPath = Path.GetDirectoryName(uninstallString) ?? string.Empty;
+		var uninstallPath = uninstallString.TrimStart().StartsWith('"') ? uninstallString.Split('"')[1] : uninstallString;
+		var fallbackPath = Path.GetDirectoryName(uninstallPath) ?? string.Empty;
 
 		return Directory.Exists(fallbackPath) ? fallbackPath : null;
 	}
