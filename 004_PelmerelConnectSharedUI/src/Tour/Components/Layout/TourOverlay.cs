@@ -54,7 +54,8 @@ public class TourOverlay : ComponentBase, IAsyncDisposable
 
         if (UseHighlighting)
         {
-            Style = "mix-blend-mode: hard-light;" + Style;
+            if (!Style.StartsWith("mix-blend-mode: hard-light;", StringComparison.Ordinal))
+                Style = "mix-blend-mode: hard-light;" + Style;
             // Loaded on the first highlighted change and reused afterwards.
             _objectReference ??= await JsRuntime.LoadTourScript();
             var ele = await _objectReference!
