@@ -51,7 +51,12 @@ public class TourOverlayItem : ComponentBase, IAsyncDisposable
     private int Opacity { get; set; }
     private PopupPosition PopupPosition { get; set; } = new();
     private ElementReference PopupReference { get; set; } = default!;
-    private CancellationToken Cancellation => _cancellationTokenSource.Token;
+    private CancellationToken Cancellation { get; }
+
+    public TourOverlayItem()
+    {
+        Cancellation = _cancellationTokenSource.Token;
+    }
 
     /// <summary>
     /// A new calculator is built on every access, so it always uses the current Offset, Direction
@@ -80,6 +85,11 @@ public class TourOverlayItem : ComponentBase, IAsyncDisposable
         {
             // The ??= loads the script module only on the first update and reuses it afterwards.
             _objectReference ??= await JsRuntime.LoadTourScript(Cancellation);
+            if (Cancellation.IsCancellationRequested)
+            {
+                await _objectReference.DisposeAsync();
+                return;
+            }
             // Scrolling runs before the measurements, so both rectangles reflect the scrolled
             // page.
             await ApplyScrollBehaviour(ScrollBehaviour);
@@ -166,6 +176,7 @@ public class TourOverlayItem : ComponentBase, IAsyncDisposable
 
     public async ValueTask DisposeAsync()
     {
+        _cancellationTokenSource.Cancel();
         _cancellationTokenSource.Dispose();
 
         // The module is still null if disposal happens before the first parameter update has
