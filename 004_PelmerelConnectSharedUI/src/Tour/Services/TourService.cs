@@ -99,7 +99,27 @@ public class TourService
 
 	public void RemoveTourElement(string id)
 	{
+		var removedIndex = _tourElements.FindIndex(t => t.Id == id);
 		_tourElements.RemoveAll(t => t.Id == id);
+
+		if (removedIndex < 0 || _activeElement is null || removedIndex > _tourIndex)
+			return;
+
+		if (removedIndex < _tourIndex)
+		{
+			_tourIndex--;
+			return;
+		}
+
+		// The active element was removed, so the element that followed it becomes active.
+		if (_tourIndex >= _tourElements.Count)
+		{
+			EndTour();
+			return;
+		}
+
+		_activeElement = _tourElements[_tourIndex];
+		OnTourChanged(_activeElement.Id);
 	}
 
 	public void EndTour(bool skip = false)
