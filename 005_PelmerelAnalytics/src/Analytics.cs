@@ -191,20 +191,24 @@ internal sealed class Analytics : IAnalytics, IUserSubmissions
 	{
 		// Dequeue up to the number of events we can send in one request.
 		int eventCount = 0;
-		// If 7 events are queued, 5 are sent and 2 stay for the next call.
-		while (eventCount < _eventBuffer.Length && _events.TryDequeue(out var eventData))
+		Event[] eventsToSend;
+		lock (_eventBuffer)
 		{
-			_eventBuffer[eventCount] = eventData;
-			eventCount++;
+			// If 7 events are queued, 5 are sent and 2 stay for the next call.
+			while (eventCount < _eventBuffer.Length && _events.TryDequeue(out var eventData))
+			{
+				_eventBuffer[eventCount] = eventData;
+				eventCount++;
+			}
+
+			// After a batch of 5, a batch of 2 leaves old events in slots 2–4, and the range copy
+			// excludes them.
+			eventsToSend = _eventBuffer[..eventCount];
 		}
 
 		if (eventCount == 0) return;
 
 		_logger.LogDebug("Sending {Count} analytics data points", eventCount);
-
-		// After a batch of 5, a batch of 2 leaves old events in slots 2–4, and the range copy
-		// excludes them.
-		var eventsToSend = _eventBuffer[..eventCount];
 
 		var request = await CreateRequest(eventsToSend);
 
