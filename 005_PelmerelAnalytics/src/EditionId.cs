@@ -29,7 +29,7 @@ public readonly struct EditionId(string value) : IEquatable<EditionId>
 
 	public override bool Equals(object? obj) => obj is EditionId other && Equals(other);
 
-	public override int GetHashCode() => Value.GetHashCode();
+	public override int GetHashCode() => Value?.GetHashCode() ?? 0;
 
 	public static bool operator ==(EditionId left, EditionId right) => left.Equals(right);
 
