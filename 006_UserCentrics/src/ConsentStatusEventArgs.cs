@@ -81,7 +81,8 @@ internal sealed class ConsentStatusEventArgsConverter : JsonConverter<ConsentSta
         Type typeToConvert,
         JsonSerializerOptions options)
     {
-        var jsonElement = JsonDocument.ParseValue(ref reader).RootElement;
+        using var jsonDocument = JsonDocument.ParseValue(ref reader);
+        var jsonElement = jsonDocument.RootElement;
 
         // Keeps only true and false values, so the action and type strings, numbers and nested
         // objects are skipped; a property name that appears twice makes ToDictionary throw.
