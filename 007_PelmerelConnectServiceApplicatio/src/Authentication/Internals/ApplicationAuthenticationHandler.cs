@@ -167,9 +167,10 @@ internal sealed class ApplicationAuthenticationHandler : IApplicationAuthenticat
             var data = response.SafeGetData();
             var accessTokenResponse = data.MapTo();
 
-            // The in-memory user is not set here. The next Authenticate loads it with the newly
+            // The in-memory user is cleared here. The next Authenticate loads it with the newly
             // stored token.
             await _userRepository.AddOrUpdate(email, accessTokenResponse, cancellationToken);
+            _currentUser = null;
 
             OnAuthenticationStateChanged();
 
@@ -196,6 +197,7 @@ internal sealed class ApplicationAuthenticationHandler : IApplicationAuthenticat
             var accessTokenResponse = data.MapTo();
 
             await _userRepository.AddOrUpdate(email, accessTokenResponse, cancellationToken);
+            _currentUser = null;
 
             OnAuthenticationStateChanged();
 
