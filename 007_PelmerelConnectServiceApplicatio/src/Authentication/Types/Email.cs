@@ -14,7 +14,7 @@ public readonly struct Email : IEquatable<Email>
     public Email(string value)
     {
         Guard.IsNotNullOrWhiteSpace(value);
-        Guard.IsGreaterThanOrEqualTo(value.Length, 3);
+        Guard.IsGreaterThanOrEqualTo(value.Trim().Length, 3);
 
         m_value = value.ToLowerInvariant().Trim();
     }
