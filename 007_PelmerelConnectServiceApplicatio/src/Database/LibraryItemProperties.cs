@@ -1,6 +1,6 @@
 /*
- * Dictionary of string properties whose equality is decided by comparing an aggregated hash of its
- * key-value pairs.
+ * Dictionary of string properties whose equality is decided by comparing its key-value pairs; the
+ * hash sums the pairs' hashes, so it does not depend on their order.
  */
 namespace Pelmerel.Connect.Service.Application.Database;
 
@@ -18,7 +18,20 @@ public sealed class LibraryItemProperties : Dictionary<string, string>, IEquatab
             return true;
         }
 
-        return GetHashCode() == other.GetHashCode();
+        if (Count != other.Count)
+        {
+            return false;
+        }
+
+        foreach (var (key, value) in this)
+        {
+            if (!other.TryGetValue(key, out var otherValue) || otherValue != value)
+            {
+                return false;
+            }
+        }
+
+        return true;
     }
 
     public override bool Equals(object? obj)
@@ -30,6 +43,6 @@ public sealed class LibraryItemProperties : Dictionary<string, string>, IEquatab
     {
         // Folds each pair's hash into a seed of 0, so an empty dictionary hashes to 0 and two
         // empty instances compare equal.
-        return this.Aggregate(0, (hash, keyValuePair) => HashCode.Combine(hash, keyValuePair.GetHashCode()));
+        return this.Aggregate(0, (hash, keyValuePair) => unchecked(hash + HashCode.Combine(keyValuePair.Key, keyValuePair.Value)));
     }
 }
