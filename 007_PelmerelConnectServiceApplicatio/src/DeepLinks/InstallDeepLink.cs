@@ -24,9 +24,9 @@ internal sealed partial class InstallDeepLink
         if (string.IsNullOrWhiteSpace(s))
             return false;
 
-        // A string that is not an absolute URI makes this constructor throw UriFormatException
-        // rather than return false.
-        var uri = new Uri(s);
+        // A string that is not an absolute URI makes this return false.
+        if (!Uri.TryCreate(s, UriKind.Absolute, out var uri))
+            return false;
         if (!uri.HasHost("install"))
             return false;
 
