@@ -63,7 +63,10 @@ public class SuccessorDeepLink : DeepLink, ILibraryItemDeepLink, IParsable<Succe
             return false;
         }
 
-        var uri = new Uri(s);
+        if (!Uri.TryCreate(s, UriKind.Absolute, out var uri))
+        {
+            return false;
+        }
 
         if (!uri.HasHost("successor"))
         {
