@@ -47,7 +47,15 @@ internal sealed class EventHub<TEvent> : IEventHub<TEvent>, IDisposable
             {
                 while (_channel.Reader.TryRead(out var item))
                 {
-                    OnHandleEvent(item);
+                    try
+                    {
+                        OnHandleEvent(item);
+                    }
+                    catch (Exception exception)
+                    {
+                        // A subscriber failure is recorded and delivery continues with the next item.
+                        _exceptionRecorder.Add(exception);
+                    }
                 }
             }
         }
@@ -57,8 +65,8 @@ internal sealed class EventHub<TEvent> : IEventHub<TEvent>, IDisposable
         }
         catch (Exception exception)
         {
-            // Any other failure, including one thrown by a subscriber, is recorded, and the loop
-            // stops delivering events.
+            // Any other failure of the loop itself is recorded, and the loop stops delivering
+            // events.
             _exceptionRecorder.Add(exception);
         }
     }
