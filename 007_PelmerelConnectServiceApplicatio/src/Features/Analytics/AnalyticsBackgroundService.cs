@@ -35,23 +35,30 @@ internal sealed class AnalyticsBackgroundService : BackgroundService
 	{
 		var timer = new PeriodicTimer(TimeSpan.FromSeconds(5));
 
-		while (await timer.WaitForNextTickAsync(stoppingToken))
+		try
 		{
-			if (_analytics.Mode != AnalyticsMode.Enabled ||
-			    _appContext.ConnectionStatus != AppContext.ConnectionStatus.Online) continue;
+			while (await timer.WaitForNextTickAsync(stoppingToken))
+			{
+				if (_analytics.Mode != AnalyticsMode.Enabled ||
+				    _appContext.ConnectionStatus != AppContext.ConnectionStatus.Online) continue;
 
-			try
-			{
-				await _analytics.Send(stoppingToken);
+				try
+				{
+					await _analytics.Send(stoppingToken);
+				}
+				catch (OperationCanceledException)
+				{
+					// Do nothing.
+				}
+				catch (Exception e)
+				{
+					_logger.LogError(e, "Could not send analytics payload {Message}", e.Message);
+				}
 			}
-			catch (OperationCanceledException)
-			{
-				// Do nothing.
-			}
-			catch (Exception e)
-			{
-				_logger.LogError(e, "Could not send analytics payload {Message}", e.Message);
-			}
+		}
+		catch (OperationCanceledException)
+		{
+			// Host is stopping.
 		}
 
 		await _analytics.Flush();
