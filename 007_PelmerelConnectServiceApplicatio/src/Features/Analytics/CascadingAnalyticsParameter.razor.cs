@@ -1,7 +1,7 @@
 /*
  * Builds an AnalyticsParameter from the Source and Path parameters and cascades it to its child
  * content. Each parameter update rebuilds the value in OnParametersSet, and the render tree then
- * wraps the children in a fixed CascadingValue carrying it.
+ * wraps the children in a non-fixed CascadingValue carrying it.
  */
 namespace Pelmerel.Connect.Service.Application.Features.Analytics;
 
@@ -47,8 +47,8 @@ public sealed class CascadingAnalyticsParameter : ComponentBase
     {
         builder.OpenComponent<CascadingValue<AnalyticsParameter>>(0);
         builder.AddComponentParameter(1, nameof(CascadingValue<AnalyticsParameter>.Value), _analyticsParameter);
-        // IsFixed means descendants read the value without subscribing to later changes.
-        builder.AddComponentParameter(2, nameof(CascadingValue<AnalyticsParameter>.IsFixed), true);
+        // IsFixed is off so descendants subscribe to later changes of the value.
+        builder.AddComponentParameter(2, nameof(CascadingValue<AnalyticsParameter>.IsFixed), false);
         builder.AddComponentParameter(3, nameof(CascadingValue<AnalyticsParameter>.ChildContent),
             (RenderFragment)(childBuilder => childBuilder.AddContent(4, ChildContent)));
         builder.CloseComponent();
