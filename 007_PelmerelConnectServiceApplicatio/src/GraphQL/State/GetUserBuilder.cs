@@ -95,9 +95,9 @@ namespace Pelmerel.Connect.Service.Application.GraphQL.State
                 throw new global::System.ArgumentNullException();
             }
             // Every string field read here, including email and both names, passes through the
-            // parser resolved under ID. GetString first throws InvalidOperationException for a
+            // parser resolved under String. GetString first throws InvalidOperationException for a
             // non-string JSON value.
-            return _iDParser.Parse(obj.Value.GetString())!;
+            return _stringParser.Parse(obj.Value.GetString())!;
         }
     }
 }
