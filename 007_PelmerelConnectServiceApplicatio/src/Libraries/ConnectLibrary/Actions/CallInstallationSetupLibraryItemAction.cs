@@ -30,7 +30,8 @@ internal sealed class CallInstallationSetupLibraryItemAction : LibraryItemExecut
                 UseShellExecute = true
             };
 
-            new Process { StartInfo = processStartInfo }.Start();
+            using var process = new Process { StartInfo = processStartInfo };
+            process.Start();
         }
         finally
         {
