@@ -79,6 +79,7 @@ internal sealed class StartLibraryItemAction : LibraryItemExecuteAction, ILibrar
 
     public void OnCompleted()
     {
+        IsRunning = false;
         DisposeProcessObservable();
     }
 
