@@ -6,4 +6,7 @@ using Pelmerel.Connect.Service.Application.Libraries.Items;
 namespace Pelmerel.Connect.Service.Application.Libraries.Events;
 
 sealed class LibraryItemsAddedEvent(
-  params LibraryItemId[] Ids) : LibraryEvent;
+  params LibraryItemId[] Ids) : LibraryEvent
+{
+  public LibraryItemId[] Ids { get; } = Ids;
+}
