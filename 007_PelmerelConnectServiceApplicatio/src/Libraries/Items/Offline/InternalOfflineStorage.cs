@@ -68,7 +68,10 @@ internal sealed class InternalOfflineStorage : IOfflineStorage
             var oldHashCode = properties.GetHashCode();
             setProperties?.Invoke(item, properties);
             if (oldHashCode != properties.GetHashCode())
+            {
+                dbContext.Entry(offlineItem).Property(p => p.Properties).CurrentValue = properties;
                 dbContext.Entry(offlineItem).Property(p => p.Properties).IsModified = true;
+            }
         }
 
         // Input items that have no stored row; each new row gets properties that the callback
