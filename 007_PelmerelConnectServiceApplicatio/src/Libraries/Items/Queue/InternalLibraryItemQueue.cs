@@ -25,21 +25,27 @@ internal sealed class InternalLibraryItemQueue : ILibraryItemQueue
         }
     }
 
-    public IReadOnlyCollection<LibraryItemId> LastIds => _lastLibraryItemIds;
+    public IReadOnlyCollection<LibraryItemId> LastIds
+    {
+        get
+        {
+            lock ( _lastLibraryItemIds ) { return _lastLibraryItemIds.ToList(); }
+        }
+    }
 
     public void ClearLastItems()
     {
-        _lastLibraryItemIds.Clear();
+        lock ( _lastLibraryItemIds ) { _lastLibraryItemIds.Clear(); }
     }
 
     public void RemoveLastItem( LibraryItemId libraryItemId )
     {
-        _lastLibraryItemIds.Remove( libraryItemId );
+        lock ( _lastLibraryItemIds ) { _lastLibraryItemIds.Remove( libraryItemId ); }
     }
 
     public void AddLastItem( LibraryItemId libraryItemId )
     {
-        _lastLibraryItemIds.Add( libraryItemId );
+        lock ( _lastLibraryItemIds ) { _lastLibraryItemIds.Add( libraryItemId ); }
     }
 
     private List<LibraryItemId> GetLibraryItemIds()
@@ -61,7 +67,7 @@ internal sealed class InternalLibraryItemQueue : ILibraryItemQueue
 
     public void Enqueue( LibraryItemQueueableAction itemQueueableAction )
     {
-        _lastLibraryItemIds.Remove( itemQueueableAction.Id );
+        lock ( _lastLibraryItemIds ) { _lastLibraryItemIds.Remove( itemQueueableAction.Id ); }
         _queue.Enqueue( new QueuedAction( itemQueueableAction, itemQueueableAction.QueueToken ) );
     }
 
