@@ -85,7 +85,7 @@ public sealed class DownloadItemViewModel : IEventObserver<LibraryItemEvent>, ID
 		}
 		else if (_libraryItem.GetActions().TryGetAction(out UpdatingLibraryItemProgressAction? updating))
 		{
-			Text = _localizer[@"Collection.Item.State.Installing"];
+			Text = _localizer[@"Collection.Item.State.Updating"];
 			Indeterminate = updating.IsIndeterminate;
 			Progress = 1;
 		}
