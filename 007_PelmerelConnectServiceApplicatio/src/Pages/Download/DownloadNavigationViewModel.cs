@@ -98,6 +98,7 @@ public sealed class DownloadNavigationViewModel : BlazorViewModel, IEventObserve
 
 			if (item is null)
 			{
+				_item?.Dispose();
 				_item = null;
 				return;
 			}
@@ -110,6 +111,7 @@ public sealed class DownloadNavigationViewModel : BlazorViewModel, IEventObserve
 			}
 
 			// The new view model subscribes itself to the hub in its constructor.
+			_item?.Dispose();
 			_item = item.MapTo(_eventHub, _settings, Localizer);
 		}
 	}
