@@ -99,7 +99,11 @@ public sealed class DownloadPageViewModel : BlazorViewModel, IEventObserver<Libr
 			// example, kept [B] plus new C gives [B, C], even when the queue order is [C, B].
 			items2.AddRange(items.ExceptBy(items2.Select(i => i.Id), item => item.Id).MapTo(_libraryItemEventHub, _settings, Localizer));
 
+			List<DownloadItemViewModel> oldItems = _items;
 			_items = items2;
+
+			foreach (DownloadItemViewModel removed in oldItems.Except(items2))
+				removed.Dispose();
 		}
 	}
 
@@ -186,6 +190,9 @@ public sealed class DownloadPageViewModel : BlazorViewModel, IEventObserver<Libr
 	public void Dispose()
 	{
 		_libraryItemEventHub.OnEvent -= OnEvent;
+
+		foreach (DownloadItemViewModel item in _items)
+			item.Dispose();
 
 		_viewModelCommandManager.Dispose();
 	}
