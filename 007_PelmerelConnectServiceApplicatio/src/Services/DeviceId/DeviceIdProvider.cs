@@ -82,6 +82,10 @@ internal sealed class DeviceIdProvider : IDeviceIdProvider
         {
             // In cases of file read protections
         }
+        catch (UnauthorizedAccessException)
+        {
+            // In cases of missing read permission
+        }
 
         // Reached when the text is not a valid GUID or the file cannot be read, so Get then
         // generates a new ID.
