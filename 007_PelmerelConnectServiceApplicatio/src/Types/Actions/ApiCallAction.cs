@@ -33,7 +33,8 @@ internal sealed class ApiCallAction : Action
     {
         try
         {
-            var response = await _httpClient.SendAsync(_request, cancellationToken);
+            using var request = await CloneRequest(cancellationToken);
+            using var response = await _httpClient.SendAsync(request, cancellationToken);
             // A non-success status throws here, so neither the reload nor the follow-up runs, and
             // the error goes to the recorder.
             response.EnsureSuccessStatusCode();
@@ -55,5 +56,31 @@ internal sealed class ApiCallAction : Action
         {
             _exceptionRecorder.Add(exception);
         }
+    }
+
+    private async Task<HttpRequestMessage> CloneRequest(CancellationToken cancellationToken)
+    {
+        var clone = new HttpRequestMessage(_request.Method, _request.RequestUri)
+        {
+            Version = _request.Version,
+            VersionPolicy = _request.VersionPolicy
+        };
+        foreach (var header in _request.Headers)
+        {
+            clone.Headers.TryAddWithoutValidation(header.Key, header.Value);
+        }
+        foreach (var option in _request.Options)
+        {
+            ((IDictionary<string, object?>)clone.Options)[option.Key] = option.Value;
+        }
+        if (_request.Content != null)
+        {
+            clone.Content = new ByteArrayContent(await _request.Content.ReadAsByteArrayAsync(cancellationToken));
+            foreach (var header in _request.Content.Headers)
+            {
+                clone.Content.Headers.TryAddWithoutValidation(header.Key, header.Value);
+            }
+        }
+        return clone;
     }
 }
