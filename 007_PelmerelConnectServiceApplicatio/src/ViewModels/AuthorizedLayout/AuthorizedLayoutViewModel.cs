@@ -200,6 +200,8 @@ public sealed class AuthorizedLayoutViewModel : BlazorViewModel, IDisposable
     {
         _tourService.TourEnded -= TourServiceOnTourEnded;
         _connectionStatus.ConnectionStatusChanged -= ConnectionStatusOnConnectionStatusChanged;
+        _notificationManager.NotificationAdded -= NotificationManagerOnNotificationAdded;
+        _notificationManager.NotificationRemoved -= NotificationManagerOnNotificationRemoved;
     }
 }
 
