@@ -13,6 +13,7 @@ using Pelmerel.Connect.Service.Application.Features.Service.Commands.SetTheme;
 using Pelmerel.Connect.Service.Application.Shop.Commands;
 using Pelmerel.Connect.Service.Application.Types;
 using Pelmerel.Connect.Shared.UI.ViewModels;
+using Pelmerel.Connect.Shared.ExceptionHandling;
 using Pelmerel.Connect.Shared.ViewModels;
 
 namespace Pelmerel.Connect.Service.Application.ViewModels.Settings;
@@ -34,10 +35,11 @@ public sealed class SettingsViewModel : BlazorViewModel, IDisposable
     private readonly IConnectionStatus _connectionStatus;
     private readonly IOptions<UserSettings> _userSettings;
     private readonly ISender _sender;
+    private readonly IExceptionRecorder _exceptionRecorder;
     private readonly ViewModelCommandManager _viewModelCommandManager = new();
     
     public SettingsViewModel(IOptions<UserSettings> userSettings, ISender sender, IAppContext connectionStatus,
-        IStringLocalizer<App> localizer)
+        IStringLocalizer<App> localizer, IExceptionRecorder exceptionRecorder)
     {
         ClearCacheCommand = _viewModelCommandManager.CreateCommand(ClearCache);
         Localizer = localizer;
@@ -48,6 +50,7 @@ public sealed class SettingsViewModel : BlazorViewModel, IDisposable
         IsOffline = _connectionStatus.ConnectionStatus == ConnectionStatus.Offline;
         _connectionStatus.ConnectionStatusChanged += ConnectionStatusOnConnectionStatusChanged;
         _sender = sender;
+        _exceptionRecorder = exceptionRecorder;
         _userSettings = userSettings;
         Themes =
         [
@@ -78,13 +81,14 @@ public sealed class SettingsViewModel : BlazorViewModel, IDisposable
     public IEnumerable<ThemeModel> Themes { get; }
 
     /// <summary>
-    /// The getter reads the settings object. The setter only sends SetStartPageCommand and does not
-    /// await it, so the getter shows the new value only after the settings object holds it.
+    /// The getter reads the settings object. The setter sends SetStartPageCommand and observes it
+    /// in the background, handing a failure to the exception recorder, so the getter shows the new
+    /// value only after the settings object holds it.
     /// </summary>
     public StartPageType StartPage
     {
         get => _userSettings.Value.StartPage;
-        set => _sender.Send(new SetStartPageCommand(value));
+        set => ObserveSend(_sender.Send(new SetStartPageCommand(value)));
     }
 
     /// <summary>
@@ -93,7 +97,7 @@ public sealed class SettingsViewModel : BlazorViewModel, IDisposable
     public CultureInfo CurrentCultureInfo
     {
         get => _userSettings.Value.Language;
-        set => _sender.Send(new SetCultureInfoCommand(value));
+        set => ObserveSend(_sender.Send(new SetCultureInfoCommand(value)));
     }
 
     /// <summary>
@@ -102,18 +106,18 @@ public sealed class SettingsViewModel : BlazorViewModel, IDisposable
     public ThemeType Theme
     {
         get => _userSettings.Value.Theme;
-        set => _sender.Send(new SetThemeCommand(value));
+        set => ObserveSend(_sender.Send(new SetThemeCommand(value)));
     }
 
     public string ProductsInstallationPath
     {
         get => _userSettings.Value.ProductsInstallationPath;
         // Unlike the other settings, the path is written straight into the settings object first.
-        // SaveSettingsCommand is then sent with no data and is not awaited.
+        // SaveSettingsCommand is then sent with no data and is observed in the background.
         set
         {
             _userSettings.Value.ProductsInstallationPath = value;
-            _sender.Send(new SaveSettingsCommand());
+            ObserveSend(_sender.Send(new SaveSettingsCommand()));
         }
     }
 
@@ -129,6 +133,19 @@ public sealed class SettingsViewModel : BlazorViewModel, IDisposable
 
     private async Task ClearCache(CancellationToken cancellationToken)
         => await _sender.Send(new ClearCacheCommand(), cancellationToken);
+
+    private async void ObserveSend(Task sendTask)
+    {
+        using var scope = CreateUpdateScope();
+        try
+        {
+            await sendTask;
+        }
+        catch (Exception exception)
+        {
+            _exceptionRecorder.Add(exception);
+        }
+    }
 }
 
 public sealed record ThemeModel(
