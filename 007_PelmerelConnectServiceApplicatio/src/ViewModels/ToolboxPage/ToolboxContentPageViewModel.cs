@@ -91,9 +91,9 @@ public sealed class ToolboxContentPageViewModel : BlazorViewModel, IEventObserve
         using var _ = CreateUpdateScope();
 
         // Clears the previous selection before setting the new one, so choosing the already
-        // selected section keeps it selected. Single throws unless exactly one visible category is
-        // selected.
-        Categories.Single(sec => sec.Selected).Selected = false;
+        // selected section keeps it selected. Every selected category, visible or hidden, is
+        // cleared.
+        _categories.Where(sec => sec.Selected).ToList().ForEach(sec => sec.Selected = false);
         section.Selected = true;
     }
 }
