@@ -76,6 +76,9 @@ public sealed class Debouncer<T>(TimeSpan delay, DebouncedCallback<T> callback)
     /// <summary>
     /// Cancels any existing debounce requests.
     /// </summary>
-    public void Dispose() =>
+    public void Dispose()
+    {
+        Cancel();
         _cancellationTokenSource?.Dispose();
+    }
 }
