@@ -13,6 +13,7 @@ namespace Pelmerel.Connect.Shared.ExceptionHandling
         private readonly ILogger<DefaultExceptionRecorder> _logger;
         private readonly IList<IExceptionRecorderMiddleware> _middlewares;
         private readonly ConcurrentQueue<Exception> _exceptions = new();
+        private readonly object _sync = new();
 
         public DefaultExceptionRecorder(ILogger<DefaultExceptionRecorder> logger,
                                         IEnumerable<IExceptionRecorderMiddleware> middlewares)
@@ -30,11 +31,14 @@ namespace Pelmerel.Connect.Shared.ExceptionHandling
             if (_middlewares.Any(middleware => middleware.TryHandle(exception)))
                 return;
 
-            if (!_exceptions.IsEmpty)
-                return;
+            lock (_sync)
+            {
+                if (!_exceptions.IsEmpty)
+                    return;
 
-            _logger.LogError(exception, "Exception {Exception} added", exception);
-            _exceptions.Enqueue(exception);
+                _logger.LogError(exception, "Exception {Exception} added", exception);
+                _exceptions.Enqueue(exception);
+            }
             // Raised after queuing, so handlers already see the exception as FirstException.
             Added?.Invoke(exception);
         }
