@@ -1,6 +1,6 @@
 /*
  * Reads and writes CultureInfo values and sequences as IETF language tag strings. The factory
- * claims any type assignable to CultureInfo or to IEnumerable<CultureInfo> and gives the
+ * claims any type assignable to CultureInfo and the IEnumerable<CultureInfo> type itself, and gives the
  * serializer one of two file-local converters. Reading a single value needs a non-blank string
  * token. Reading a sequence needs an array made only of such strings, and
  * CultureInfo.GetCultureInfo turns each one into a culture.
@@ -22,7 +22,7 @@ public sealed class CultureInfoJsonConverter : JsonConverterFactory
         IsEnumerableCultureInfo(typeToConvert);
 
     private static bool IsEnumerableCultureInfo(Type typeToConvert) =>
-        typeToConvert.IsAssignableTo(EnumerableCultureInfoType);
+        typeToConvert == EnumerableCultureInfoType;
 
     private static bool IsCultureInfo(Type typeToConvert) =>
         typeToConvert.IsAssignableTo(CultureInfoType);
