@@ -30,9 +30,10 @@ public sealed partial class MajorVersionParser : IVersionExParser
         if (!match.Success)
             return false;
 
-        // \d also matches non-ASCII Unicode digits, which int.Parse rejects. Such input, or a
-        // number too large for int, throws instead of returning false.
-        var major = int.Parse(match.Groups["Major"].Value);
+        // \d also matches non-ASCII Unicode digits, which int.TryParse rejects. Such input, or a
+        // number too large for int, returns false.
+        if (!int.TryParse(match.Groups["Major"].Value, out var major))
+            return false;
 
         version = new VersionEx(input, major, 0, 0, VersionExType.Major, default /*No prerelease.*/, default /*No prerelease.*/);
 
