@@ -30,11 +30,12 @@ namespace Pelmerel.Connect.Shared.Types.Version
 
             if (!match.Success) return false;
 
-            // These groups hold digits only, so int.Parse never sees signs or letters;
+            // These groups hold digits only, so int.TryParse never sees signs or letters;
             // "v1.2.3-beta.4+exp.5" gives 1, 2 and 3, with suffixes "-beta.4" and "+exp.5".
-            var major = int.Parse(match.Groups["Major"].Value);
-            var minor = int.Parse(match.Groups["Minor"].Value);
-            var patch = int.Parse(match.Groups["Patch"].Value);
+            if (!int.TryParse(match.Groups["Major"].Value, out var major) ||
+                !int.TryParse(match.Groups["Minor"].Value, out var minor) ||
+                !int.TryParse(match.Groups["Patch"].Value, out var patch))
+                return false;
 
             // TryGetValue succeeds for any group the pattern defines, even one that did not take
             // part in the match, whose Value is then empty; hence the empty checks below.
@@ -77,7 +78,7 @@ namespace Pelmerel.Connect.Shared.Types.Version
             return true;
         }
 
-        [GeneratedRegex("^[vV]?(?<Major>\\d+)\\.(?<Minor>\\d+)\\.(?<Patch>\\d+)((?<PreRelease>-[0-9\\w\\.]+)?(?<Build>\\+[0-9\\w\\.]+)?)?$")]
+        [GeneratedRegex("^[vV]?(?<Major>\\d+)\\.(?<Minor>\\d+)\\.(?<Patch>\\d+)((?<PreRelease>-[0-9\\w\\.-]+)?(?<Build>\\+[0-9\\w\\.-]+)?)?$")]
         private static partial Regex VersionMyRegex();
 
         [GeneratedRegex("^\\-([0-9A-Za-z-]+)(\\.[0-9A-Za-z-]+)*$")]
