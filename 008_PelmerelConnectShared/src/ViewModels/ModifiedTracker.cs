@@ -44,7 +44,7 @@ public sealed class ModifiedTracker
             return;
 
         // Update value and mark things as modified.
-        Interlocked.Exchange(ref field, value);
+        field = value;
         Interlocked.Exchange(ref _isModified, true);
     }
 
