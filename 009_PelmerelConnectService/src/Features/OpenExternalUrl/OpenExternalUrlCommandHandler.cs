@@ -17,7 +17,7 @@ internal sealed class OpenExternalUrlCommandHandler : IRequestHandler<OpenExtern
             FileName = request.Url.ToString()
         };
 
-        _ = Process.Start(processStartInfo);
+        Process.Start(processStartInfo)?.Dispose();
 
         return Task.CompletedTask;
     }
