@@ -13,11 +13,11 @@ public static class NamedPipeServerFactory
     [SupportedOSPlatform("windows")]
     private static PipeSecurity CreatePipeSecurity()
     {
-        // Grants data read and write, attribute access and permission reading, plus
-        // CreateNewInstance so that further server instances with the same name can be opened.
+        // Grants data read and write, attribute access and permission reading. Only the current
+        // process identity also gets CreateNewInstance, so that further server instances with the
+        // same name can be opened.
         const PipeAccessRights AccessRights = PipeAccessRights.ReadData |
                                               PipeAccessRights.WriteData |
-                                              PipeAccessRights.CreateNewInstance |
                                               PipeAccessRights.ReadExtendedAttributes |
                                               PipeAccessRights.WriteExtendedAttributes |
                                               PipeAccessRights.ReadAttributes |
@@ -28,6 +28,10 @@ public static class NamedPipeServerFactory
 
         // Allow everyone read/write access to the pipe
         pipeSecurity.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), AccessRights, System.Security.AccessControl.AccessControlType.Allow));
+
+        // Allow the current process identity to open further server instances
+        using WindowsIdentity currentIdentity = WindowsIdentity.GetCurrent();
+        pipeSecurity.AddAccessRule(new PipeAccessRule(currentIdentity.User!, AccessRights | PipeAccessRights.CreateNewInstance, System.Security.AccessControl.AccessControlType.Allow));
 
         return pipeSecurity;
     }
