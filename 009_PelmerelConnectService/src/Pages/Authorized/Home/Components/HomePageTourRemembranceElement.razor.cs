@@ -33,7 +33,7 @@ public class HomePageTourRemembranceElement : ComponentBase, IDisposable
     /// </summary>
     private string _display = "block";
     /// <summary>
-    /// Only StartTour sets this, and nothing resets it. TourEnded checks it so that tours started
+    /// Only StartTour sets this, and TourEnded resets it after checking it so that tours started
     /// anywhere else never change the saved tour state.
     /// </summary>
     private bool _startedSkippedTour;
@@ -107,6 +107,8 @@ public class HomePageTourRemembranceElement : ComponentBase, IDisposable
         {
             return;
         }
+
+        _startedSkippedTour = false;
         
         // If the tour was skipped again, the state stays Skipped and the reminder keeps showing.
         if (TourService.HasBeenSkipped)
