@@ -14,14 +14,14 @@ namespace Pelmerel.Connect.Service.Pages.Authorized.Shop.Item.Components.Informa
 
         private Dictionary<string, object> Parameters { get; set; }
 
-        protected override void OnInitialized ()
+        protected override void OnParametersSet ()
         {
             (Type type, Dictionary<string, object> parameters) = CreateTypeAndParameters(Information);
 
             Type = type;
             Parameters = parameters;
 
-            base.OnInitialized();
+            base.OnParametersSet();
         }
 
         protected override void BuildRenderTree (RenderTreeBuilder builder)
