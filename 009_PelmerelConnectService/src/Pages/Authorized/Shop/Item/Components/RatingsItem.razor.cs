@@ -90,10 +90,14 @@ public class RatingsItem : ComponentBase
     /// Returns the share of all ratings as a fraction from 0 to 1, not a percentage. The progress
     /// bar scales it by 100, and the text formats it with P1. Example: 3 of 12 ratings gives 0.25,
     /// a bar value of 25 and text of 25.0 percent in the current culture's format. If Total is
-    /// zero, the double division yields NaN or infinity rather than throwing.
+    /// zero, the share is 0.
     /// </summary>
     private double GetPercent(int amount)
     {
+        if (Ratings.Total == 0)
+        {
+            return 0;
+        }
         return amount / (double)Ratings.Total;
     }
 
