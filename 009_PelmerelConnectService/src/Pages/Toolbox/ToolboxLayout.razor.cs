@@ -55,7 +55,7 @@ public sealed class ToolboxLayout : ViewModelLayoutComponent<ToolboxLayoutViewMo
     /// </summary>
     private void OpenLauncher()
     {
-        var process = new Process
+        using var process = new Process
         {
             StartInfo = new ProcessStartInfo { FileName = "com.pelmerel://show/", UseShellExecute = true }
         };
