@@ -23,7 +23,8 @@ internal sealed partial class NavigateToShopItemPageDeepLink
         if (string.IsNullOrWhiteSpace(s))
             return false;
 
-        var uri = new Uri(s);
+        if (!Uri.TryCreate(s, UriKind.Absolute, out var uri))
+            return false;
         if (!uri.HasHost("navigate"))
             return false;
 

@@ -23,9 +23,9 @@ internal sealed partial class RateDeepLink
         if (string.IsNullOrWhiteSpace(s))
             return false;
 
-        // Input that is not an absolute URI throws UriFormatException here rather than returning
-        // false.
-        var uri = new Uri(s);
+        // Input that is not an absolute URI returns false.
+        if (!Uri.TryCreate(s, UriKind.Absolute, out var uri))
+            return false;
         if (!uri.HasHost("rate"))
             return false;
 

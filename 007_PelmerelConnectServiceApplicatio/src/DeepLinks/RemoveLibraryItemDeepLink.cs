@@ -23,7 +23,8 @@ internal sealed partial class RemoveLibraryItemDeepLink
         if (string.IsNullOrWhiteSpace(s))
             return false;
 
-        var uri = new Uri(s);
+        if (!Uri.TryCreate(s, UriKind.Absolute, out var uri))
+            return false;
         if (!uri.HasHost("remove"))
             return false;
 

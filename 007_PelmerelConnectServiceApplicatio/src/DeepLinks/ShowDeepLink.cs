@@ -39,7 +39,8 @@ public sealed class ShowDeepLink : DeepLink, IParsable<ShowDeepLink>
         if (string.IsNullOrWhiteSpace(s))
             return false;
 
-        var uri = new Uri(s);
+        if (!Uri.TryCreate(s, UriKind.Absolute, out var uri))
+            return false;
         if (!uri.HasHost("show"))
             return false;
         

@@ -181,7 +181,10 @@ public sealed class StartDeepLink : DeepLink, ILibraryItemDeepLink, IParsable<St
             return false;
         }
 
-        var uri = new Uri(s);
+        if (!Uri.TryCreate(s, UriKind.Absolute, out var uri))
+        {
+            return false;
+        }
 
         if (!uri.HasHost("start"))
         {
