@@ -19,7 +19,7 @@ internal sealed class OpenExternalUrlCommandHandler : IRequestHandler<OpenExtern
             FileName = request.Uri.ToString()
         };
 
-        Process.Start(startInfo);
+        Process.Start(startInfo)?.Dispose();
 
         return Task.CompletedTask;
     }
