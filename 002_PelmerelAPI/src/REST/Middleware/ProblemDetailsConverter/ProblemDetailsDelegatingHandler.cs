@@ -3,6 +3,8 @@
  * converter that returns true has already rewritten the response in place and ends the search; if
  * none matches, the response passes on unchanged.
  */
+using System.Text.Json;
+
 namespace Pelmerel.API.REST.Middleware.ProblemDetailsConverter;
 
 internal sealed class ProblemDetailsDelegatingHandler : DelegatingHandler
@@ -22,8 +24,18 @@ internal sealed class ProblemDetailsDelegatingHandler : DelegatingHandler
 			return response;
 
 		foreach (var converter in _converters)
-			if (await converter.TryConvertAsync(request, response, cancellationToken))
-				return response;
+		{
+			try
+			{
+				if (await converter.TryConvertAsync(request, response, cancellationToken))
+					return response;
+			}
+			catch (JsonException)
+			{
+				// A body that is not JSON, such as a gateway's HTML error page, is left to the next
+				// converter.
+			}
+		}
 
 		return response;
 	}
