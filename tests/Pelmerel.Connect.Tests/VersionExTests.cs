@@ -23,6 +23,7 @@ public class VersionExTests
     {
         Assert.Equal(VersionExType.MajorMinorPatchBuild, VersionExFactory.Create("1.2.3.4").VersionType);
         Assert.Equal(VersionExType.Semantic, VersionExFactory.Create(" 1.2.3. ").VersionType);
+        Assert.Equal(VersionExType.Semantic, VersionExFactory.Create("1.2.3-rc-1").VersionType);
         Assert.Equal(VersionExFactory.Create("1.2.3"), VersionExFactory.Create("1.2.3"));
         Assert.Null(VersionExFactory.TryCreate("one.two"));
         Assert.Throws<VersionExFormatException>(() => VersionExFactory.Create("one.two"));

@@ -110,10 +110,12 @@ public class ProblemDetailsTests(StandIn standIn) : IClassFixture<StandIn>
 
     private static SignInRequest SignIn() => new() { Email = "user@example.com", Password = "wrong" };
 
-    [Fact]
-    public async Task Any_401_becomes_problem_details_with_a_fallback_title()
+    [Theory]
+    [InlineData("{}")]
+    [InlineData("")]
+    public async Task Any_401_becomes_problem_details_with_a_fallback_title(string body)
     {
-        var client = AccountClient(HttpStatusCode.Unauthorized, "{}");
+        var client = AccountClient(HttpStatusCode.Unauthorized, body);
 
         var response = await client.SignIn(SignIn());
 
@@ -121,10 +123,13 @@ public class ProblemDetailsTests(StandIn standIn) : IClassFixture<StandIn>
         Assert.Equal("Unauthorized", error.Content!.Title);
     }
 
-    [Fact]
-    public async Task A_status_no_converter_claims_passes_unchanged()
+    [Theory]
+    [InlineData("""{"message":""}""")]
+    [InlineData("""{"errors":{"email":["invalid"]}}""")]
+    [InlineData("<html>Bad gateway</html>")]
+    public async Task A_status_no_converter_claims_passes_unchanged(string body)
     {
-        var client = AccountClient(HttpStatusCode.UnprocessableEntity, """{"message":""}""");
+        var client = AccountClient(HttpStatusCode.UnprocessableEntity, body);
 
         var response = await client.SignIn(SignIn());
 

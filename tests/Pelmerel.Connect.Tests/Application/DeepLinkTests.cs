@@ -51,6 +51,7 @@ public class DeepLinkTests
     [InlineData("com.pelmerel://open/0815")]
     [InlineData("com.pelmerel://start/")]
     [InlineData("com.pelmerel://navigate/product/0815/extra")]
+    [InlineData("not a link")]
     public void A_link_no_parser_accepts_is_rejected(string link)
     {
         Assert.Equal(link, Assert.Throws<UnsupportedDeepLinkException>(() => Factory.Parse(link)).DeepLink);

@@ -1,7 +1,8 @@
 /*
  * The library as the library page shows it, loaded from the gateway stand-in of ServiceFixture:
  * the categories All, Installed, ActiveTrial and ExpiredTrial with their filters and sort orders
- * (stored per user), and the licence rules that decide which actions an item offers.
+ * (stored per user), the items' properties kept for the offline library, the library events, and
+ * the licence rules that decide which actions an item offers.
  */
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
@@ -10,7 +11,11 @@ using Pelmerel.Connect.Service.Application.Libraries;
 using Pelmerel.Connect.Service.Application.Libraries.Categories;
 using Pelmerel.Connect.Service.Application.Libraries.ConnectLibrary.Actions;
 using Pelmerel.Connect.Service.Application.Libraries.Items.Actions;
+using Pelmerel.Connect.Service.Application.Events;
+using Pelmerel.Connect.Service.Application.Libraries.Events;
+using Pelmerel.Connect.Service.Application.Libraries.Items.Offline;
 using Pelmerel.Connect.Service.Application.Pages.Library;
+using Pelmerel.Connect.Shared.ExceptionHandling;
 
 namespace Pelmerel.Connect.Tests.Application;
 
@@ -52,6 +57,51 @@ public class LibraryTests(ServiceFixture fixture)
         finally
         {
             Categories()[index].CurrentOrder = Order.AlphabeticalAscending;
+        }
+    }
+
+    [Fact]
+    public async Task A_changed_item_property_is_stored_for_the_offline_library()
+    {
+        var storage = fixture.Services.GetRequiredService<IOfflineStorage>();
+        var provider = new LibraryProviderId(Guid.NewGuid());
+        var item = Item("Anvil");
+        string? stored = null;
+        foreach (var value in new[] { "1.0", "1.1" })
+            await storage.Write(provider, [item], (_, properties) => properties["Version"] = value);
+
+        await storage.Load(provider, row => { stored = row.Properties["Version"]; return item; });
+
+        Assert.Equal("1.1", stored);
+    }
+
+    [Fact]
+    public async Task A_library_event_still_arrives_after_a_subscriber_failed()
+    {
+        var hub = fixture.Services.GetRequiredService<IEventHub<LibraryEvent>>();
+        var recorder = fixture.Services.GetRequiredService<IExceptionRecorder>();
+        var arrived = new TaskCompletionSource();
+        IEventHub<LibraryEvent>.OnEventHandler failing = _ => throw new InvalidOperationException("A subscriber failed.");
+        IEventHub<LibraryEvent>.OnEventHandler receiving = _ => arrived.TrySetResult();
+        hub.OnEvent += failing;
+        try
+        {
+            await hub.SendLibraryItemsAddedEvent();
+            for (var i = 0; i < 50 && recorder.FirstException is null; i++)
+                await Task.Delay(100);
+            hub.OnEvent -= failing;
+            hub.OnEvent += receiving;
+
+            await hub.SendLibraryItemsAddedEvent();
+
+            await arrived.Task.WaitAsync(TimeSpan.FromSeconds(5));
+            Assert.Equal("A subscriber failed.", recorder.FirstException?.Message);
+        }
+        finally
+        {
+            hub.OnEvent -= failing;
+            hub.OnEvent -= receiving;
+            recorder.Clear();
         }
     }
 
