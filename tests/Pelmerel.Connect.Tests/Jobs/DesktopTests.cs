@@ -1,5 +1,5 @@
 /*
- * The desktop jobs (issue 14) and the launcher's protocol (issue 7) through the running service:
+ * The desktop jobs and the launcher's protocol through the running service:
  * deep links sent to /deep-links and GET /deeplink, the /events bridge, the toolbox page, the
  * guided tour and the notifications drawer. SignalR clients connect as the launcher does (001
  * ClientServiceBridge and DeepLinkSenderService: WebSockets, same hub paths, method names and

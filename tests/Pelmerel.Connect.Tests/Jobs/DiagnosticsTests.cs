@@ -1,5 +1,5 @@
 /*
- * Issue 15's jobs through the running service and the backend stand-in: analytics sent in batches
+ * The diagnostics jobs through the running service and the backend stand-in: analytics sent in batches
  * while consent allows (and not after a denial), an addition to the cart sent as a buy intent, the
  * installation rating reaching the submissions endpoint once in 14 days, the error dialog handing
  * the user's feedback to Sentry (whose DSN points at a loopback listener here), and the offline

@@ -1,5 +1,5 @@
 /*
- * The settings page's jobs (issue 13) through the running service and the backend stand-in: theme,
+ * The settings page's jobs through the running service and the backend stand-in: theme,
  * language (to the launcher's /events connection), start page and the first flight, the consent
  * decision, the privacy settings opened in the settings' language, the app update check and
  * download, and the links opened by the desktop. A test's scope stands for one page at /settings;
