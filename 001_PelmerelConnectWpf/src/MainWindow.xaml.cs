@@ -157,7 +157,7 @@ internal partial class MainWindow
         if (serviceStatus is not { Port: not 0 })
             return;
         
-        _clientServiceBridge.StartConnectionAndRegisterEvens($"http://127.0.0.1:{_serviceStatus.Port}");
+        _clientServiceBridge.StartConnectionAndRegisterEvents($"http://127.0.0.1:{_serviceStatus.Port}");
     }
 
     private async void MainWindow_OnInitialized(object? sender, EventArgs e)
@@ -190,7 +190,7 @@ internal partial class MainWindow
 
     private void InitializeNotifyIconContextMenu(NotifyIcon notifyIcon)
     {
-        // Holds the same two items that UpdateNotifyIconContextMenuFormMainThread rebuilds, so
+        // Holds the same two items that UpdateNotifyIconContextMenuFromMainThread rebuilds, so
         // both places must change together. Unlike a double click, Show here does not activate the
         // window.
         notifyIcon.ContextMenuStrip = new ContextMenuStrip
@@ -226,11 +226,11 @@ internal partial class MainWindow
             System.Threading.Thread.CurrentThread.CurrentCulture = newLanguage;
             System.Threading.Thread.CurrentThread.CurrentUICulture = newLanguage;
 
-            await UpdateNotifyIconContextMenuFormMainThread();
+            await UpdateNotifyIconContextMenuFromMainThread();
         });
     }
 
-    private async Task UpdateNotifyIconContextMenuFormMainThread()
+    private async Task UpdateNotifyIconContextMenuFromMainThread()
     {
         await _lock.WaitAsync();
         

@@ -55,13 +55,13 @@ public static class WebApplicationExtension
         {
             var serviceProvider = webApplication.Services;
             var serviceUrl = GetServiceAddress(serviceProvider);
-            ConfigureInternServiceStatus(serviceProvider, serviceUrl);
+            ConfigureInternalServiceStatus(serviceProvider, serviceUrl);
         });
 
         return webApplication;
     }
 
-    private static void ConfigureInternServiceStatus(IServiceProvider serviceProvider, Uri address)
+    private static void ConfigureInternalServiceStatus(IServiceProvider serviceProvider, Uri address)
     {
         var internStatus = serviceProvider.GetRequiredService<InternalServiceStatusService>();
         internStatus.Port = address.Port;

@@ -20,7 +20,7 @@ public sealed class ClientServiceBridge(ILogger<ClientServiceBridge> logger)
 
     public event EventHandler<CultureInfo>? OnLanguageChanged;
 
-    public async void StartConnectionAndRegisterEvens(string baseUrl)
+    public async void StartConnectionAndRegisterEvents(string baseUrl)
     {
         _connection = new HubConnectionBuilder()
             .WithUrl($"{baseUrl}/events")

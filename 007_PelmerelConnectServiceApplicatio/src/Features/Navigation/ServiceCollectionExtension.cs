@@ -50,7 +50,7 @@ internal static class ServiceCollectionExtension
         return services
             .AddFirstFlightFeature()
             .AddNavigateToActivateAccountPagePipeline()
-            .AddNavigateToCampaignPagePagePipeline()
+            .AddNavigateToCampaignPagePipeline()
             .AddNavigateToLibraryPagePipeline()
             .AddNavigateToDownloadPagePipeline()
             .AddNavigateToHomePagePipeline()

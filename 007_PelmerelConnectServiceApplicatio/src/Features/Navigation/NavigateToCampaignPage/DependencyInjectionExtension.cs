@@ -10,7 +10,7 @@ namespace Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToCam
 
 internal static class DependencyInjectionExtension
 {
-    internal static IServiceCollection AddNavigateToCampaignPagePagePipeline(this IServiceCollection services)
+    internal static IServiceCollection AddNavigateToCampaignPagePipeline(this IServiceCollection services)
     {
         // Unlike the reset-password and home pipelines, no RegisterPreAnalyticsRefererBehavior
         // call is chained before this one.

@@ -19,7 +19,7 @@ internal static class ConnectLibraryItemExtension
 {
     public static LibraryItemTaskAction SetUpdatingActions(this ConnectLibraryItem item, RollbackActions rollbackActions, LibraryItemInstallationOptions options)
     {
-        // Like SetUnInstallingAction and SetBuyActions, this leaves InstallationState as it was.
+        // Like SetUninstallingAction and SetBuyActions, this leaves InstallationState as it was.
         var updatingAction = new UpdatingLibraryItemProgressAction(item, rollbackActions);
         
         item.SetActions(updatingAction,
@@ -42,7 +42,7 @@ internal static class ConnectLibraryItemExtension
         return installingAction;
     }
 
-    public static void SetUnInstallingAction(this ConnectLibraryItem item, RollbackActions rollbackActions)
+    public static void SetUninstallingAction(this ConnectLibraryItem item, RollbackActions rollbackActions)
     {
         var unInstallAction = new RemovingLibraryItemAction(item, rollbackActions);
 

@@ -23,7 +23,7 @@ internal sealed class RemoveLibraryItemAction : LibraryItemAction, IRemoveLibrar
 
     public Task Execute(IServiceProvider serviceProvider)
     {
-        _item.SetUnInstallingAction(_rollbackActions);
+        _item.SetUninstallingAction(_rollbackActions);
 
         return Task.CompletedTask;
     }

@@ -7,11 +7,11 @@ using Microsoft.AspNetCore.Components;
 
 namespace Pelmerel.Connect.Service.Application.Features.Navigation.NavigateToDownloadPage;
 
-internal sealed class NavigateToDownloadPageCommandCommandHandler : IRequestHandler<NavigateToDownloadPageCommand>
+internal sealed class NavigateToDownloadPageCommandHandler : IRequestHandler<NavigateToDownloadPageCommand>
 {
     private readonly NavigationManager _navigationManager;
 
-    public NavigateToDownloadPageCommandCommandHandler(NavigationManager navigationManager) =>
+    public NavigateToDownloadPageCommandHandler(NavigationManager navigationManager) =>
         _navigationManager = navigationManager;
 
     public Task Handle(NavigateToDownloadPageCommand request, CancellationToken cancellationToken)
