@@ -53,14 +53,14 @@ internal static class ServiceCollectionExtension
     
     private static string GetLoggingFileName(string filename)
     {
-         var folderPath = Path.Combine(PathHelper.ConnectDataPath, "logs");
-         var fileLogger = Path.Combine(folderPath, filename);
-         
-         // CreateDirectory builds the whole chain, so this also creates the per-user data folder
-         // itself, not just logs.
-         if (!Directory.Exists(folderPath))
-             Directory.CreateDirectory(folderPath);
-         
-         return fileLogger;
+        var folderPath = Path.Combine(PathHelper.ConnectDataPath, "logs");
+        var filePath = Path.Combine(folderPath, filename);
+        
+        // CreateDirectory builds the whole chain, so this also creates the per-user data folder
+        // itself, not just logs.
+        if (!Directory.Exists(folderPath))
+            Directory.CreateDirectory(folderPath);
+        
+        return filePath;
     }
 }

@@ -220,8 +220,8 @@ public sealed class RegistryWatcher : IDisposable
 	{
 		try
 		{
-			var registryHive = RegistryKey.OpenBaseKey(_registryHive, _registryView);
-			registryKey = registryHive.OpenSubKey(_subKey, RegistryRights.Notify);
+			var baseKey = RegistryKey.OpenBaseKey(_registryHive, _registryView);
+			registryKey = baseKey.OpenSubKey(_subKey, RegistryRights.Notify);
 
 			return registryKey is not null;
 		}

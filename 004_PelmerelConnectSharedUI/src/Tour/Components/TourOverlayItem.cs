@@ -139,12 +139,12 @@ public class TourOverlayItem : ComponentBase, IAsyncDisposable
         var position =
             await _objectReference!.InvokeAsync<HtmlRect>("getTargetRect", Cancellation, dataActiveElement);
 
-        var howAbleToContainer =
+        var popupRect =
             await _objectReference!.InvokeAsync<HtmlRect>("getTargetRect", Cancellation, PopupReference);
         // Direction goes to the calculator's constructor and is also passed again to
         // CalculatePosition.
         PopupPosition = await PositionCalculator.CalculatePosition(position,
-            howAbleToContainer,
+            popupRect,
             Direction);
         Opacity = 1;
     }

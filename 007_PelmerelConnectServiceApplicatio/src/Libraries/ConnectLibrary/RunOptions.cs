@@ -64,11 +64,11 @@ public sealed record RunOptions : IParsable<RunOptions>
             separator = Path.AltDirectorySeparatorChar;
         }
             
-        var lastIndexOf = s.LastIndexOf(separator);
+        var lastSeparatorIndex = s.LastIndexOf(separator);
         // Spaces before the last separator stay in the filename. C:\My Games\a.exe -x -y gives the
         // filename C:\My Games\a.exe and the arguments -x and -y. If no space follows the last
         // separator, the whole string is the filename.
-        var afterFileNameIndex = s.IndexOf(' ', lastIndexOf + 1);
+        var afterFileNameIndex = s.IndexOf(' ', lastSeparatorIndex + 1);
         
         var filename = afterFileNameIndex == -1 ? s : s[..afterFileNameIndex];
         var args = afterFileNameIndex != -1 ? s[(afterFileNameIndex + 1)..] : string.Empty;

@@ -88,21 +88,21 @@ public sealed class DownloadPageViewModel : BlazorViewModel, IEventObserver<Libr
 				.ToList();
 
 			// Works on a copy so that _items stays unchanged until the final assignment.
-			List<DownloadItemViewModel> items2 = _items.ToList();
+			List<DownloadItemViewModel> keptItems = _items.ToList();
 
 			// Drops view models whose ids are no longer active, and also every queued one. A
 			// queued item that is still active is then rebuilt by the next line as a new view
 			// model.
-			items2.RemoveAll(item => items.Select(i => i.Id).Contains(item.Id) == false || item.IsQueued);
+			keptItems.RemoveAll(item => items.Select(i => i.Id).Contains(item.Id) == false || item.IsQueued);
 
 			// Only ids not already kept are mapped, and they are appended after the kept ones. For
 			// example, kept [B] plus new C gives [B, C], even when the queue order is [C, B].
-			items2.AddRange(items.ExceptBy(items2.Select(i => i.Id), item => item.Id).MapTo(_libraryItemEventHub, _settings, Localizer));
+			keptItems.AddRange(items.ExceptBy(keptItems.Select(i => i.Id), item => item.Id).MapTo(_libraryItemEventHub, _settings, Localizer));
 
 			List<DownloadItemViewModel> oldItems = _items;
-			_items = items2;
+			_items = keptItems;
 
-			foreach (DownloadItemViewModel removed in oldItems.Except(items2))
+			foreach (DownloadItemViewModel removed in oldItems.Except(keptItems))
 				removed.Dispose();
 		}
 	}

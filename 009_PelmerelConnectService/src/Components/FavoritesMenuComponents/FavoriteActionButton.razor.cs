@@ -57,7 +57,7 @@ public partial class FavoriteActionButton : ComponentBase
     }
 
     private async Task<bool> ShowFavoriteInstallationSetupDialog(
-        IReadOnlyCollection<LibraryItemInstallationSetupPage> pages, LibraryItemId theId)
+        IReadOnlyCollection<LibraryItemInstallationSetupPage> pages, LibraryItemId libraryItemId)
     {
         // With no pages there is nothing to ask, so the callback reports true without sending a
         // command.
@@ -65,7 +65,7 @@ public partial class FavoriteActionButton : ComponentBase
             return true;
 
         DialogResult? dialogResult =
-            await Sender.Send(new ShowInstallationSetupDialogCommand(theId, pages));
+            await Sender.Send(new ShowInstallationSetupDialogCommand(libraryItemId, pages));
 
         // Returns false only for a result that exists and is canceled; a null result counts as
         // true.

@@ -30,8 +30,8 @@ internal sealed class QueueBackgroundService : BackgroundService
         // Cancellation is checked only between items, and OnDequeue gets no token, so shutdown
         // waits for a running action; the delay throws on stop, which ends ExecuteAsync.
         while (!stoppingToken.IsCancellationRequested)
-            if (_queue.TryDequeue(out var itemAction2))
-                await ProcessItemAsync(itemAction2);
+            if (_queue.TryDequeue(out var queuedAction))
+                await ProcessItemAsync(queuedAction);
             else
                 await Task.Delay(Delay, stoppingToken);
     }

@@ -55,7 +55,7 @@ public class RatingsItem : ComponentBase
     /// Picks full, half or empty for the star at a zero-based index, where index+1 is the star's
     /// position. The whole part of the average fills every star up to it. The next star is full
     /// when the rounded fraction is at least 0.8, half when it is above 0.2, and empty otherwise.
-    /// Example: an average of 3.6 gives ratingInt 3 and ratingPoint 0.6, so stars 1 to 3 are full,
+    /// Example: an average of 3.6 gives wholeStars 3 and fraction 0.6, so stars 1 to 3 are full,
     /// star 4 is half and star 5 is empty. An average of 4.9 makes star 5 full, and 2.1 leaves star
     /// 3 empty.
     /// </summary>
@@ -63,20 +63,20 @@ public class RatingsItem : ComponentBase
     {
         var value = index + 1;
         // Rounding toward zero truncates, so 3.9 becomes 3 and the fraction is handled separately.
-        var ratingInt = Math.Round(Ratings.Average, MidpointRounding.ToZero);
+        var wholeStars = Math.Round(Ratings.Average, MidpointRounding.ToZero);
         // The fraction is rounded to one decimal so that floating-point noise from the remainder
         // does not shift the 0.2 and 0.8 thresholds.
-        var ratingPoint = Math.Round(Ratings.Average % 1, 1);
+        var fraction = Math.Round(Ratings.Average % 1, 1);
 
         var fullStar = @"<path d=""M12,17.27L18.18,21L16.54,13.97L22,9.24L14.81,8.62L12,2L9.19,8.62L2,9.24L7.45,13.97L5.82,21L12,17.27Z"" />";
         var halfStar = @"<path d=""M12,15.4V6.1L13.71,10.13L18.09,10.5L14.77,13.39L15.76,17.67M22,9.24L14.81,8.63L12,2L9.19,8.63L2,9.24L7.45,13.97L5.82,21L12,17.27L18.18,21L16.54,13.97L22,9.24Z"" />";
         var emptyStar = @"<path d=""M12,15.39L8.24,17.66L9.23,13.38L5.91,10.5L10.29,10.13L12,6.09L13.71,10.13L18.09,10.5L14.77,13.38L15.76,17.66M22,9.24L14.81,8.63L12,2L9.19,8.63L2,9.24L7.45,13.97L5.82,21L12,17.27L18.18,21L16.54,13.97L22,9.24Z"" />";
 
-        if (value <= ratingInt || (value == ratingInt + 1 && ratingPoint + 0.2 >= 1))
+        if (value <= wholeStars || (value == wholeStars + 1 && fraction + 0.2 >= 1))
         {
             return fullStar;
         }
-        else if (value == ratingInt + 1 && ratingPoint - 0.2 > 0)
+        else if (value == wholeStars + 1 && fraction - 0.2 > 0)
         {
             return halfStar;
         }
