@@ -139,7 +139,7 @@ public partial class App
             // Only the first matching argument is used. For example, with args "--minimized" and a
             // link in the second scheme, the link is sent. With "--minimized" alone, the default
             // show link is sent.
-            var result = args.AsEnumerable().FirstOrDefault(a => a.StartsWith("com.pelmerel://") || a.StartsWith("com.pelmerel.connect://"));
+            var result = args.FirstOrDefault(a => a.StartsWith("com.pelmerel://") || a.StartsWith("com.pelmerel.connect://"));
             deepLink = string.IsNullOrWhiteSpace(result) ?  deepLink : result;
         }
         

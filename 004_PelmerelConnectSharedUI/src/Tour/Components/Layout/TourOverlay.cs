@@ -58,10 +58,9 @@ public class TourOverlay : ComponentBase, IAsyncDisposable
                 Style = "mix-blend-mode: hard-light;" + Style;
             // Loaded on the first highlighted change and reused afterwards.
             _objectReference ??= await JsRuntime.LoadTourScript();
-            var ele = await _objectReference!
+            _activeElementRect = await _objectReference
                 .InvokeAsync<HtmlRect>("getTargetRect",
                     TourService.GetTourState().ActiveElement);
-            _activeElementRect = ele;
         }
 
         await InvokeAsync(StateHasChanged);

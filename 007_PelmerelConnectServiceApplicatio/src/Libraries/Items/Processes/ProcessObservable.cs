@@ -67,9 +67,9 @@ internal sealed class ProcessObservable : IObservable<ProcessEvent>, IDisposable
     {
         // On a start failure the observer gets OnError and then OnCompleted; native code 0x4C7
         // gets no OnError, only the completion.
-        if (e.NativeErrorCode == 0x2)
+        if (e.NativeErrorCode == ErrorCode.ErrorFileNotFound)
             _observer?.OnError(new LibraryItemFileNotFoundException(_id, _process.StartInfo.FileName, e));
-        else if (e.NativeErrorCode != 0x4C7) _observer?.OnError(e);
+        else if (e.NativeErrorCode != ErrorCode.ErrorCancelled) _observer?.OnError(e);
     }
 
     private void ProcessException(Exception e)
@@ -101,10 +101,10 @@ internal sealed class ProcessObservable : IObservable<ProcessEvent>, IDisposable
             }
             catch (Win32Exception e)
             {
-                if (e.NativeErrorCode == 0x2)
+                if (e.NativeErrorCode == ErrorCode.ErrorFileNotFound)
                     await observer.OnError(
                         new LibraryItemFileNotFoundException(id, process.StartInfo.FileName, e)).BackendAwait();
-                else if (e.NativeErrorCode != 0x4C7) await observer.OnError(e).BackendAwait();
+                else if (e.NativeErrorCode != ErrorCode.ErrorCancelled) await observer.OnError(e).BackendAwait();
             }
             catch (Exception e)
             {

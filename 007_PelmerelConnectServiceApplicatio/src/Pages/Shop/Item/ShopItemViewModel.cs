@@ -134,7 +134,7 @@ public sealed class ShopItemViewModel : BlazorViewModel, IDisposable
     /// <summary>
     /// The action argument is ignored; actions are blocked only while UpdateCommand is running.
     /// </summary>
-    private bool CanAction(Types.Actions.Action _) => ((IViewModelCommandBase) UpdateCommand).IsRunning is false;
+    private bool CanAction(Types.Actions.Action _) => UpdateCommand.IsRunning is false;
 
     private async Task Action(
         Types.Actions.Action action,

@@ -140,7 +140,7 @@ public class LibraryPage : ViewModelComponent<LibraryPageViewModel>
 					// The cast exposes IsRunning, which both disables this button and, further
 					// down, swaps the category list for a progress bar, so a second reload cannot
 					// be started from this button while one is running.
-					header.AddComponentParameter(17, "Disabled", ((IViewModelCommandBase)ViewModel.ReloadCommand).IsRunning);
+					header.AddComponentParameter(17, "Disabled", ViewModel.ReloadCommand.IsRunning);
 					header.AddComponentParameter(18, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, () => ViewModel.ReloadCommand.Execute()));
 					header.CloseComponent();
 				}));
@@ -175,7 +175,7 @@ public class LibraryPage : ViewModelComponent<LibraryPageViewModel>
 
 				content.CloseElement();
 
-				if (((IViewModelCommandBase)ViewModel.ReloadCommand).IsRunning)
+				if (ViewModel.ReloadCommand.IsRunning)
 				{
 					content.OpenComponent<MudProgressLinear>(32);
 					content.AddComponentParameter(33, "Indeterminate", true);

@@ -35,9 +35,7 @@ public sealed class SaveSettingsCommandHandler : IRequestHandler<SaveSettingsCom
 
     public async Task Handle(SaveSettingsCommand request, CancellationToken cancellationToken)
     {
-        // Combining a single element returns it unchanged, so the path is the file-name constant
-        // exactly as given.
-        var path = Path.Combine([PathHelper.ConnectSettingsFileName]);
+        var path = PathHelper.ConnectSettingsFileName;
 
         // File.Create truncates any existing file before the serializer writes anything.
         await using var stream = File.Create(path);

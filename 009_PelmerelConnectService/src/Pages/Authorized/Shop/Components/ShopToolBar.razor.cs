@@ -72,7 +72,7 @@ public sealed class ShopToolBar : ComponentBase
     /// Reads IsRunning through IViewModelCommandBase; the render uses it to block filter edits
     /// while an update is in progress.
     /// </summary>
-    private bool IsUpdating => ((IViewModelCommandBase)ViewModel.UpdateCommand).IsRunning;
+    private bool IsUpdating => ViewModel.UpdateCommand.IsRunning;
 
     private void OnSortType(SortType sortType)
     {

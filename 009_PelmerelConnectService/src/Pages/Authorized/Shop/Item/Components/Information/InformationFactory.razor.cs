@@ -28,7 +28,7 @@ namespace Pelmerel.Connect.Service.Pages.Authorized.Shop.Item.Components.Informa
         {
             builder.OpenComponent<DynamicComponent>(0);
             builder.AddComponentParameter(1, "Type", Type);
-            builder.AddComponentParameter(2, "Parameters", (IDictionary<string, object>)Parameters);
+            builder.AddComponentParameter(2, "Parameters", Parameters);
             builder.CloseComponent();
         }
 
