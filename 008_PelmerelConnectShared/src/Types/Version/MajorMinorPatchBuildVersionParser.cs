@@ -8,9 +8,9 @@ internal sealed partial class MajorMinorPatchBuildVersionParser : IVersionExPars
     /// Anchored at both ends, with no v prefix and no surrounding whitespace.
     /// </summary>
     [GeneratedRegex("^(?<Major>\\d+)\\.(?<Minor>\\d+)\\.(?<Patch>\\d+)\\.(?<Build>\\d+)$")]
-    private static partial Regex MyVersionRegex();
+    private static partial Regex GeneratedVersionRegex();
 
-    private static Regex VersionRegex => MyVersionRegex();
+    private static Regex VersionRegex => GeneratedVersionRegex();
 
     public bool TryParse(
         string input,

@@ -10,9 +10,9 @@ internal sealed partial class MajorMinorVersionParser
     : IVersionExParser
 {
     [GeneratedRegex("^[vV]?(?<Major>\\d+)\\.(?<Minor>\\d+)$")]
-    private static partial Regex MyVersionRegex();
+    private static partial Regex GeneratedVersionRegex();
 
-    private static Regex VersionRegex => MyVersionRegex();
+    private static Regex VersionRegex => GeneratedVersionRegex();
 
     public bool TryParse(
         string input,

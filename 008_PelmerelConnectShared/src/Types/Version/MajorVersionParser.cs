@@ -14,9 +14,9 @@ public sealed partial class MajorVersionParser : IVersionExParser
     /// Like e.s. "124".
     /// </summary>
     [GeneratedRegex("^(?<Major>\\d+)$")]
-    private static partial Regex MyVersionRegex();
+    private static partial Regex GeneratedVersionRegex();
 
-    private static Regex VersionRegex => MyVersionRegex();
+    private static Regex VersionRegex => GeneratedVersionRegex();
 
     public bool TryParse(
         string input,

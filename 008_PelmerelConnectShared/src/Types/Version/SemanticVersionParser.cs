@@ -12,15 +12,15 @@ namespace Pelmerel.Connect.Shared.Types.Version
 {
     internal sealed partial class SemanticVersionParser : IVersionExParser
     {
-        private static readonly Regex PreReleaseRegex = PreReleaseMyRegex();
+        private static readonly Regex PreReleaseRegex = GeneratedPreReleaseRegex();
 
-        private static readonly Regex BuildRegex = BuildMyRegex();
+        private static readonly Regex BuildRegex = GeneratedBuildRegex();
 
         /// <summary>
         /// Pattern for the whole input; it allows \w in suffixes, so underscores and non-ASCII
         /// letters pass it and are rejected only by the identifier patterns.
         /// </summary>
-        private static Regex VersionRegex => VersionMyRegex();
+        private static Regex VersionRegex => GeneratedVersionRegex();
 
         public bool TryParse(string input, out VersionEx? version)
         {
@@ -79,12 +79,12 @@ namespace Pelmerel.Connect.Shared.Types.Version
         }
 
         [GeneratedRegex("^[vV]?(?<Major>\\d+)\\.(?<Minor>\\d+)\\.(?<Patch>\\d+)((?<PreRelease>-[0-9\\w\\.-]+)?(?<Build>\\+[0-9\\w\\.-]+)?)?$")]
-        private static partial Regex VersionMyRegex();
+        private static partial Regex GeneratedVersionRegex();
 
         [GeneratedRegex("^\\-([0-9A-Za-z-]+)(\\.[0-9A-Za-z-]+)*$")]
-        private static partial Regex PreReleaseMyRegex();
+        private static partial Regex GeneratedPreReleaseRegex();
 
         [GeneratedRegex("^\\+([0-9A-Za-z-]+)(\\.[0-9A-Za-z-]+)*$")]
-        private static partial Regex BuildMyRegex();
+        private static partial Regex GeneratedBuildRegex();
     }
 }
