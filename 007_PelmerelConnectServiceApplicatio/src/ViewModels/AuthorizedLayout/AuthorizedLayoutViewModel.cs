@@ -120,8 +120,6 @@ public sealed class AuthorizedLayoutViewModel : BlazorViewModel, IDisposable
     public int Count => _notificationManager.Count;
     public Color OnlineIndicatorColor { get; set; }
 
-    internal IDisposable CreateUpdateScope2() => CreateUpdateScope();
-
     private void NotificationManagerOnNotificationRemoved(Notification notification)
     {
         UpdateState();
