@@ -176,8 +176,9 @@ public class LibraryTests(ProgramFixture fixture) : IAsyncLifetime
         hub.OnEvent -= onEvent;
         Action<DownloadingLibraryItemDownloadProgressAction>("Photo Forge").Cancel();
         await Settled("Photo Forge");
-        // The cancelled download leaves its part in the temp folder.
-        foreach (var part in new DirectoryInfo(Path.GetTempPath()).EnumerateFiles().Where(file => file.LastWriteTimeUtc > started && file.Length < 1 << 20))
+        // The cancelled download leaves its part in the temp folder; empty entries, such as the
+        // runtime's debugger pipes of processes started meanwhile, are not read (reading a pipe blocks).
+        foreach (var part in new DirectoryInfo(Path.GetTempPath()).EnumerateFiles().Where(file => file.LastWriteTimeUtc > started && file.Length is > 0 and < 1 << 20))
             if (File.ReadAllBytes(part.FullName).AsSpan().StartsWith("Stand-in setup file for Photo Forge"u8))
                 part.Delete();
     }
