@@ -151,10 +151,9 @@ internal partial class MainWindow
 
     private void ConnectToServiceHub()
     {
-        var serviceStatus = _serviceStatus;
         // True when the status is null or its port is 0. In either case no bridge connection is
         // attempted.
-        if (serviceStatus is not { Port: not 0 })
+        if (_serviceStatus is not { Port: not 0 })
             return;
         
         _clientServiceBridge.StartConnectionAndRegisterEvents($"http://127.0.0.1:{_serviceStatus.Port}");

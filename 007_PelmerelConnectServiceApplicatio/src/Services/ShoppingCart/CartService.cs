@@ -84,9 +84,7 @@ internal sealed class CartService : ICartService
     {
         try
         {
-            var checkoutCommand = new CheckoutCartCommand();
-
-            await _mediator.Send(checkoutCommand);
+            await _mediator.Send(new CheckoutCartCommand());
 
             // Cleared locally before the event fires, so listeners see an empty cart even before
             // the server reload below.

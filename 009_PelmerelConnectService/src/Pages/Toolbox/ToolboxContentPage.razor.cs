@@ -88,8 +88,7 @@ public partial class ToolboxContentPage
         {
             // JS interop cannot run before the component has rendered, so the import happens here
             // and not during initialization.
-            var module = await JsRuntime.InvokeAsync<IJSObjectReference>("import", "./Pages/Toolbox/ToolboxContentPage.razor.js");
-            _module = module;
+            _module = await JsRuntime.InvokeAsync<IJSObjectReference>("import", "./Pages/Toolbox/ToolboxContentPage.razor.js");
         }
 
         await base.OnAfterRenderAsync(firstRender);

@@ -44,9 +44,7 @@ internal static class ConnectLibraryItemExtension
 
     public static void SetUninstallingAction(this ConnectLibraryItem item, RollbackActions rollbackActions)
     {
-        var unInstallAction = new RemovingLibraryItemAction(item, rollbackActions);
-
-        item.SetActions(unInstallAction);
+        item.SetActions(new RemovingLibraryItemAction(item, rollbackActions));
     }
 
     public static void SetDownloadingAction(this ConnectLibraryItem item, RollbackActions rollbackActions, FollowUpActions followUpActions, LibraryItemInstallationOptions options)
