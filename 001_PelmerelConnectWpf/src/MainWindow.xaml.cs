@@ -47,6 +47,7 @@ internal partial class MainWindow
     private readonly IStringLocalizer<App> _localizer;
     private readonly NotifyIcon _notifyIcon;
     private readonly ToolboxWindow _toolboxWindow;
+    private Task? _webViewInitialization;
 
     /// <summary>
     /// Hide by default, so the window's close button sends the app to the tray instead of ending
@@ -129,7 +130,7 @@ internal partial class MainWindow
         e.Handled = true;
     }
 
-    private void MainWindow_OnLoaded(object? sender, RoutedEventArgs e)
+    private async void MainWindow_OnLoaded(object? sender, RoutedEventArgs e)
     {
         if (_serviceStatus.Port == 0)
         {
@@ -139,6 +140,9 @@ internal partial class MainWindow
             return;
         }
 
+        if (_webViewInitialization != null)
+            await _webViewInitialization;
+
         // Same loopback address and port that ConnectToServiceHub hands to the bridge.
         WebView2.Source = new Uri($"http://127.0.0.1:{_serviceStatus.Port}");
 
@@ -147,20 +151,20 @@ internal partial class MainWindow
 
     private void ConnectToServiceHub()
     {
-        var serviceStatus = _serviceStatus;
         // True when the status is null or its port is 0. In either case no bridge connection is
         // attempted.
-        if (serviceStatus is not { Port: not 0 })
+        if (_serviceStatus is not { Port: not 0 })
             return;
         
-        _clientServiceBridge.StartConnectionAndRegisterEvens($"http://127.0.0.1:{_serviceStatus.Port}");
+        _clientServiceBridge.StartConnectionAndRegisterEvents($"http://127.0.0.1:{_serviceStatus.Port}");
     }
 
     private async void MainWindow_OnInitialized(object? sender, EventArgs e)
     {
         // Initialized is raised before Loaded, so environment creation starts before Loaded sets
         // Source.
-        await InitializeWebView();
+        _webViewInitialization = InitializeWebView();
+        await _webViewInitialization;
         
         // This is required in order to ensure the title bar is consistent with the rest of the app.
         WindowModificationService.UseWindowImmersiveDarkMode(this);
@@ -185,7 +189,7 @@ internal partial class MainWindow
 
     private void InitializeNotifyIconContextMenu(NotifyIcon notifyIcon)
     {
-        // Holds the same two items that UpdateNotifyIconContextMenuFormMainThread rebuilds, so
+        // Holds the same two items that UpdateNotifyIconContextMenuFromMainThread rebuilds, so
         // both places must change together. Unlike a double click, Show here does not activate the
         // window.
         notifyIcon.ContextMenuStrip = new ContextMenuStrip
@@ -221,11 +225,11 @@ internal partial class MainWindow
             System.Threading.Thread.CurrentThread.CurrentCulture = newLanguage;
             System.Threading.Thread.CurrentThread.CurrentUICulture = newLanguage;
 
-            await UpdateNotifyIconContextMenuFormMainThread();
+            await UpdateNotifyIconContextMenuFromMainThread();
         });
     }
 
-    private async Task UpdateNotifyIconContextMenuFormMainThread()
+    private async Task UpdateNotifyIconContextMenuFromMainThread()
     {
         await _lock.WaitAsync();
         

@@ -120,8 +120,6 @@ public sealed class AuthorizedLayoutViewModel : BlazorViewModel, IDisposable
     public int Count => _notificationManager.Count;
     public Color OnlineIndicatorColor { get; set; }
 
-    internal IDisposable CreateUpdateScope2() => CreateUpdateScope();
-
     private void NotificationManagerOnNotificationRemoved(Notification notification)
     {
         UpdateState();
@@ -200,6 +198,8 @@ public sealed class AuthorizedLayoutViewModel : BlazorViewModel, IDisposable
     {
         _tourService.TourEnded -= TourServiceOnTourEnded;
         _connectionStatus.ConnectionStatusChanged -= ConnectionStatusOnConnectionStatusChanged;
+        _notificationManager.NotificationAdded -= NotificationManagerOnNotificationAdded;
+        _notificationManager.NotificationRemoved -= NotificationManagerOnNotificationRemoved;
     }
 }
 

@@ -12,15 +12,15 @@ namespace Pelmerel.Connect.Shared.Types.Version
 {
     internal sealed partial class SemanticVersionParser : IVersionExParser
     {
-        private static readonly Regex PreReleaseRegex = PreReleaseMyRegex();
+        private static readonly Regex PreReleaseRegex = GeneratedPreReleaseRegex();
 
-        private static readonly Regex BuildRegex = BuildMyRegex();
+        private static readonly Regex BuildRegex = GeneratedBuildRegex();
 
         /// <summary>
         /// Pattern for the whole input; it allows \w in suffixes, so underscores and non-ASCII
         /// letters pass it and are rejected only by the identifier patterns.
         /// </summary>
-        private static Regex VersionRegex => VersionMyRegex();
+        private static Regex VersionRegex => GeneratedVersionRegex();
 
         public bool TryParse(string input, out VersionEx? version)
         {
@@ -30,11 +30,12 @@ namespace Pelmerel.Connect.Shared.Types.Version
 
             if (!match.Success) return false;
 
-            // These groups hold digits only, so int.Parse never sees signs or letters;
+            // These groups hold digits only, so int.TryParse never sees signs or letters;
             // "v1.2.3-beta.4+exp.5" gives 1, 2 and 3, with suffixes "-beta.4" and "+exp.5".
-            var major = int.Parse(match.Groups["Major"].Value);
-            var minor = int.Parse(match.Groups["Minor"].Value);
-            var patch = int.Parse(match.Groups["Patch"].Value);
+            if (!int.TryParse(match.Groups["Major"].Value, out var major) ||
+                !int.TryParse(match.Groups["Minor"].Value, out var minor) ||
+                !int.TryParse(match.Groups["Patch"].Value, out var patch))
+                return false;
 
             // TryGetValue succeeds for any group the pattern defines, even one that did not take
             // part in the match, whose Value is then empty; hence the empty checks below.
@@ -77,13 +78,13 @@ namespace Pelmerel.Connect.Shared.Types.Version
             return true;
         }
 
-        [GeneratedRegex("^[vV]?(?<Major>\\d+)\\.(?<Minor>\\d+)\\.(?<Patch>\\d+)((?<PreRelease>-[0-9\\w\\.]+)?(?<Build>\\+[0-9\\w\\.]+)?)?$")]
-        private static partial Regex VersionMyRegex();
+        [GeneratedRegex("^[vV]?(?<Major>\\d+)\\.(?<Minor>\\d+)\\.(?<Patch>\\d+)((?<PreRelease>-[0-9\\w\\.-]+)?(?<Build>\\+[0-9\\w\\.-]+)?)?$")]
+        private static partial Regex GeneratedVersionRegex();
 
         [GeneratedRegex("^\\-([0-9A-Za-z-]+)(\\.[0-9A-Za-z-]+)*$")]
-        private static partial Regex PreReleaseMyRegex();
+        private static partial Regex GeneratedPreReleaseRegex();
 
         [GeneratedRegex("^\\+([0-9A-Za-z-]+)(\\.[0-9A-Za-z-]+)*$")]
-        private static partial Regex BuildMyRegex();
+        private static partial Regex GeneratedBuildRegex();
     }
 }
