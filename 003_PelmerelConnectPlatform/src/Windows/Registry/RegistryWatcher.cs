@@ -4,7 +4,7 @@
  * RegNotifyChangeKeyValue with an event. It then loops, waiting on either that event or the stop
  * token's wait handle. Each notification raises the event and re-arms the watch for the next
  * change. Stop and Dispose cancel the token, and the background loop closes the key when it ends;
- * these two fields are shared with the background loop.
+ * the token source is the one field shared with the background loop.
  */
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -24,12 +24,10 @@ public sealed class RegistryWatcher : IDisposable
 	private readonly RegistryView _registryView;
 	private readonly string _subKey;
 	/// <summary>
-	/// This field is set by Start and cleared by InternalStop or the background task, and
-	/// _registryKey is set and cleared by the background task; while null, Stop has nothing to cancel.
+	/// Set by Start and cleared by InternalStop or the background task; while it is null, Stop has
+	/// nothing to cancel.
 	/// </summary>
 	private CancellationTokenSource? _stopCancellationTokenSource;
-
-	private RegistryKey? _registryKey;
 
 	/// <summary>
 	/// RegistryView.Default lets the process bitness choose between the 32-bit and 64-bit views.
@@ -69,8 +67,6 @@ public sealed class RegistryWatcher : IDisposable
 				{
 					return;
 				}
-
-				_registryKey = registryKey;
 
 				using var eventNotify = new AutoResetEvent(false);
 				// WaitAny returns the lowest signaled index, so when a change and a stop arrive
@@ -132,7 +128,6 @@ public sealed class RegistryWatcher : IDisposable
 			{
 				// The key is owned by this loop; the source is disposed here only if InternalStop
 				// has not already taken and disposed it.
-				Interlocked.CompareExchange(ref _registryKey, null, registryKey);
 				registryKey?.Dispose();
 
 				if (Interlocked.CompareExchange(ref _stopCancellationTokenSource, null, stopCancellationTokenSource) ==
