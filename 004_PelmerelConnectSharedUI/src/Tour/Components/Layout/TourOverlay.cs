@@ -54,8 +54,6 @@ public class TourOverlay : ComponentBase, IAsyncDisposable
 
         if (UseHighlighting)
         {
-            if (!Style.StartsWith("mix-blend-mode: hard-light;", StringComparison.Ordinal))
-                Style = "mix-blend-mode: hard-light;" + Style;
             // Loaded on the first highlighted change and reused afterwards.
             _objectReference ??= await JsRuntime.LoadTourScript();
             _activeElementRect = await _objectReference
@@ -110,7 +108,10 @@ public class TourOverlay : ComponentBase, IAsyncDisposable
         builder.OpenElement(0, "div");
         builder.AddAttribute(1, "role", "presentation");
         builder.AddAttribute(2, "class", "ash-tour-overlay " + Class);
-        builder.AddAttribute(3, "style", "display: " + _display + "; " + Style);
+        // With highlighting, the blend mode goes before the caller's Style at each render, so the
+        // Style parameter itself is never rewritten.
+        builder.AddAttribute(3, "style",
+            "display: " + _display + "; " + (UseHighlighting ? "mix-blend-mode: hard-light;" : "") + Style);
         if (UseHighlighting)
         {
             // Invariant culture keeps the decimal point as a dot. For example, 12.5 becomes 12.5px
