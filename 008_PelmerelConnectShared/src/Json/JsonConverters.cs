@@ -1,8 +1,8 @@
 /*
  * Reads and writes CultureInfo values and sequences as IETF language tag strings. The factory
- * claims any type assignable to CultureInfo and the IEnumerable<CultureInfo> type itself, and gives the
- * serializer one of two file-local converters. Reading a single value needs a non-blank string
- * token. Reading a sequence needs an array made only of such strings, and
+ * claims any type assignable to CultureInfo and the IEnumerable<CultureInfo> type itself, and
+ * gives the serializer one of two file-local converters. Reading a single value needs a non-blank
+ * string token. Reading a sequence needs an array made only of such strings, and
  * CultureInfo.GetCultureInfo turns each one into a culture.
  */
 using System.Globalization;
