@@ -58,21 +58,13 @@ internal sealed class ApiCallAction : Action
         }
     }
 
+    /// <summary>
+    /// A request message can be sent only once, so each run sends a copy: the method, the address
+    /// and the payload with its content headers, which is all that ToApiCallAction sets.
+    /// </summary>
     private async Task<HttpRequestMessage> CloneRequest(CancellationToken cancellationToken)
     {
-        var clone = new HttpRequestMessage(_request.Method, _request.RequestUri)
-        {
-            Version = _request.Version,
-            VersionPolicy = _request.VersionPolicy
-        };
-        foreach (var header in _request.Headers)
-        {
-            clone.Headers.TryAddWithoutValidation(header.Key, header.Value);
-        }
-        foreach (var option in _request.Options)
-        {
-            ((IDictionary<string, object?>)clone.Options)[option.Key] = option.Value;
-        }
+        var clone = new HttpRequestMessage(_request.Method, _request.RequestUri);
         if (_request.Content != null)
         {
             clone.Content = new ByteArrayContent(await _request.Content.ReadAsByteArrayAsync(cancellationToken));
