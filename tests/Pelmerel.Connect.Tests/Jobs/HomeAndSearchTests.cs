@@ -6,6 +6,7 @@
 using MediatR;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
+using Pelmerel.Connect.Service.Application.AppContext;
 using Pelmerel.Connect.Service.Application.Authentication;
 using Pelmerel.Connect.Service.Application.Features.Account.Commands.SignIn;
 using Pelmerel.Connect.Service.Application.Libraries;
@@ -123,9 +124,17 @@ public class HomeAndSearchTests(ProgramFixture fixture)
                 await Task.Delay(100);
 
             Assert.Equal([("Photo Forge 2", false), ("Photo Forge", true)], search.Products.Select(p => (p.Name, p.IsOwned)));
+
+            // Offline, the search is skipped and loading still ends.
+            Services.GetRequiredService<IConnectionStatusHandler>().SetConnectionStatus(ConnectionStatus.Offline);
+            search.SearchTerm = "forge";
+            for (var i = 0; i < 30 && search.IsLoading; i++)
+                await Task.Delay(100);
+            Assert.False(search.IsLoading);
         }
         finally
         {
+            Services.GetRequiredService<IConnectionStatusHandler>().SetConnectionStatus(ConnectionStatus.Online);
             await SignOut();
         }
     }

@@ -72,9 +72,10 @@ public sealed class LiveSearchResultViewModel : BlazorViewModel, IDisposable
 	{
 		using (CreateUpdateScope())
 		{
-			// Skips the search entirely while the app is not connected.
+			// Skips the search while the app is not connected; loading still ends.
 			if (_appContext.ConnectionStatus != ConnectionStatus.Online)
 			{
+				IsLoading = false;
 				return;
 			}
 

@@ -2,7 +2,8 @@
  * Polls a shared item queue in the background and runs each dequeued action with the service
  * provider. When the queue is empty it waits one second before trying again. Actions run one at a
  * time, in dequeue order, and each is disposed after its run. A download progress action that was
- * not canceled is put back at the end of the queue by its Id, so it is processed again later.
+ * not canceled has run to its end; its Id goes to the queue's last ids, which the download page
+ * lists as finished.
  */
 using System;
 using System.Threading;
@@ -39,12 +40,10 @@ internal sealed class QueueBackgroundService : BackgroundService
     private async Task ProcessItemAsync(LibraryItemQueueableAction itemQueueableAction)
     {
         await itemQueueableAction.OnDequeue(_serviceProvider);
-        // Re-queuing at the tail lets other queued actions run between two passes of a running
-        // download; for example, with queue [download, X], X runs before the download's next pass.
         if (itemQueueableAction is DownloadingLibraryItemDownloadProgressAction { IsCanceled: false })
             _queue.AddLastItem(itemQueueableAction.Id);
 
-        // IsCanceled and Id are read before this point, so the re-queue decision never touches a
+        // IsCanceled and Id are read before this point, so the last-ids decision never touches a
         // disposed action.
         itemQueueableAction.Dispose();
     }
